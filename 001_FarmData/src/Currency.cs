@@ -1,0 +1,9 @@
+namespace Farm.Data
+{
+    public enum Currency : int
+    {
+        USDollars = 0,
+        UKPounds,
+        Euros
+    }
+}

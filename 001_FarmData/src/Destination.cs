@@ -1,0 +1,14 @@
+namespace Farm.Data
+{
+    public enum Destination : byte
+    {
+        Unknown = 0x00,
+        Breeding,
+        Gestation,
+        Farrowing,
+        Nursery,
+        Grower,
+        Finisher,
+        Market
+    }
+}

@@ -1,0 +1,9 @@
+namespace Farm.Data
+{
+    enum LocationSplitPart : int
+    {
+        BarnPart = 1,
+        RoomPart,
+        PenPart
+    }
+}
