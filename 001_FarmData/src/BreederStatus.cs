@@ -11,6 +11,8 @@ namespace Farm.Data
         Lactating,
         Hospitalized,
         Died,
-        Adtive
+        Adtive,
+        None,
+        BreedingStockInLimbo
     }
 }

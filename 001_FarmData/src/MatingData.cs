@@ -97,16 +97,16 @@ namespace Farm.Data
                         m.Mating_FK_BoarID_1 = boarID;
                         m.Mating_FK_BoarID_2 = null;
                         m.Mating_FK_BoarID_3 = null;
-                        m.MatingStatus = (byte)MatingStatus.Serviced;
+                        m.MatingStatus = (byte)MatingStatus.Bred;
                         break;
                     case 2:
                         m.Mating_FK_BoarID_2 = boarID;
                         m.Mating_FK_BoarID_3 = null;
-                        m.MatingStatus = (byte)MatingStatus.Serviced;
+                        m.MatingStatus = (byte)MatingStatus.Bred;
                         break;
                     case 3:
                         m.Mating_FK_BoarID_3 = boarID;
-                        m.MatingStatus = (byte)MatingStatus.Serviced;
+                        m.MatingStatus = (byte)MatingStatus.Bred;
                         break;
                     default:
                         throw new ArgumentOutOfRangeException("CreateMating():matingParity_2");
@@ -762,7 +762,7 @@ namespace Farm.Data
                     var matings = db.vwReportDueDates
                                     .Where(m => m.FarmUniqueID == farmUniqueID
                                                 && m.MatingDueDate >= dtFrom.Date && m.MatingDueDate <= dtTo.Date
-                                                && m.MatingStatus == (byte)MatingStatus.Serviced)
+                                                && m.MatingStatus == (byte)MatingStatus.Bred)
                                     .OrderBy(m => m.MatingDueDate)
                                     .Select(m => new DueDatesReportData(
                                                                         m.FarmUniqueID,

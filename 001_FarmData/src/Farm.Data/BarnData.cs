@@ -77,7 +77,7 @@ namespace Farm.Data
 
                 LoginTicket ticket = db.LoginTickets.Where(t => t.TicketUniqueID == ticketGuid).First();
 
-                var dbBarns = db.Barns.Where(b => b.FarmUniqueID == farmUniqueID && b.BarnName != null && b.BarnUsage == (byte)BarnUsage.FarrowingRoom && b.DeletedDate == null)?.ToList();
+                var dbBarns = db.Barns.Where(b => b.FarmUniqueID == farmUniqueID && b.BarnName != null && b.BarnUsage == (byte)BarnUsage.Farrowing && b.DeletedDate == null)?.ToList();
 
                 db.Connection.Close();
 
@@ -168,7 +168,7 @@ namespace Farm.Data
 
                 try
                 {
-                    barnRtn = db.Barns.Where(b => b.FarmUniqueID == farmUniqueID && (BarnUsage)b.BarnUsage > BarnUsage.FarrowingRoom && b.DeletedDate == null)?.OrderByDescending(b => b.BarnUsage)?.ToList();
+                    barnRtn = db.Barns.Where(b => b.FarmUniqueID == farmUniqueID && (BarnUsage)b.BarnUsage > BarnUsage.Farrowing && b.DeletedDate == null)?.OrderByDescending(b => b.BarnUsage)?.ToList();
                 }
                 catch (Exception e)
                 {

@@ -316,7 +316,7 @@ namespace Farm.Data
                     {
                         breeders = farmDataContext.Breeders
                            .Join(farmDataContext.Matings, b => b.BreederID, m => m.Mating_FK_SowID, (b, m) => new { b = b, m = m })
-                           .Where(h => ((h.b.BreederStatus == (Byte)BreederStatus.BredOpen || h.b.BreederStatus == (Byte)BreederStatus.BredConfirmed) &&
+                           .Where(h => ((h.b.BreederStatus == (Byte)BreederStatus.Bred || h.b.BreederStatus == (Byte)BreederStatus.ConfirmedPregnant) &&
                            h.b.FarmUniqueID == farmUniqueID &&
                            h.m.FarmUniqueID == farmUniqueID &&
                            h.m.MatingDueDate >= dtDue.Date &&
@@ -338,10 +338,10 @@ namespace Farm.Data
                     {
                         breeders = farmDataContext.Breeders
                            .Join(farmDataContext.Matings, b => b.BreederID, m => m.Mating_FK_SowID, (b, m) => new { b = b, m = m })
-                           .Where(h => ((h.b.BreederStatus == (Byte)BreederStatus.BredOpen || h.b.BreederStatus == (Byte)BreederStatus.BredConfirmed) &&
+                           .Where(h => ((h.b.BreederStatus == (Byte)BreederStatus.Bred || h.b.BreederStatus == (Byte)BreederStatus.ConfirmedPregnant) &&
                            h.b.FarmUniqueID == farmUniqueID &&
                            h.m.FarmUniqueID == farmUniqueID &&
-                           (h.b.BreederStatus == (Byte)BreederStatus.BredOpen || h.b.BreederStatus == (Byte)BreederStatus.BredConfirmed) &&
+                           (h.b.BreederStatus == (Byte)BreederStatus.Bred || h.b.BreederStatus == (Byte)BreederStatus.ConfirmedPregnant) &&
                            h.m.MatingDueDate >= dtDue.Date &&
                            h.m.MatingDueDate < dtDue.Date.AddDays(14) &&
                            h.b.DeletedDate == null &&

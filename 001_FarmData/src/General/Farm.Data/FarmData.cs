@@ -927,9 +927,9 @@ namespace Farm.Data
       s = s.Replace("$Adressee", farm.FarmManagerName);
       s = s.Replace("$Date", DateTime.Today.ToShortDateString());
       var arrusers = UserData.RetrieveUsersByFarm(ticketUniqueID, farm.FarmUniqueID);
-      var user = arrusers?.Where(u => u.UserType == (short)Common.Data.UserType.Owner || 
-                                      u.UserType == (short)Common.Data.UserType.CorporateAdmin ||
-                                      u.UserType == (short)Common.Data.UserType.FarmManager).OrderByDescending(u => u.UserType)?.LastOrDefault();
+      var user = arrusers?.Where(u => u.UserType == (short)UserType.CorpOwner || 
+                                      u.UserType == (short)UserType.CorpManager ||
+                                      u.UserType == (short)UserType.FarmManager).OrderByDescending(u => u.UserType)?.LastOrDefault();
       if (user != null)
       {
         var message = MessageData.CreateMessage(ticketUniqueID, user.UserID, 0L, "Invoice Sent", s, DateTime.Today.Date, false);

@@ -45,7 +45,7 @@ namespace Farm.Data
                 if (mating != null)
                 {
                     mating.MatingLitterID = litter.LitterID;
-                    mating.MatingStatus = (int)MatingStatus.Farrowed;
+                    mating.MatingStatus = (int)MatingStatus.Lactating;
                 }
 
                 Breeder breeder = db.Breeders.Where(b => b.BreederID == sowID).ToList().FirstOrDefault();
@@ -1025,7 +1025,7 @@ namespace Farm.Data
                     if (mating != null) 
                     {
                         mating.MatingLitterID = litter.LitterID;
-                        mating.MatingStatus = (int)MatingStatus.Farrowed;
+                        mating.MatingStatus = (int)MatingStatus.Lactating;
                     }
                     db.SubmitChanges();
                     return litter;
@@ -1066,7 +1066,7 @@ namespace Farm.Data
                     Breeder breeder = db.Breeders.Where(b => b.BreederID == sowID).FirstOrDefault();
                     if (breeder != null)
                     {
-                        breeder.BreederStatus = (int)BreederStatus.Culled;
+                        breeder.BreederStatus = (int)BreederStatus.Cull;
                         breeder.BreederStatusDate = weanDate;
                     }
                     db.SubmitChanges();
@@ -1129,7 +1129,7 @@ namespace Farm.Data
                             Mating m = db.Matings.Single(mat => mat.MatingID == matingID);
                             m.MatingLitterID = null;
                             Breeder br = db.Breeders.Single(b => b.BreederID == litter.BreederID_Sow);
-                            br.BreederStatus = (int)BreederStatus.Empty;
+                            br.BreederStatus = (int)BreederStatus.Open;
                             db.SubmitChanges();
                             return true;
                         }
