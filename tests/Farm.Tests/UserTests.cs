@@ -1,0 +1,45 @@
+using System;
+using System.Linq;
+using Farm.Data;
+using Xunit;
+
+namespace Farm.Tests
+{
+	public class UserTests : DbTest
+	{
+		[Fact]
+		public void UsersTicketsLockoutAndPasswords()
+		{
+			string secret = CorporateData.EncryptString("s3cret");
+			Assert.NotEqual("s3cret", secret);
+			Assert.Equal("s3cret", CorporateData.DecryptString(secret));
+
+			Guid hand = UserData.CreateUser(Ticket, "hand", secret, FarmGuid, Corp, UserType.FarmReadOnly, "h@farm.example", "Hand");
+			Assert.Equal(Guid.Empty, UserData.CreateUser(Ticket, "hand", "x", FarmGuid, Corp, UserType.FarmReadOnly, "", ""));
+			Assert.Equal(2, UserData.RetrieveUsersByCorp(Ticket, Corp).Length);
+			Assert.Equal("manager", UserData.RetrieveCorpUsersByCorp(Ticket, Corp).Single().UserName);
+			Assert.Equal(hand, UserData.RetrieveUsersByFarm(Ticket, FarmGuid).Single().UserUniqueID);
+
+			string newSecret = CorporateData.EncryptString("n3w");
+			Assert.True(UserData.UpdatePassword(Ticket, "hand", secret, newSecret, true).PasswordIsTemporary);
+			Assert.Null(UserData.RetrieveUser(Ticket, "hand", secret));
+			Assert.Equal(hand, UserData.RetrieveUser(Ticket, "hand", newSecret).UserUniqueID);
+
+			Assert.True(UserData.LockoutUser(hand, 42));
+			Assert.InRange(UserData.LockoutTimeRemaining(hand), 59, 60);
+			Assert.False(UserData.UnLockoutUser(Ticket, hand));
+			Guid handTicket = LoginTicketData.CreateLoginTicket(hand).TicketUniqueID;
+			Assert.Equal(0, UserData.LockoutTimeRemaining(hand));
+
+			Assert.Equal(handTicket, LoginTicketData.RetrieveLoginTicketForUser(hand).TicketUniqueID);
+			Assert.NotNull(LoginTicketData.UpdateLoginTicket(handTicket));
+			Assert.True(LoginTicketData.DeleteLoginTicket(handTicket));
+			Assert.Null(LoginTicketData.RetrieveLoginTicket(handTicket));
+			Assert.Null(LoginTicketData.UpdateLoginTicket(handTicket));
+
+			Assert.True(UserData.DeleteUser(Ticket, "hand", newSecret, DateTime.Today));
+			Assert.Null(UserData.RetrieveUser("hand"));
+			Assert.Equal("manager", UserData.RetrieveAllUsers(Ticket).Single().UserName);
+		}
+	}
+}
