@@ -154,7 +154,7 @@ namespace Farm.Data
                                               .Rooms.Where(r => r.RoomName != null 
                                                                 && r.BarnID == barnID
                                                                 && r.FarmUniqueID == farmUniqueID
-                                                                && r.DeletedDate == null)
+                                                                && r.DeletedDate == null).ToList()
                                               join b in
                                               ctxFarm.Barns.Where(b => b.BarnUsage == (int)BarnUsageType.Farrowing
                                                                     && b.BarnID == barnID
