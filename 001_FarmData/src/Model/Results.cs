@@ -29,7 +29,6 @@ namespace Farm.Data
 	/// A breeder with its performance over its litters (sows) or services (boars); the figures
 	/// that do not apply to the gender stay null.
 	/// </summary>
-	[Serializable]
 	public class BreederAndPerformanceStats : Breeder
 	{
 		public decimal? AverageBornLive { get; set; }
@@ -73,7 +72,6 @@ namespace Farm.Data
 	/// A breeder's vaccination record with the breeder's number; a breeder without one has only
 	/// the number.
 	/// </summary>
-	[Serializable]
 	public class BreederAndVaccinations : Vaccination
 	{
 		public string BreederNumber { get; set; }
