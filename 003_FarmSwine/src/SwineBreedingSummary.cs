@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.Data;
-using c = LorvoRixCommon.CommonAppCode;
-using Farm.Utilities;
 using System.Windows.Forms;
 using System.Drawing;
 

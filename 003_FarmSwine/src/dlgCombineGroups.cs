@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Farm.Swine.FarmWebSvc;
+using FarmWebSvc;
 
 namespace Farm.Swine.Dialogs
 {

@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using Farm.MagSys;
+using u = MagSys.StrEmp;
 
 namespace Farm.Facilities
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using FarmWebSvc;
+using Message = System.Windows.Forms.Message;
 using Farm.MagSys;
 
 namespace Farm.Facilities {

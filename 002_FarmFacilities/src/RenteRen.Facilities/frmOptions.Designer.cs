@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Farm.Generic;
 using Farm.Swine;
 
 namespace Farm.Facilities

@@ -6,7 +6,9 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Farm.MagSys;
 using Farm.Swine;
-using Farm.Facilities.FarmWebSvc;
+using FarmWebSvc;
+using Farm.Datalink;
+using Message = System.Windows.Forms.Message;
 using Microsoft.Security.Application;
 
 namespace Farm.Facilities
@@ -153,7 +155,7 @@ namespace Farm.Facilities
 
             PasswordHelper ph = new PasswordHelper();
             string validatePW = string.Empty;
-            if (ph.Validate(tbPassword.Text, ref validatePW) == false)
+            if (ph.Validate(tbPassword.Text, out validatePW) == false)
             {
                 System.Console.Beep();
                 lblUserFeedback.Text = validatePW;

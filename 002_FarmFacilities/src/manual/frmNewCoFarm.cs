@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Text.RegularExpressions;
 using Farm.MagSys;
 using FarmWebSvc;
+using Message = System.Windows.Forms.Message;
 using System.Linq;
 #endregion
 

@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Farm.LorvoRix;
+using Farm.MagSys;
 
 namespace Farm.Swine
 {

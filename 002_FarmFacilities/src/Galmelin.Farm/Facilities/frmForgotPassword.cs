@@ -188,7 +188,7 @@ namespace Farm.Facilities
 				message.AddTo(ThisUser.UserEMail, ThisUser.Name);
 				message.Subject = "GalmelinLive Password Notice";
 				message.HtmlContent = "<h3>Hi " + NameString + "!</h3>" + "<p>Your GalmelinLive account password has been reset.</p>" + "<p>Use <strong>" + GeneratedPassword + "</strong> to sign back in," + " then go to <strong>Admin | Change Your Password</strong> to change" + " to a more memorable password.</p>";
-				return await new SendGridClient("YOUR_SENDGRID_API_KEY", (string)null).SendEmailAsync(message, default(System.Threading.CancellationToken)).ConfigureAwait(continueOnCapturedContext: false) is Response { StatusCode: HttpStatusCode.Accepted };
+				return await new SendGridClient("YOUR_SENDGRID_API_KEY", System.Configuration.ConfigurationManager.AppSettings["SendGridHost"]).SendEmailAsync(message, default(System.Threading.CancellationToken)).ConfigureAwait(continueOnCapturedContext: false) is Response { StatusCode: HttpStatusCode.Accepted };
 			}
 			catch (Exception e)
 			{

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Farm.MagSys;
 using FarmWebSvc;
+using Message = System.Windows.Forms.Message;
 
 namespace Farm.Facilities
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using MagSys.DTA;
-using MagSys.UTL;
 using System.ComponentModel;
 
 using FarmWebSvc;

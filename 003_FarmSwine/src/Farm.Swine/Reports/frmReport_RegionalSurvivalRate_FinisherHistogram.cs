@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using MagSys;
 using System.Drawing.Printing;
 using System.Windows.Forms.DataVisualization.Charting;
-using FarmWebSvc = MagSys.FarmWebSvc;
+using FarmWebSvc;
 
 namespace Farm.Swine.Reports
 {

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 using FarmWebSvc;
 using Pen = FarmWebSvc.Pen;
+using Message = System.Windows.Forms.Message;
 
 namespace Farm.Swine
 {

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using FarmWebSvc;
 using MagSys;
 using Pen = FarmWebSvc.Pen;
+using Message = System.Windows.Forms.Message;
 
 
 namespace Farm.Swine

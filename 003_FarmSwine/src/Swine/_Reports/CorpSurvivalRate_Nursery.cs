@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using FarmWebSvc;
-using MagSysUtil;
 
 namespace Farm.Swine.Reports
 {

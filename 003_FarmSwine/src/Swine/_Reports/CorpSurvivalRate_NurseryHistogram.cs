@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using FarmWebSvc;
-using MagSysUtil;
 
 namespace Farm.Swine.Reports
 {

@@ -14,7 +14,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Farm.Advanced_Controls;
 using Farm.Swine;
 using Farm.Swine.Dialogs;
 using FarmWebSvc;

@@ -7,7 +7,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Web.Services;
 using System.Windows.Forms;
-using Farm.Swine.FarmWebSvc;
+using FarmWebSvc;
 using MagSys;
 
 namespace Farm.Swine

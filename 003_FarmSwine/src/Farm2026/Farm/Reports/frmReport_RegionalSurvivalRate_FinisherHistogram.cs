@@ -1,4 +1,3 @@
-using Farm.Swine.Data;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;

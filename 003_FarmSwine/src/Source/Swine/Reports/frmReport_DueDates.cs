@@ -1,4 +1,3 @@
-using Epi;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

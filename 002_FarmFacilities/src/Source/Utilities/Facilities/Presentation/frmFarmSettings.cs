@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Farm.Enablers;
-using Farm.Framework;
-using Farm.Framework.Windows.GUI;
 using Farm.Datalink;
-using Farm.Facilities.FarmWebSvc;
+using FarmWebSvc;
 
 namespace Farm.Facilities
 {

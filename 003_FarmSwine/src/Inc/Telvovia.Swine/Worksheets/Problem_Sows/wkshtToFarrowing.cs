@@ -5,9 +5,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using Farm.Global;
-using Farm.Location;
 using FarmWebSvc;
+using Pen = FarmWebSvc.Pen;
 
 namespace Farm.Swine
 {
@@ -128,7 +127,7 @@ namespace Farm.Swine
                 Room selectedRoom = (Room)cbRoomNumbers.SelectedItem;
                 long selectedBarnId = selectedRoom != null ? selectedRoom.BarnID : 0;
                 long selectedRoomId = selectedRoom != null ? selectedRoom.RoomID : 0;
-                string selectedRoomLocationString = new Location.Location(selectedBarnId, selectedRoomId, 0).LocationString;
+                string selectedRoomLocationString = new Location(selectedBarnId, selectedRoomId, 0).LocationString;
                 Cursor.Current = Cursors.WaitCursor;
                 var availablePensCount = FWS.RetrieveCountOfEmptyPensForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value,
                     selectedRoomId, selectedRoomLocationString);
@@ -321,7 +320,7 @@ namespace Farm.Swine
                     long curBarn = ((Barn)cbBarn.SelectedItem).BarnID;
                     long curRoom = ((Room)cbRoomNumbers.SelectedItem).RoomID;
                     long curPen = nextPenID ?? 0;
-                    Location.Location currentLocation = new Location.Location(curBarn, curRoom, curPen);
+                    Location currentLocation = new Location(curBarn, curRoom, curPen);
                     if (FWS.UpdateBreederLocation(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value,
                             curBreederID, currentLocation.LocationString, BreederStatus.Active, DateTime.Today.Date) !=
                         null)
@@ -359,7 +358,7 @@ namespace Farm.Swine
             try
             {
                 int firstBatchSizeToInt;
-                string filterLocationString = new Location.Location(
+                string filterLocationString = new Location(
                     cbBarn.SelectedItem != null ? ((Barn)cbBarn.SelectedItem).BarnID : 0,
                     cbRoomNumbers.SelectedItem != null ? ((Room)cbRoomNumbers.SelectedItem).RoomID : 0,
                     0).LocationString;
@@ -519,7 +518,7 @@ namespace Farm.Swine
 
         private int CountOfEmptyPensForRoom(Room room)
         {
-            Location.Location location = new Location.Location(room.BarnID, room.RoomID, 0);
+            Location location = new Location(room.BarnID, room.RoomID, 0);
             return FWS.RetrieveCountOfEmptyPensForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, room.RoomID,
                 location.LocationString);
         }

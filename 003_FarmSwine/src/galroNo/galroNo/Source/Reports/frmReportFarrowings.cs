@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using MagSys.Web.Service;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.ComponentModel;
