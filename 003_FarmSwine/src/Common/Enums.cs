@@ -5,30 +5,39 @@ namespace Farm
     /// </summary>
     public enum Usage : byte
     {
-        Unknown = 0x00,
-        Breeding,
-        Gestation,
-        Farrowing,
-        Nursery,
-        Grower,
-        Finisher
+        Grower = 0x05,
+        Finisher = 0x06
+    }
+
+    /// <summary>
+    /// User types as User.UserType holds them: farm manager, corporate manager, corporate owner.
+    /// </summary>
+    public enum UserTypes : byte
+    {
+        Farm = 0x04,
+        Administrator = 0x40,
+        Corporate = 0x80
     }
 }
 
 namespace Farm.Swine
 {
     /// <summary>
-    /// The kind of barn, compared with Barn.BarnType; the same values as the barn usage.
+    /// The kind of barn, compared with Barn.BarnType; the same value as the barn usage.
     /// </summary>
     public enum Barn_Type : byte
     {
-        Unknown = 0x00,
-        Breeding,
-        Gestation,
-        Farrowing,
-        Nursery,
-        Grower,
-        Finisher
+        Nursery = 0x04
+    }
+
+    /// <summary>
+    /// A breeder's status (Breeder.BreederStatus) as the worksheets set it: Open as in the status
+    /// list, Gilt after the list's last status.
+    /// </summary>
+    public enum Breeder_Status : byte
+    {
+        Open = 0x02,
+        Gilt = 0x0C
     }
 
     /// <summary>
@@ -36,8 +45,8 @@ namespace Farm.Swine
     /// </summary>
     public enum ListDomain : byte
     {
-        Status = 0x01,
-        Breeds
+        Breeds = 0x01,
+        Status
     }
 
     /// <summary>
@@ -45,7 +54,6 @@ namespace Farm.Swine
     /// </summary>
     public enum BooleanValues : byte
     {
-        False = 0x00,
-        True
+        True = 0x01
     }
 }
