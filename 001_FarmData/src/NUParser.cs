@@ -10,7 +10,7 @@ namespace Farm.Data
 	/// so the data context identifies an instance by all four together.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Billings")]
-	public class Billing : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class Billing : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>
 		/// One instance is shared by every object and every property. The changing notification
@@ -430,7 +430,7 @@ namespace Farm.Data
 	/// columns and may change after the entity is tracked.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Users")]
-	public class User : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class User : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 

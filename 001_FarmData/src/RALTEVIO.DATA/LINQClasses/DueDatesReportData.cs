@@ -2,7 +2,7 @@ using System;
 namespace Farm.Data
 {
     [Serializable]
-    public class DueDatesReportData
+    public partial class DueDatesReportData
     {
         public Guid FarmUniqueID { get; set; }
         public long SowID { get; set; }
