@@ -57,6 +57,7 @@ namespace Farm.Data
                 try
                 {
                     db.SubmitChanges();
+                    if (mating != null) { mating.MatingLitterID = litter.LitterID; db.SubmitChanges(); } // the litter has its ID only once inserted
                     return litter;
                 }
                 catch (Exception ex)
