@@ -202,7 +202,7 @@ namespace Farm.Data
                     string penName = "";
                     string loc = group.Location;
                     string[] locSplits = loc.Split('/');
-                    if (locSplits.Count() == 4)
+                    if (locSplits.Count() == 5)
                     {
                       long id1 = Convert.ToInt64(locSplits[2]);
                       long id2 = Convert.ToInt64(locSplits[3]);
@@ -251,7 +251,7 @@ namespace Farm.Data
                     string penName = "";
                     string loc = group.Location;
                     string[] locSplits = loc.Split('/');
-                    if (locSplits.Count() == 4)
+                    if (locSplits.Count() == 5)
                     {
                       long id1 = Convert.ToInt64(locSplits[2]);
                       long id2 = Convert.ToInt64(locSplits[3]);
@@ -301,7 +301,7 @@ namespace Farm.Data
                     string penName = "";
                     string loc = group.Location;
                     string[] locSplits = loc.Split('/');
-                    if (locSplits.Count() == 4)
+                    if (locSplits.Count() == 5)
                     {
                       long id1 = Convert.ToInt64(locSplits[2]);
                       long id2 = Convert.ToInt64(locSplits[3]);
