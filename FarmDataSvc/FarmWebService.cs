@@ -25,6 +25,20 @@ namespace FarmDataSvc
 
 		// BarnData
 		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "CreateBarn", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public Barn CreateBarn(Guid ticketGuid, Guid farmUniqueID, string barnName, byte barnType, int orientation, short length, short width, BarnUsage usage, string comments)
+		{
+			return BarnData.CreateBarn(ticketGuid, farmUniqueID, barnName, barnType, orientation, length, width, usage, comments);
+		}
+
+		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "DeleteBarnByBarnName", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public bool DeleteBarnByBarnName(Guid ticketGuid, Guid farmUniqueID, string barnName)
+		{
+			return BarnData.DeleteBarn(ticketGuid, farmUniqueID, barnName);
+		}
+
+		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "RetrieveAllBarns", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public List<Barn> RetrieveAllBarns(Guid ticketGuid, Guid farmUniqueID)
 		{
@@ -50,6 +64,13 @@ namespace FarmDataSvc
 		public Barn RetrieveBarnByName(Guid ticketGuid, Guid farmUniqueID, string barnName)
 		{
 			return BarnData.RetrieveBarn(ticketGuid, farmUniqueID, barnName);
+		}
+
+		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "UpdateBarn", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public Barn UpdateBarn(Guid ticketGuid, Guid farmUniqueID, long barnID, string barnName, BarnType barnType, byte orientation, short length, short width, BarnUsage usage, string comments)
+		{
+			return BarnData.UpdateBarn(ticketGuid, farmUniqueID, barnID, barnName, barnType, orientation, length, width, usage, comments);
 		}
 
 		// BillingData
@@ -339,16 +360,16 @@ namespace FarmDataSvc
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "RetrieveAllFarms", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public List<Farm> RetrieveAllFarms(Guid ticketGuid, Guid corpUniqieID)
+		public List<Farm> RetrieveAllFarms(Guid ticketGuid, Guid corpUniqueID)
 		{
-			return FarmData.RetrieveAllFarms(ticketGuid, corpUniqieID);
+			return FarmData.RetrieveAllFarms(ticketGuid, corpUniqueID);
 		}
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "RetrieveAllFarmsForRegion", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public List<Farm> RetrieveAllFarmsForRegion(Guid ticketGuid, Guid corpUniqieID, long regionalID)
+		public List<Farm> RetrieveAllFarmsForRegion(Guid ticketGuid, Guid corpUniqueID, long regionalID)
 		{
-			return FarmData.RetrieveAllFarmsForRegion(ticketGuid, corpUniqieID, regionalID);
+			return FarmData.RetrieveAllFarmsForRegion(ticketGuid, corpUniqueID, regionalID);
 		}
 
 		[WebMethod]
@@ -381,7 +402,7 @@ namespace FarmDataSvc
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateFarmBoarTargets", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public Farm UpdateFarmBoarTargets(Guid ticketGuid, Guid farmUniqueID, byte? maxContiguousDaysService, byte? bornAliveTarget, byte? bornAliveWeight, byte? servicesPerWeekTarget, byte? servicesPerWeekWeight, byte? percentSettledPastYearTarget, byte? percentSettledPastYearWeight)
+		public Farm UpdateFarmBoarTargets(Guid ticketGuid, Guid farmUniqueID, [XmlElement(IsNullable = true)] byte? maxContiguousDaysService, [XmlElement(IsNullable = true)] byte? bornAliveTarget, [XmlElement(IsNullable = true)] byte? bornAliveWeight, [XmlElement(IsNullable = true)] byte? servicesPerWeekTarget, [XmlElement(IsNullable = true)] byte? servicesPerWeekWeight, [XmlElement(IsNullable = true)] byte? percentSettledPastYearTarget, [XmlElement(IsNullable = true)] byte? percentSettledPastYearWeight)
 		{
 			return FarmData.UpdateFarmBoarTargets(ticketGuid, farmUniqueID, maxContiguousDaysService, bornAliveTarget, bornAliveWeight, servicesPerWeekTarget, servicesPerWeekWeight, percentSettledPastYearTarget, percentSettledPastYearWeight);
 		}
@@ -402,7 +423,7 @@ namespace FarmDataSvc
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateFarmSowTargets", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public Farm UpdateFarmSowTargets(Guid ticketGuid, Guid farmUniqueID, byte? giltGestation, byte? sowGestation, byte? maxParity, byte? bornAliveTarget, byte? bornAliveWeight, byte? numberWeanedTarget, byte? numberWeanedWeight, byte? litterIntervalDaysTarget, byte? litterIntervalDaysWeight)
+		public Farm UpdateFarmSowTargets(Guid ticketGuid, Guid farmUniqueID, [XmlElement(IsNullable = true)] byte? giltGestation, [XmlElement(IsNullable = true)] byte? sowGestation, [XmlElement(IsNullable = true)] byte? maxParity, [XmlElement(IsNullable = true)] byte? bornAliveTarget, [XmlElement(IsNullable = true)] byte? bornAliveWeight, [XmlElement(IsNullable = true)] byte? numberWeanedTarget, [XmlElement(IsNullable = true)] byte? numberWeanedWeight, [XmlElement(IsNullable = true)] byte? litterIntervalDaysTarget, [XmlElement(IsNullable = true)] byte? litterIntervalDaysWeight)
 		{
 			return FarmData.UpdateFarmSowTargets(ticketGuid, farmUniqueID, giltGestation, sowGestation, maxParity, bornAliveTarget, bornAliveWeight, numberWeanedTarget, numberWeanedWeight, litterIntervalDaysTarget, litterIntervalDaysWeight);
 		}
@@ -462,6 +483,13 @@ namespace FarmDataSvc
 		public List<FinisherGroup> RetrieveReport_FinisherGroups(Guid ticketGuid, Guid farmUniqueID, DateTime dtFrom, DateTime dtTo)
 		{
 			return FinisherGroupData.RetrieveReport_FinisherGroups(ticketGuid, farmUniqueID, dtFrom, dtTo);
+		}
+
+		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveReport_ShippedFinisherGroups", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<FinisherGroup> RetrieveReport_ShippedFinisherGroups(Guid ticketGuid, Guid farmUniqueID, DateTime dtFrom, DateTime dtTo)
+		{
+			return FinisherGroupData.RetrieveReport_ShippedFinisherGroups(ticketGuid, farmUniqueID, dtFrom, dtTo);
 		}
 
 		[WebMethod]
@@ -536,22 +564,29 @@ namespace FarmDataSvc
 		}
 
 		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveReport_ShippedGrowerGroups", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<GrowerGroup> RetrieveReport_ShippedGrowerGroups(Guid ticketGuid, Guid farmUniqueID, DateTime dtFrom, DateTime dtTo)
+		{
+			return GrowerGroupData.RetrieveReport_ShippedGrowerGroups(ticketGuid, farmUniqueID, dtFrom, dtTo);
+		}
+
+		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateGrowerDirtyRow", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public GrowerGroup UpdateGrowerDirtyRow(Guid ticketGuid, Guid farmUniqueID, long growerGroupID, short? sortedIn, short? sortedOut, short? deaths)
+		public GrowerGroup UpdateGrowerDirtyRow(Guid ticketGuid, Guid farmUniqueID, long growerGroupID, [XmlElement(IsNullable = true)] short? sortedIn, [XmlElement(IsNullable = true)] short? sortedOut, [XmlElement(IsNullable = true)] short? deaths)
 		{
 			return GrowerGroupData.UpdateGrowerDirtyRow(ticketGuid, farmUniqueID, growerGroupID, sortedIn, sortedOut, deaths);
 		}
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateGrowerGroup", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public GrowerGroup UpdateGrowerGroup(Guid ticketGuid, Guid farmUniqueID, long growerGroupID, short sortedIn, short sortedOut, short deaths, short? endingCount, decimal? endingAverageWeight, DateTime? endingDate, Destination? destination)
+		public GrowerGroup UpdateGrowerGroup(Guid ticketGuid, Guid farmUniqueID, long growerGroupID, short sortedIn, short sortedOut, short deaths, [XmlElement(IsNullable = true)] short? endingCount, [XmlElement(IsNullable = true)] decimal? endingAverageWeight, [XmlElement(IsNullable = true)] DateTime? endingDate, [XmlElement(IsNullable = true)] Destination? destination)
 		{
 			return GrowerGroupData.UpdateGrowerGroup(ticketGuid, farmUniqueID, growerGroupID, sortedIn, sortedOut, deaths, endingCount, endingAverageWeight, endingDate, destination);
 		}
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateGrowerGroupLocation", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public string UpdateGrowerGroupLocation(Guid ticketGuid, Guid farmUniqueID, string gpName, byte destBarnUsage, long destBarnID, long destRoomID, long penID, decimal? avgWeight, DateTime? dtMoved)
+		public string UpdateGrowerGroupLocation(Guid ticketGuid, Guid farmUniqueID, string gpName, byte destBarnUsage, long destBarnID, long destRoomID, long penID, [XmlElement(IsNullable = true)] decimal? avgWeight, [XmlElement(IsNullable = true)] DateTime? dtMoved)
 		{
 			return GrowerGroupData.UpdateGrowerGroupLocation(ticketGuid, farmUniqueID, gpName, destBarnUsage, destBarnID, destRoomID, penID, avgWeight, dtMoved);
 		}
@@ -639,13 +674,6 @@ namespace FarmDataSvc
 		public List<Litter> RetrieveLittersForBoarFirst(Guid ticketGuid, long boarID, DateTime startLitter, DateTime endLitter)
 		{
 			return LitterData.RetrieveLittersForBoarFirst(ticketGuid, boarID, startLitter, endLitter);
-		}
-
-		[WebMethod]
-		[SoapDocumentMethod(Brivitia + "RetrieveLittersForBoarThird", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public List<Litter> RetrieveLittersForBoarThird(Guid ticketGuid, long boarID, DateTime startLitter, DateTime endLitter)
-		{
-			return LitterData.RetrieveLittersForBoarThird(ticketGuid, boarID, startLitter, endLitter);
 		}
 
 		[WebMethod]
@@ -805,38 +833,10 @@ namespace FarmDataSvc
 
 		// MatingData
 		[WebMethod]
-		[SoapDocumentMethod(Brivitia + "Count_Last12MonthsMatings_ForBoar", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public string Count_Last12MonthsMatings_ForBoar(Guid ticketGuid, long boarID, DateTime today)
-		{
-			return MatingData.Count_MatingData_ForBoar(ticketGuid, boarID, today)[1];
-		}
-
-		[WebMethod]
-		[SoapDocumentMethod(Brivitia + "Count_LastMonthMatings_ForBoar", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public string Count_LastMonthMatings_ForBoar(Guid ticketGuid, long boarID, DateTime today)
-		{
-			return MatingData.Count_MatingData_ForBoar(ticketGuid, boarID, today)[2];
-		}
-
-		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "Count_MatingData_ForBoar", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public List<string> Count_MatingData_ForBoar(Guid ticketGuid, long boarID, DateTime today)
 		{
 			return MatingData.Count_MatingData_ForBoar(ticketGuid, boarID, today);
-		}
-
-		[WebMethod]
-		[SoapDocumentMethod(Brivitia + "Count_ThisMonthMatings_ForBoar", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public string Count_ThisMonthMatings_ForBoar(Guid ticketGuid, long boarID, DateTime today)
-		{
-			return MatingData.Count_MatingData_ForBoar(ticketGuid, boarID, today)[3];
-		}
-
-		[WebMethod]
-		[SoapDocumentMethod(Brivitia + "Count_YTDMatings_ForBoar", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public string Count_YTDMatings_ForBoar(Guid ticketGuid, long boarID, DateTime today)
-		{
-			return MatingData.Count_MatingData_ForBoar(ticketGuid, boarID, today)[0];
 		}
 
 		[WebMethod]
@@ -865,13 +865,6 @@ namespace FarmDataSvc
 		public Mating RetrieveMating(Guid ticketGuid, long matingID)
 		{
 			return MatingData.RetrieveMating(ticketGuid, matingID);
-		}
-
-		[WebMethod]
-		[SoapDocumentMethod(Brivitia + "RetrieveMatingsDue31Days", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public List<Mating> RetrieveMatingsDue31Days(Guid ticketGuid, Guid farmGuid, DateTime today)
-		{
-			return MatingData.RetrieveMatingsFor31Days(ticketGuid, farmGuid, today);
 		}
 
 		[WebMethod]
@@ -1088,6 +1081,13 @@ namespace FarmDataSvc
 		}
 
 		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveReport_ShippedNurseryGroups", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<NurseryGroup> RetrieveReport_ShippedNurseryGroups(Guid ticketGuid, Guid farmUniqueID, DateTime dtFrom, DateTime dtTo)
+		{
+			return NurseryGroupData.RetrieveReport_ShippedNurseryGroups(ticketGuid, farmUniqueID, dtFrom, dtTo);
+		}
+
+		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "RetrieveReport_SurvivalRate_Nursery", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public List<decimal> RetrieveReport_SurvivalRate_Nursery(Guid ticketGuid, Guid farmUniqueID, DateTime dtStart, DateTime dtEnd, PeriodType periodType)
 		{
@@ -1096,21 +1096,21 @@ namespace FarmDataSvc
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateNurseryDirtyRow", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public NurseryGroup UpdateNurseryDirtyRow(Guid ticketGuid, Guid farmUniqueID, long nurseryGroupID, short? sortedIn, short? sortedOut, short? deaths)
+		public NurseryGroup UpdateNurseryDirtyRow(Guid ticketGuid, Guid farmUniqueID, long nurseryGroupID, [XmlElement(IsNullable = true)] short? sortedIn, [XmlElement(IsNullable = true)] short? sortedOut, [XmlElement(IsNullable = true)] short? deaths)
 		{
 			return NurseryGroupData.UpdateNurseryDirtyRow(ticketGuid, farmUniqueID, nurseryGroupID, sortedIn, sortedOut, deaths);
 		}
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateNurseryGroup", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public NurseryGroup UpdateNurseryGroup(Guid ticketGuid, Guid farmUniqueID, long nurseryGroupID, short sortedIn, short sortedOut, short deaths, short? endingCount, decimal? endingAverageWeight, DateTime? endingDate, Destination? destination)
+		public NurseryGroup UpdateNurseryGroup(Guid ticketGuid, Guid farmUniqueID, long nurseryGroupID, short sortedIn, short sortedOut, short deaths, [XmlElement(IsNullable = true)] short? endingCount, [XmlElement(IsNullable = true)] decimal? endingAverageWeight, [XmlElement(IsNullable = true)] DateTime? endingDate, [XmlElement(IsNullable = true)] Destination? destination)
 		{
 			return NurseryGroupData.UpdateNurseryGroup(ticketGuid, farmUniqueID, nurseryGroupID, sortedIn, sortedOut, deaths, endingCount, endingAverageWeight, endingDate, destination);
 		}
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateNurseryGroupLocation", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public string UpdateNurseryGroupLocation(Guid ticketGuid, Guid farmUniqueID, string gpName, byte destBarnUsage, long destBarnID, long destRoomID, long destPenID, decimal? avgWeight, DateTime? dtMoved)
+		public string UpdateNurseryGroupLocation(Guid ticketGuid, Guid farmUniqueID, string gpName, byte destBarnUsage, long destBarnID, long destRoomID, long destPenID, [XmlElement(IsNullable = true)] decimal? avgWeight, [XmlElement(IsNullable = true)] DateTime? dtMoved)
 		{
 			return NurseryGroupData.UpdateNurseryGroupLocation(ticketGuid, farmUniqueID, gpName, destBarnUsage, destBarnID, destRoomID, destPenID, avgWeight, dtMoved);
 		}
@@ -1365,6 +1365,13 @@ namespace FarmDataSvc
 
 		// RoomData
 		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "CreateRoom", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public Room CreateRoom(Guid ticketGuid, Guid farmUniqueID, string roomName, long parentBarnID, byte roomType, short length, short width, byte roomOrientation, string comments)
+		{
+			return RoomData.CreateRoom(ticketGuid, farmUniqueID, roomName, parentBarnID, roomType, length, width, roomOrientation, comments);
+		}
+
+		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "DeleteRoom", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public bool DeleteRoom(Guid ticketGuid, Guid farmUniqueID, long roomID, long barnID)
 		{
@@ -1425,9 +1432,9 @@ namespace FarmDataSvc
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "DeleteUser", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public bool DeleteUser(Guid ticketGuid, string userName, string enc_password, DateTime dt, bool deleteRelatedRecords)
+		public bool DeleteUser(Guid ticketGuid, string userName, string enc_password, DateTime dt)
 		{
-			return UserData.DeleteUser(ticketGuid, userName, enc_password, dt, deleteRelatedRecords);
+			return UserData.DeleteUser(ticketGuid, userName, enc_password, dt);
 		}
 
 		[WebMethod]
@@ -1439,7 +1446,7 @@ namespace FarmDataSvc
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "LockoutUser", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public bool LockoutUser(Guid userUniqueID, int? lockedOutPhysAddrHash)
+		public bool LockoutUser(Guid userUniqueID, [XmlElement(IsNullable = true)] int? lockedOutPhysAddrHash)
 		{
 			return UserData.LockoutUser(userUniqueID, lockedOutPhysAddrHash);
 		}
@@ -1502,16 +1509,16 @@ namespace FarmDataSvc
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateUser", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public User UpdateUser(Guid ticketGuid, string userName, string enc_password, Guid? farmUniqueID, Guid corpUniqueID, UserType userType)
+		public User UpdateUser(Guid ticketGuid, string userName, string enc_password, [XmlElement(IsNullable = true)] Guid? farmUniqueID, Guid corpUniqueID, UserType userType)
 		{
 			return UserData.UpdateUser(ticketGuid, userName, enc_password, farmUniqueID, corpUniqueID, userType);
 		}
 
 		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "UpdateUserPassword", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public User UpdateUserPassword(Guid ticketGuid, string userName, string old_enc_password, string new_enc_password, bool isTemporary)
+		public User UpdateUserPassword(Guid ticketGuid, string userUniqueID, string old_enc_password, string new_enc_password, bool SingleUseOnly)
 		{
-			return UserData.UpdatePassword(ticketGuid, userName, old_enc_password, new_enc_password, isTemporary);
+			return UserData.UpdatePassword(ticketGuid, UserData.RetrieveUser(new Guid(userUniqueID)).UserName, old_enc_password, new_enc_password, SingleUseOnly);
 		}
 
 		[WebMethod]
@@ -1580,6 +1587,13 @@ namespace FarmDataSvc
 		}
 
 		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveAllVaccinationsForFarm", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<Vaccination> RetrieveAllVaccinationsForFarm(Guid ticketGuid, Guid farmUniqueID)
+		{
+			return VaccinationData.RetrieveAllVaccinationsForFarm(ticketGuid, farmUniqueID);
+		}
+
+		[WebMethod]
 		[SoapDocumentMethod(FarmService + "RetrieveVaccinationForBreederByDate", RequestNamespace = FarmService, ResponseNamespace = FarmService, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public Vaccination RetrieveVaccinationForBreederByDate(Guid ticketGuid, Guid farmGuid, long breederID, DateTime date)
 		{
@@ -1616,28 +1630,6 @@ namespace FarmDataSvc
 		}
 
 		[WebMethod]
-		[SoapDocumentMethod(Brivitia + "RetrieveLittersForFarm", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public List<Litter> RetrieveLittersForFarm(Guid ticketGuid, Guid farmUniqueID)
-		{
-			using (FarmDataClassesDataContext db = new FarmDataClassesDataContext(ConnectionString))
-			{
-				db.LoginTickets.Where(t => t.TicketUniqueID == ticketGuid).First();
-				return db.Litters.Where(l => l.FarmUniqueID == farmUniqueID && l.DeletedDate == null).OrderBy(l => l.LitterBirthDate).ToList();
-			}
-		}
-
-		[WebMethod]
-		[SoapDocumentMethod(Brivitia + "RetrieveLittersWeanedForFarmForYear", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-		public List<Litter> RetrieveLittersWeanedForFarmForYear(Guid ticketGuid, Guid farmUniqueID, int year)
-		{
-			using (FarmDataClassesDataContext db = new FarmDataClassesDataContext(ConnectionString))
-			{
-				db.LoginTickets.Where(t => t.TicketUniqueID == ticketGuid).First();
-				return db.Litters.Where(l => l.FarmUniqueID == farmUniqueID && l.DeletedDate == null && l.LitterWeaningDate.Value.Year == year).OrderBy(l => l.LitterWeaningDate).ToList();
-			}
-		}
-
-		[WebMethod]
 		[SoapDocumentMethod(Brivitia + "RetrieveOpenMatingsForSow", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public List<Mating> RetrieveOpenMatingsForSow(Guid ticketGuid, long sowID)
 		{
@@ -1647,5 +1639,30 @@ namespace FarmDataSvc
 				return db.Matings.Where(m => m.Mating_FK_SowID == sowID && m.MatingStatus == (byte)MatingStatus.Open && m.DeletedDate == null).OrderBy(m => m.MatingDate).ToList();
 			}
 		}
+		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveSowsToWeanThisWeek", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<BreederAndLitterID> RetrieveSowsToWeanThisWeek(Guid ticketGuid, Guid farmUniqueID, DateTime dtToday)
+		{
+			using (FarmDataClassesDataContext db = new FarmDataClassesDataContext(ConnectionString))
+			{
+				db.LoginTickets.Where(t => t.TicketUniqueID == ticketGuid).First();
+				// litters not weaned yet whose weaning age (the farm's option) falls in this week, Sunday to Saturday
+				int weeks = db.Options.Where(o => o.FarmUniqueID == farmUniqueID && o.DeletedDate == null).Select(o => (int)o.WeeksToWeaning).FirstOrDefault();
+				DateTime bornFrom = GroupData.GetLatestSundayDate(dtToday).AddDays(-7 * weeks), bornTo = bornFrom.AddDays(7);
+				return db.Litters.Join(db.Breeders, l => l.BreederID_Sow, b => b.BreederID, (l, b) => new { l, b })
+					.Where(h => h.l.FarmUniqueID == farmUniqueID && h.l.DeletedDate == null && h.l.LitterWeaningDate == null && h.l.LitterBirthDate >= bornFrom && h.l.LitterBirthDate < bornTo)
+					.Select(h => new BreederAndLitterID { BreederID = h.b.BreederID, BreederNumber = h.b.BreederNumber, LitterID = h.l.LitterID })
+					.ToList();
+			}
+		}
+	}
+
+	// A sow and its litter to wean (RetrieveSowsToWeanThisWeek); Farm.Data has no such record.
+	[XmlType(Namespace = "http://brivitia.com/")]
+	public class BreederAndLitterID
+	{
+		public long BreederID { get; set; }
+		public string BreederNumber { get; set; }
+		public long LitterID { get; set; }
 	}
 }
