@@ -6,8 +6,6 @@ namespace FarmWebSvc {
     using System.Xml.Schema;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BreederBase))]
     [System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://brivitia.example/")]
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -525,7 +523,7 @@ namespace FarmWebSvc {
         private System.Threading.SendOrPostCallback GetListForByteDomainSortByNameOperationCompleted;
 
         public FarmWebService() {
-            this.Url = "http://webservice.example/FarmWebService.asmx";
+            this.Url = global::Farm.Swine.Properties.Settings.Default.Farm_Swine_net_azurewebsites_farmdatasvc_FarmWebService;
         }
 
         public event RetrieveLedgerRecordsForMonthCompletedEventHandler RetrieveLedgerRecordsForMonthCompleted;

@@ -397,9 +397,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCreateMessageOperationCompleted(object arg) {
-            if ((this.CreateMessageCompleted != null)) {
+            if ((this.qi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateMessageCompleted(this, new CreateMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qi(this, new CreateMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveMessageOperationCompleted(object arg) {
-            if ((this.RetrieveMessageCompleted != null)) {
+            if ((this.qj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveMessageCompleted(this, new RetrieveMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qj(this, new RetrieveMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUndeliveredMessagesForUserOperationCompleted(object arg) {
-            if ((this.RetrieveUndeliveredMessagesForUserCompleted != null)) {
+            if ((this.qk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveUndeliveredMessagesForUserCompleted(this, new RetrieveUndeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qk(this, new RetrieveUndeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveDeliveredMessagesForUserOperationCompleted(object arg) {
-            if ((this.RetrieveDeliveredMessagesForUserCompleted != null)) {
+            if ((this.ql != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveDeliveredMessagesForUserCompleted(this, new RetrieveDeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ql(this, new RetrieveDeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,9 +597,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCheckUndeliveredMessagesForUserOperationCompleted(object arg) {
-            if ((this.CheckUndeliveredMessagesForUserCompleted != null)) {
+            if ((this.qm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckUndeliveredMessagesForUserCompleted(this, new CheckUndeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qm(this, new CheckUndeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -646,9 +646,9 @@ namespace FarmWebSvc {
         }
         
         private void OnUpdateMessageOperationCompleted(object arg) {
-            if ((this.UpdateMessageCompleted != null)) {
+            if ((this.qn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateMessageCompleted(this, new UpdateMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qn(this, new UpdateMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -691,9 +691,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeleteMessageOperationCompleted(object arg) {
-            if ((this.DeleteMessageCompleted != null)) {
+            if ((this.qo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteMessageCompleted(this, new DeleteMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qo(this, new DeleteMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -809,9 +809,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCreatePeriodicStatOperationCompleted(object arg) {
-            if ((this.CreatePeriodicStatCompleted != null)) {
+            if ((this.qp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreatePeriodicStatCompleted(this, new CreatePeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qp(this, new CreatePeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

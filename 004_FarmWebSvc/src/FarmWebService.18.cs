@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 
 namespace FarmWebSvc {
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://brivitia.com/")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(BreederBase))]
 public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -1,8 +1,6 @@
 namespace FarmWebSvc {
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BreederBase))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://brivitia.com/")]
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
@@ -28,9 +26,9 @@ namespace FarmWebSvc {
         }
         
         private void OnUpdatePenOperationCompleted(object arg) {
-            if ((this.UpdatePenCompleted != null)) {
+            if ((this.xm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdatePenCompleted(this, new UpdatePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xm(this, new UpdatePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +73,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeletePenOperationCompleted(object arg) {
-            if ((this.DeletePenCompleted != null)) {
+            if ((this.xn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeletePenCompleted(this, new DeletePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xn(this, new DeletePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +126,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeletePenByPenNameOperationCompleted(object arg) {
-            if ((this.DeletePenByPenNameCompleted != null)) {
+            if ((this.xo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeletePenByPenNameCompleted(this, new DeletePenByPenNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xo(this, new DeletePenByPenNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +176,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeleteAllPensInRoomOperationCompleted(object arg) {
-            if ((this.DeleteAllPensInRoomCompleted != null)) {
+            if ((this.xp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteAllPensInRoomCompleted(this, new DeleteAllPensInRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xp(this, new DeleteAllPensInRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +220,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCreateLoginTicketOperationCompleted(object arg) {
-            if ((this.CreateLoginTicketCompleted != null)) {
+            if ((this.xq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateLoginTicketCompleted(this, new CreateLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xq(this, new CreateLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,9 +261,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveLoginTicketOperationCompleted(object arg) {
-            if ((this.RetrieveLoginTicketCompleted != null)) {
+            if ((this.xr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveLoginTicketCompleted(this, new RetrieveLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xr(this, new RetrieveLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,9 +302,9 @@ namespace FarmWebSvc {
         }
         
         private void OnUpdateLoginTicketOperationCompleted(object arg) {
-            if ((this.UpdateLoginTicketCompleted != null)) {
+            if ((this.xs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateLoginTicketCompleted(this, new UpdateLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xs(this, new UpdateLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +343,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeleteLoginTicketOperationCompleted(object arg) {
-            if ((this.DeleteLoginTicketCompleted != null)) {
+            if ((this.xt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteLoginTicketCompleted(this, new DeleteLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xt(this, new DeleteLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +405,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCreateUserOperationCompleted(object arg) {
-            if ((this.CreateUserCompleted != null)) {
+            if ((this.xu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CreateUserCompleted(this, new CreateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xu(this, new CreateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +449,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUserByIDOperationCompleted(object arg) {
-            if ((this.RetrieveUserByIDCompleted != null)) {
+            if ((this.xv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveUserByIDCompleted(this, new RetrieveUserByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xv(this, new RetrieveUserByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,9 +490,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUserByUserNameOperationCompleted(object arg) {
-            if ((this.RetrieveUserByUserNameCompleted != null)) {
+            if ((this.xw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveUserByUserNameCompleted(this, new RetrieveUserByUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xw(this, new RetrieveUserByUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -542,9 +540,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUserByNameOperationCompleted(object arg) {
-            if ((this.RetrieveUserByNameCompleted != null)) {
+            if ((this.xx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveUserByNameCompleted(this, new RetrieveUserByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xx(this, new RetrieveUserByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -586,9 +584,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUsersByFarmOperationCompleted(object arg) {
-            if ((this.RetrieveUsersByFarmCompleted != null)) {
+            if ((this.xy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveUsersByFarmCompleted(this, new RetrieveUsersByFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xy(this, new RetrieveUsersByFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +628,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUsersByCorpOperationCompleted(object arg) {
-            if ((this.RetrieveUsersByCorpCompleted != null)) {
+            if ((this.xz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveUsersByCorpCompleted(this, new RetrieveUsersByCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xz(this, new RetrieveUsersByCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -674,9 +672,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveCorpUsesrByCorpOperationCompleted(object arg) {
-            if ((this.RetrieveCorpUsesrByCorpCompleted != null)) {
+            if ((this.ya != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveCorpUsesrByCorpCompleted(this, new RetrieveCorpUsesrByCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ya(this, new RetrieveCorpUsesrByCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -715,9 +713,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUserByUniqueIDOperationCompleted(object arg) {
-            if ((this.RetrieveUserByUniqueIDCompleted != null)) {
+            if ((this.yb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveUserByUniqueIDCompleted(this, new RetrieveUserByUniqueIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.yb(this, new RetrieveUserByUniqueIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -759,9 +757,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUsersByEMailOperationCompleted(object arg) {
-            if ((this.RetrieveUsersByEMailCompleted != null)) {
+            if ((this.yc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RetrieveUsersByEMailCompleted(this, new RetrieveUsersByEMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.yc(this, new RetrieveUsersByEMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,7 +1,5 @@
 namespace FarmWebSvc {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BreederBase))]
     [System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://farmservice.example/")]
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -1,4 +1,4 @@
-namespace Farm.Swine.net.azurewebsites.farmdatasvc {
+namespace FarmWebSvc {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

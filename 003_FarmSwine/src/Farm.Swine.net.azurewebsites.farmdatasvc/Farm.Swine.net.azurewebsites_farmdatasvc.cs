@@ -1,4 +1,4 @@
-namespace Farm.Swine.net.azurewebsites.farmdatasvc {
+namespace FarmWebSvc {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2558.0")]
     [System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://brivitia.com/")]

@@ -1,4 +1,4 @@
-namespace Farm.Swine.net.azurewebsites.farmdatasvc {
+namespace FarmWebSvc {
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
         /// Each event fires when the matching background request ends, whether it succeeded, failed

@@ -1,4 +1,4 @@
-using Farm.Swine.net.azurewebsites.farmdatasvc;
+using FarmWebSvc;
 
 namespace Farm.Swine
 {

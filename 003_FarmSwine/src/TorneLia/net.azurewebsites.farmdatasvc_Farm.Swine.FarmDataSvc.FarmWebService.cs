@@ -1,4 +1,4 @@
-namespace Farm.Swine.net.azurewebsites.farmdatasvc {
+namespace FarmWebSvc {
     using System;
     using System.Web.Services;
     using System.Diagnostics;

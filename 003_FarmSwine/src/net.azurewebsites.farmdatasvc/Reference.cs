@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Farm.Swine.net.azurewebsites.farmdatasvc {
+namespace FarmWebSvc {
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -1,4 +1,4 @@
-namespace Farm.Swine.net.azurewebsites.farmdatasvc {
+namespace FarmWebSvc {
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
         /// Every completion event here keeps its handlers in one private multicast delegate field,

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Farm.Swine.net.azurewebsites.farmdatasvc {
+namespace FarmWebSvc {
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
