@@ -688,7 +688,7 @@ namespace Farm.Data
                         {
                             if (mating.MatingLitterID != null)
                             {
-                                Litter litter = LitterData.RetrieveLitter(ticketGuid, (long)mating.MatingLitterID);
+                                Litter litter = LitterData.RetrieveLitter(ticketGuid, mating.MatingID);
 
                                 litterList.Add(litter);
                             }
