@@ -7,7 +7,6 @@ namespace FarmWebSvc {
     
     
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BreederBase))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://brivitia.example/")]
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback RetrieveLedgerRecordsForMonthOperationCompleted;

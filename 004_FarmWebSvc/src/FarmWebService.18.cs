@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 namespace FarmWebSvc {
 
-[System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://brivitia.com/")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(BreederBase))]
 public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
     

@@ -1,7 +1,6 @@
 namespace FarmWebSvc {
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BreederBase))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://brivitia.com/")]
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public void UpdatePenAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long penID, long penParentRoomID, string penName, PenType penType, short penLength, short penWidth, string penComments) {

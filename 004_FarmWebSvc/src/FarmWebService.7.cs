@@ -1,7 +1,6 @@
 namespace FarmWebSvc {
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BreederBase))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="FarmWebServiceSoap", Namespace="http://farmservice.example/")]
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event RetrieveMatingsForSowCompletedEventHandler RetrieveMatingsForSowCompleted;
