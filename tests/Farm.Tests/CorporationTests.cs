@@ -25,9 +25,19 @@ namespace Farm.Tests
 			Assert.Equal(second, FarmData.RetrieveAllFarmsForRegion(Ticket, Corp, region.RegionID).Single().FarmUniqueID);
 			Assert.Equal(2, CorporateData.RetrieveCorporation(Ticket, Corp).CorpNumberOfFarms);
 
+			Assert.Equal(("Farm B", "Rd 3"), (FarmData.UpdateFarm(Ticket, second, farm2.FarmID, "Farm B", "Boss", "Rd 3", "").FarmName, FarmData.RetrieveFarmByFarmName(Ticket, Corp, "Farm B").FarmAddress));
+			Assert.Equal("Vaccine X", FarmData.UpdateVacOther(Ticket, second, "Vaccine X").VacOther);
+			FarmData.UpdateFarmRegion(Ticket, FarmGuid, region.RegionID);
+			Assert.Equal(2, FarmData.RetrieveAllFarmsForRegion(Ticket, Corp, region.RegionID).Count);
+			Assert.Equal("manager2", CorporateData.SuggestUserID("manager"));
+			Assert.True(RegionData.DeleteRegion(Ticket, region.RegionID, DateTime.Today));
+			Assert.Equal("South", RegionData.RetrieveRegions(Ticket, Corp).Single().RegionName);
+
 			Assert.True(FarmData.DeleteFarm(Ticket, second, farm2.FarmID, DateTime.Today));
 			Assert.Equal(new[] { "Home Farm" }, FarmData.RetrieveAllFarms(Ticket, Corp).Select(f => f.FarmName));
 			Assert.ThrowsAny<Exception>(() => FarmData.RetrieveAllFarms(Guid.NewGuid(), Corp));
+			Assert.True(CorporateData.DeleteCorporation(Ticket, Corp, DateTime.Today));
+			Assert.Null(CorporateData.RetrieveCorporationByCorpName(Ticket, "Acme Pork Inc"));
 		}
 	}
 }

@@ -36,6 +36,7 @@ namespace Farm.Tests
 			NurseryGroupData.UpdateNurseryGroup(Ticket, FarmGuid, n2.NurseryGroupID, 0, 0, 1, 49, 30m, today, Destination.Market);
 			GroupSummary shipped = NurseryGroupData.RetrieveNurseryGroupShippingSummary(Ticket, FarmGuid, today);
 			Assert.Equal((147m, 147m, 147m), (shipped.DisbursedThisWeek, shipped.DisbursedThisMonth, shipped.DisbursedThisYear));
+			Assert.Equal(3, NurseryGroupData.RetrieveReport_NurseryGroups(Ticket, FarmGuid, today, today).Count);
 			Assert.Equal("N2", NurseryGroupData.RetrieveReport_ShippedNurseryGroups(Ticket, FarmGuid, today, today).Single().Name);
 			Assert.Equal(new[] { 0m, 97.516m }, NurseryGroupData.RetrieveReport_SurvivalRate_Nursery(Ticket, FarmGuid, today.AddDays(-7), today, PeriodType.Weekly));
 		}
@@ -50,6 +51,8 @@ namespace Farm.Tests
 			Assert.Equal(new[] { "G1", "G2" }, GrowerGroupData.RetrieveGrowerGroupsForRoom(Ticket, FarmGuid, "brp://1/2/9").Select(g => g.Name));
 
 			Assert.Equal((short?)2, GrowerGroupData.UpdateGrowerDirtyRow(Ticket, FarmGuid, g1.GrowerGroupID, null, null, 2).Deaths);
+			Assert.Equal(3, GrowerGroupData.RetrieveReport_GrowerGroups(Ticket, FarmGuid, today, today).Count);
+			Assert.Equal(98.333m, GrowerGroupData.RetrieveReport_SurvivalRate_Grower(Ticket, FarmGuid, today, today, PeriodType.Weekly).Last());
 			Assert.Equal("brp://4/5/6", GrowerGroupData.UpdateGrowerGroupLocation(Ticket, FarmGuid, "G1", (byte)BarnUsageType.Finisher, 4, 5, 6, 80m, today));
 			Assert.Equal((short)58, FinisherGroupData.RetrieveFinisherGroupByName(Ticket, FarmGuid, "G1").InitialCount);
 			GrowerGroupData.UpdateGrowerGroup(Ticket, FarmGuid, g2.GrowerGroupID, 0, 0, 0, 40, 90m, today, Destination.Market);
@@ -67,6 +70,8 @@ namespace Farm.Tests
 			FinisherGroup f2 = FinisherGroupData.CreateFinisherGroup(Ticket, FarmGuid, "F2", "brp://1/2/4", 20, 80m, today);
 			Assert.Equal(new[] { "F1", "F2" }, FinisherGroupData.RetrieveFinisherGroupsForRoom(Ticket, FarmGuid, "brp://1/2/9").Select(g => g.Name));
 			FinisherGroupData.UpdateFinisherDirtyRow(Ticket, FarmGuid, f1.FinisherGroupID, 1, null, 1);
+			Assert.Equal(2, FinisherGroupData.RetrieveReport_FinisherGroups(Ticket, FarmGuid, today, today).Count);
+			Assert.Equal(98.039m, FinisherGroupData.RetrieveReport_SurvivalRate_Finisher(Ticket, FarmGuid, today, today, PeriodType.Weekly).Last());
 			Assert.Equal("brp://1/6/1", FinisherGroupData.UpdateFinisherGroupLocation(Ticket, FarmGuid, "F1", 6, 1, 6, 1, null, null));
 			FinisherGroupData.UpdateFinisherGroup(Ticket, FarmGuid, f2.FinisherGroupID, 0, 0, 0, 20, 120m, today, Destination.Unknown);
 			Assert.Equal("F1", FinisherGroupData.RetrieveFinisherGroupsForFarm(Ticket, FarmGuid).Single().Name);

@@ -43,5 +43,32 @@ namespace Farm.Tests
 			Assert.True(MatingData.DeleteMating(Ticket, m1.MatingID));
 			Assert.Null(MatingData.RetrieveMating(Ticket, m1.MatingID));
 		}
+
+		[Fact]
+		public void RebreedingAndLaterServices()
+		{
+			FarmData.UpdateFarmSowTargets(Ticket, FarmGuid, 114, 115, null, null, null, null, null, null, null);
+			long s1 = BreederData.CreateBreeder(Ticket, FarmGuid, 1, "S1", (byte)BreederStatus.Open).BreederID;
+			long b1 = BreederData.CreateBreeder(Ticket, FarmGuid, 0, "B1", (byte)BreederStatus.Adtive).BreederID;
+			long b2 = BreederData.CreateBreeder(Ticket, FarmGuid, 0, "B2", (byte)BreederStatus.Adtive).BreederID;
+			DateTime first = new DateTime(2024, 3, 1), again = new DateTime(2024, 3, 25);
+			MatingData.CreateMating(Ticket, FarmGuid, first, b1, s1, 2, 1, "", DateTime.Now);
+			Mating rebred = MatingData.CreateMating(Ticket, FarmGuid, again, b2, s1, 3, 0, "", DateTime.Now);
+			Assert.Equal((again, b2, again.AddDays(114)), (rebred.MatingDate, rebred.Mating_FK_BoarID_1, rebred.MatingDueDate.Value));
+			Rebred old = RebredData.RetrieveRebreedersForFarmInDateRange(Ticket, FarmGuid, first, again).Single();
+			Assert.Equal((first, b1, "Rebred 2"), (old.MatingDate, old.Mating_FK_BoarID_1, old.MatingComments));
+			Assert.Single(RebredData.RetrieveRebreedersForBoar(Ticket, FarmGuid, b1, first));
+			Assert.Equal(new[] { 0m }, LitterData.RetrieveReport_FarrowingRateHistogram(Ticket, FarmGuid, new DateTime(2024, 6, 1), new DateTime(2024, 6, 30), PeriodType.Monthly));
+
+			Assert.Equal("S1", BreederData.RetrieveSowsAvailableForSecondService(Ticket, FarmGuid, again.AddDays(1)).Single().BreederNumber);
+			MatingData.CreateMating(Ticket, FarmGuid, again.AddDays(1), b1, s1, 3, 1, "", DateTime.Now);
+			Assert.Empty(BreederData.RetrieveSowsAvailableForSecondService(Ticket, FarmGuid, again.AddDays(1)));
+			Assert.Equal("S1", BreederData.RetrieveSowsAvailableForThirdService(Ticket, FarmGuid, again.AddDays(1)).Single().BreederNumber);
+			Assert.Equal(b1, MatingData.RetrieveMatingsForBoarsFourDays(Ticket, FarmGuid, again.AddDays(2)).Single().Mating_FK_BoarID_2);
+
+			Assert.True(BreederData.DeleteBreeder(Ticket, FarmGuid, s1, again.AddDays(5)));
+			Assert.Empty(MatingData.RetrieveMatingsForSow(Ticket, s1));
+			Assert.Empty(RebredData.RetrieveRebreedersForBoar(Ticket, FarmGuid, b1, first));
+		}
 	}
 }

@@ -39,5 +39,13 @@ namespace Farm.Tests
 			Assert.Equal(new object[] { 12, "Ear tags", 2, "Heat lamps" }, needs.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Quantity"], r["Item"] }));
 			Assert.Equal(now, needs.Rows[0]["TimeStamp"]);
 		}
+
+		[Fact]
+		public void LookupListsAndExceptionReports()
+		{
+			Assert.Equal(new[] { "Crossbred", "Berkshire" }, ListData.GetListForByteDomainSortByValue(1).Take(2).Select(l => l.Name));
+			Assert.Equal("Active", ListData.GetListForByteDomainSortByName(2).First().Name);
+			Assert.True(ExceptionReportsData.CreateExceptionReport("Farm.Data", "failed", "at X", "Y", -2146233079).ExceptionReportID > 0);
+		}
 	}
 }

@@ -49,6 +49,9 @@ namespace Farm.Tests
 			Assert.Equal(new[] { s2, s3 }, MatingData.RetrieveReport_MatingsForBoar(Ticket, FarmGuid, "B2", jan, feb).Select(m => m.SowID));
 			DueDatesReportData due = MatingData.RetrieveReport_DueDates(Ticket, FarmGuid, may, endOfMay).Single();
 			Assert.Equal(("S3", new DateTime(2024, 5, 25), "Gest"), (due.BreederNumber, due.DueDate, due.SowLocation));
+			long farrowing = BarnData.CreateBarn(Ticket, FarmGuid, "Farrow", usage: BarnUsage.Farrowing).BarnID;
+			BreederData.UpdateBreederStatusDate(Ticket, FarmGuid, s3, BreederStatus.Bred, new DateTime(2024, 2, 1));
+			Assert.Equal("S3", BreederData.RetrieveSowsToMoveToFarrowing(Ticket, FarmGuid, new DateTime(2024, 5, 20), 5, $"brp://{farrowing}/1/1").Single().BreederNumber);
 			Assert.Equal("S3", BreederData.RetrieveSowsTwoWeeksPrior(Ticket, FarmGuid, new DateTime(2024, 5, 6)).Single().BreederNumber);
 			Assert.Equal("S3", BreederData.RetrieveSowsFiveWeeksPrior(Ticket, FarmGuid, new DateTime(2024, 4, 15)).Single().BreederNumber);
 
