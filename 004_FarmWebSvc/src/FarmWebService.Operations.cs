@@ -169,9 +169,9 @@ namespace FarmWebSvc {
             return ((bool)(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/DeleteUser", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool DeleteUser(System.Guid ticketGuid, string userName, string enc_password, System.DateTime dt) {
-            object[] results = this.Invoke("DeleteUser", new object[] {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/DeleteUserAndRelatedData", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool DeleteUserAndRelatedData(System.Guid ticketGuid, string userName, string enc_password, System.DateTime dt) {
+            object[] results = this.Invoke("DeleteUserAndRelatedData", new object[] {
                         ticketGuid,
                         userName,
                         enc_password,
@@ -179,9 +179,9 @@ namespace FarmWebSvc {
             return ((bool)(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/DeleteUserAndRelatedData", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool DeleteUserAndRelatedData(System.Guid ticketGuid, string userName, string enc_password, System.DateTime dt) {
-            object[] results = this.Invoke("DeleteUserAndRelatedData", new object[] {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/DeleteUser", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool DeleteUser(System.Guid ticketGuid, string userName, string enc_password, System.DateTime dt) {
+            object[] results = this.Invoke("DeleteUser", new object[] {
                         ticketGuid,
                         userName,
                         enc_password,
@@ -219,20 +219,20 @@ namespace FarmWebSvc {
             return ((Barn[])(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveAllFarms", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Farm[] RetrieveAllFarms(System.Guid ticketGuid, System.Guid corpUniqueID) {
-            object[] results = this.Invoke("RetrieveAllFarms", new object[] {
-                        ticketGuid,
-                        corpUniqueID});
-            return ((Farm[])(results[0]));
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveAllFarmsForRegion", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farm[] RetrieveAllFarmsForRegion(System.Guid ticketGuid, System.Guid corpUniqueID, long regionalID) {
             object[] results = this.Invoke("RetrieveAllFarmsForRegion", new object[] {
                         ticketGuid,
                         corpUniqueID,
                         regionalID});
+            return ((Farm[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveAllFarms", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Farm[] RetrieveAllFarms(System.Guid ticketGuid, System.Guid corpUniqueID) {
+            object[] results = this.Invoke("RetrieveAllFarms", new object[] {
+                        ticketGuid,
+                        corpUniqueID});
             return ((Farm[])(results[0]));
         }
         
@@ -262,21 +262,21 @@ namespace FarmWebSvc {
             return ((Vaccination[])(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveBarn", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Barn RetrieveBarn(System.Guid ticketGuid, System.Guid farmUniqueID, long barnID) {
-            object[] results = this.Invoke("RetrieveBarn", new object[] {
-                        ticketGuid,
-                        farmUniqueID,
-                        barnID});
-            return ((Barn)(results[0]));
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveBarnByName", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Barn RetrieveBarnByName(System.Guid ticketGuid, System.Guid farmUniqueID, string barnName) {
             object[] results = this.Invoke("RetrieveBarnByName", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         barnName});
+            return ((Barn)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveBarn", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Barn RetrieveBarn(System.Guid ticketGuid, System.Guid farmUniqueID, long barnID) {
+            object[] results = this.Invoke("RetrieveBarn", new object[] {
+                        ticketGuid,
+                        farmUniqueID,
+                        barnID});
             return ((Barn)(results[0]));
         }
         
@@ -288,6 +288,15 @@ namespace FarmWebSvc {
                         breederNumber,
                         breederGender});
             return ((Breeder)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveBreedersReceivedOn", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Breeder[] RetrieveBreedersReceivedOn(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtRcvdDate) {
+            object[] results = this.Invoke("RetrieveBreedersReceivedOn", new object[] {
+                        ticketGuid,
+                        farmUniqueID,
+                        dtRcvdDate});
+            return ((Breeder[])(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveBreeders", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -432,14 +441,6 @@ namespace FarmWebSvc {
             return ((Litter[])(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveLittersForSow", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Litter[] RetrieveLittersForSow(System.Guid ticketGuid, long sowID) {
-            object[] results = this.Invoke("RetrieveLittersForSow", new object[] {
-                        ticketGuid,
-                        sowID});
-            return ((Litter[])(results[0]));
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveLittersForSowID_List", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public LongLitter[] RetrieveLittersForSowID_List(System.Guid ticketGuid, System.Guid farmGuid, long[] sowID_List) {
             object[] results = this.Invoke("RetrieveLittersForSowID_List", new object[] {
@@ -447,6 +448,14 @@ namespace FarmWebSvc {
                         farmGuid,
                         sowID_List});
             return ((LongLitter[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveLittersForSow", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Litter[] RetrieveLittersForSow(System.Guid ticketGuid, long sowID) {
+            object[] results = this.Invoke("RetrieveLittersForSow", new object[] {
+                        ticketGuid,
+                        sowID});
+            return ((Litter[])(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveLittersSummary", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -632,6 +641,17 @@ namespace FarmWebSvc {
             return ((decimal[])(results[0]));
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveReport_SurvivalRate_Grower", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public decimal[] RetrieveReport_SurvivalRate_Grower(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtStart, System.DateTime dtEnd, PeriodType periodType) {
+            object[] results = this.Invoke("RetrieveReport_SurvivalRate_Grower", new object[] {
+                        ticketGuid,
+                        farmUniqueID,
+                        dtStart,
+                        dtEnd,
+                        periodType});
+            return ((decimal[])(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveReport_SurvivalRate_Nursery", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public decimal[] RetrieveReport_SurvivalRate_Nursery(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtStart, System.DateTime dtEnd, PeriodType periodType) {
             object[] results = this.Invoke("RetrieveReport_SurvivalRate_Nursery", new object[] {
@@ -641,6 +661,24 @@ namespace FarmWebSvc {
                         dtEnd,
                         periodType});
             return ((decimal[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveSowsAvailableForSecondService", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Breeder[] RetrieveSowsAvailableForSecondService(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtToday) {
+            object[] results = this.Invoke("RetrieveSowsAvailableForSecondService", new object[] {
+                        ticketGuid,
+                        farmUniqueID,
+                        dtToday});
+            return ((Breeder[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveSowsAvailableForThirdService", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Breeder[] RetrieveSowsAvailableForThirdService(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtToday) {
+            object[] results = this.Invoke("RetrieveSowsAvailableForThirdService", new object[] {
+                        ticketGuid,
+                        farmUniqueID,
+                        dtToday});
+            return ((Breeder[])(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/RetrieveSowsFiveWeeksPrior", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -714,19 +752,6 @@ namespace FarmWebSvc {
             return ((Barn)(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateFarm", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Farm UpdateFarm(System.Guid ticketGuid, System.Guid farmUniqueID, long farmID, string farmName, string farmManagerName, string farmAddress, string farmComments) {
-            object[] results = this.Invoke("UpdateFarm", new object[] {
-                        ticketGuid,
-                        farmUniqueID,
-                        farmID,
-                        farmName,
-                        farmManagerName,
-                        farmAddress,
-                        farmComments});
-            return ((Farm)(results[0]));
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateFarmBoarTargets", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Farm UpdateFarmBoarTargets(System.Guid ticketGuid, System.Guid farmUniqueID, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<byte> maxContiguousDaysService, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<byte> bornAliveTarget, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<byte> bornAliveWeight, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<byte> servicesPerWeekTarget, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<byte> servicesPerWeekWeight, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<byte> percentSettledPastYearTarget, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<byte> percentSettledPastYearWeight) {
             object[] results = this.Invoke("UpdateFarmBoarTargets", new object[] {
@@ -777,6 +802,19 @@ namespace FarmWebSvc {
             return ((Farm)(results[0]));
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateFarm", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Farm UpdateFarm(System.Guid ticketGuid, System.Guid farmUniqueID, long farmID, string farmName, string farmManagerName, string farmAddress, string farmComments) {
+            object[] results = this.Invoke("UpdateFarm", new object[] {
+                        ticketGuid,
+                        farmUniqueID,
+                        farmID,
+                        farmName,
+                        farmManagerName,
+                        farmAddress,
+                        farmComments});
+            return ((Farm)(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateGrowerDirtyRow", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GrowerGroup UpdateGrowerDirtyRow(System.Guid ticketGuid, System.Guid farmUniqueID, long growerGroupID, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> sortedIn, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> sortedOut, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> deaths) {
             object[] results = this.Invoke("UpdateGrowerDirtyRow", new object[] {
@@ -786,22 +824,6 @@ namespace FarmWebSvc {
                         sortedIn,
                         sortedOut,
                         deaths});
-            return ((GrowerGroup)(results[0]));
-        }
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateGrowerGroup", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public GrowerGroup UpdateGrowerGroup(System.Guid ticketGuid, System.Guid farmUniqueID, long growerGroupID, short sortedIn, short sortedOut, short deaths, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> endingCount, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<decimal> endingAverageWeight, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> endingDate, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<Destination> destination) {
-            object[] results = this.Invoke("UpdateGrowerGroup", new object[] {
-                        ticketGuid,
-                        farmUniqueID,
-                        growerGroupID,
-                        sortedIn,
-                        sortedOut,
-                        deaths,
-                        endingCount,
-                        endingAverageWeight,
-                        endingDate,
-                        destination});
             return ((GrowerGroup)(results[0]));
         }
         
@@ -820,6 +842,22 @@ namespace FarmWebSvc {
             return ((string)(results[0]));
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateGrowerGroup", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GrowerGroup UpdateGrowerGroup(System.Guid ticketGuid, System.Guid farmUniqueID, long growerGroupID, short sortedIn, short sortedOut, short deaths, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> endingCount, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<decimal> endingAverageWeight, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> endingDate, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<Destination> destination) {
+            object[] results = this.Invoke("UpdateGrowerGroup", new object[] {
+                        ticketGuid,
+                        farmUniqueID,
+                        growerGroupID,
+                        sortedIn,
+                        sortedOut,
+                        deaths,
+                        endingCount,
+                        endingAverageWeight,
+                        endingDate,
+                        destination});
+            return ((GrowerGroup)(results[0]));
+        }
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateNurseryDirtyRow", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public NurseryGroup UpdateNurseryDirtyRow(System.Guid ticketGuid, System.Guid farmUniqueID, long nurseryGroupID, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> sortedIn, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> sortedOut, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> deaths) {
             object[] results = this.Invoke("UpdateNurseryDirtyRow", new object[] {
@@ -829,22 +867,6 @@ namespace FarmWebSvc {
                         sortedIn,
                         sortedOut,
                         deaths});
-            return ((NurseryGroup)(results[0]));
-        }
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateNurseryGroup", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public NurseryGroup UpdateNurseryGroup(System.Guid ticketGuid, System.Guid farmUniqueID, long nurseryGroupID, short sortedIn, short sortedOut, short deaths, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> endingCount, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<decimal> endingAverageWeight, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> endingDate, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<Destination> destination) {
-            object[] results = this.Invoke("UpdateNurseryGroup", new object[] {
-                        ticketGuid,
-                        farmUniqueID,
-                        nurseryGroupID,
-                        sortedIn,
-                        sortedOut,
-                        deaths,
-                        endingCount,
-                        endingAverageWeight,
-                        endingDate,
-                        destination});
             return ((NurseryGroup)(results[0]));
         }
         
@@ -863,16 +885,22 @@ namespace FarmWebSvc {
             return ((string)(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateUser", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public User UpdateUser(System.Guid ticketGuid, string userName, string enc_password, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.Guid> farmUniqueID, System.Guid corpUniqueID, UserType userType) {
-            object[] results = this.Invoke("UpdateUser", new object[] {
+        // The closing values may be left out (a daily sheet saves only the counts); they are then stored
+        // empty, as for a group still open.
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateNurseryGroup", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public NurseryGroup UpdateNurseryGroup(System.Guid ticketGuid, System.Guid farmUniqueID, long nurseryGroupID, short sortedIn, short sortedOut, short deaths, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> endingCount = null, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<decimal> endingAverageWeight = null, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> endingDate = null, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<Destination> destination = null) {
+            object[] results = this.Invoke("UpdateNurseryGroup", new object[] {
                         ticketGuid,
-                        userName,
-                        enc_password,
                         farmUniqueID,
-                        corpUniqueID,
-                        userType});
-            return ((User)(results[0]));
+                        nurseryGroupID,
+                        sortedIn,
+                        sortedOut,
+                        deaths,
+                        endingCount,
+                        endingAverageWeight,
+                        endingDate,
+                        destination});
+            return ((NurseryGroup)(results[0]));
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateUserPassword", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -892,6 +920,18 @@ namespace FarmWebSvc {
                         ticketGuid,
                         userID,
                         newType});
+            return ((User)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://brivitia.com/UpdateUser", RequestNamespace="http://brivitia.com/", ResponseNamespace="http://brivitia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public User UpdateUser(System.Guid ticketGuid, string userName, string enc_password, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.Guid> farmUniqueID, System.Guid corpUniqueID, UserType userType) {
+            object[] results = this.Invoke("UpdateUser", new object[] {
+                        ticketGuid,
+                        userName,
+                        enc_password,
+                        farmUniqueID,
+                        corpUniqueID,
+                        userType});
             return ((User)(results[0]));
         }
         
