@@ -1,5 +1,6 @@
 // A stand-in for SQL Server on this machine: a DbCommand that rewrites its T-SQL into SQLite's dialect
-// (TSqlRewriter) and runs it through Mono.Data.Sqlite; its reader hands the rows on (StandInReader).
+// (TSqlRewriter) and runs it through Mono.Data.Sqlite, whose reader hands the rows on as they are: its typed getters
+// give LINQ to SQL the Guid, DateTime, decimal and bool values of the columns' declared SQL Server types.
 using System.Data;
 using System.Data.Common;
 using Mono.Data.Sqlite;
@@ -61,7 +62,7 @@ namespace Farm.SqlServerStandIn
 		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
 		{
 			Rewrite();
-			return new StandInReader(inner.ExecuteReader(behavior));
+			return inner.ExecuteReader(behavior);
 		}
 
 		public override int ExecuteNonQuery()

@@ -8,23 +8,17 @@ namespace Farm.SqlServerStandIn
 {
 	static class TSqlFunctions
 	{
-		static bool registered;
-
 		internal static void Register()
 		{
-			if (registered)
-				return;
-			registered = true;
 			SqliteFunction.RegisterFunction(typeof(Convert_));
 			SqliteFunction.RegisterFunction(typeof(DatePart));
 			SqliteFunction.RegisterFunction(typeof(DateAdd));
 			SqliteFunction.RegisterFunction(typeof(DateDiff));
-			SqliteFunction.RegisterFunction(typeof(GetDate));
 		}
 
-		internal static DateTime ToDateTime(object v)
+		static DateTime ToDateTime(object v)
 		{
-			return v is DateTime d ? d : DateTime.Parse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+			return DateTime.Parse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
 		}
 
 		static string Part(object v)
@@ -149,15 +143,6 @@ namespace Farm.SqlServerStandIn
 			static long Ticks(DateTime a, DateTime b, long unit)
 			{
 				return b.Ticks / unit - a.Ticks / unit;
-			}
-		}
-
-		[SqliteFunction(Name = "GETDATE", Arguments = 0, FuncType = FunctionType.Scalar)]
-		sealed class GetDate : SqliteFunction
-		{
-			public override object Invoke(object[] args)
-			{
-				return DateTime.Now;
 			}
 		}
 	}

@@ -1,8 +1,7 @@
 // A stand-in for SQL Server on this machine: rewrites the T-SQL that LINQ to SQL sends into SQLite's dialect.
-// [dbo]. is dropped, N'..' loses its N, statements get a ';' between them, SCOPE_IDENTITY(), @@ROWCOUNT and
-// @@DATEFIRST become last_insert_rowid(), changes() and 7 (SQL Server's default), TOP (n) becomes LIMIT n at the
-// end of its SELECT, and the first argument of CONVERT, DATEPART, DATEADD and DATEDIFF (a type or a date part) is
-// quoted for the functions in TSqlFunctions.
+// [dbo]. is dropped, statements get a ';' between them, SCOPE_IDENTITY() becomes last_insert_rowid(), TOP (n)
+// becomes LIMIT n at the end of its SELECT, and the first argument of CONVERT, DATEPART, DATEADD and DATEDIFF
+// (a type or a date part) is quoted for the functions in TSqlFunctions.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -48,14 +47,8 @@ namespace Farm.SqlServerStandIn
 					CloseLimit(sb, limits, depth);
 					depth--;
 				}
-				if (t.StartsWith("N'", StringComparison.Ordinal))
-					t = t.Substring(1);
-				else if (t.Equals("SCOPE_IDENTITY", StringComparison.OrdinalIgnoreCase) || t.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase))
-					t = "last_insert_rowid" + (t[0] == '@' ? "()" : "");
-				else if (t.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase))
-					t = "changes()";
-				else if (t.Equals("@@DATEFIRST", StringComparison.OrdinalIgnoreCase))
-					t = "7";
+				if (t.Equals("SCOPE_IDENTITY", StringComparison.OrdinalIgnoreCase))
+					t = "last_insert_rowid";
 				else if (t.Equals("TOP", StringComparison.OrdinalIgnoreCase) && previous != null && (Is(previous, "SELECT") || Is(previous, "DISTINCT")))
 				{
 					int end = Next(tokens, i).Value;
@@ -142,7 +135,7 @@ namespace Farm.SqlServerStandIn
 			return tokens.Count - 1;
 		}
 
-		// Whitespace runs, 'strings' (N'..' kept whole), [names], @names and @@names, words, single characters.
+		// Whitespace runs, 'strings', [names], @names, words, single characters.
 		static List<string> Tokenize(string sql)
 		{
 			List<string> tokens = new List<string>();
@@ -154,9 +147,9 @@ namespace Farm.SqlServerStandIn
 				if (char.IsWhiteSpace(c))
 					while (i < sql.Length && char.IsWhiteSpace(sql[i]))
 						i++;
-				else if (c == '\'' || (c == 'N' && i + 1 < sql.Length && sql[i + 1] == '\'' && (i == 0 || !IsWord(sql[i - 1]))))
+				else if (c == '\'')
 				{
-					i = sql.IndexOf('\'', start) + 1;
+					i++;
 					while (i < sql.Length)
 					{
 						if (sql[i++] == '\'')
@@ -177,7 +170,7 @@ namespace Farm.SqlServerStandIn
 				else if (c == '@' || IsWord(c))
 				{
 					i++;
-					while (i < sql.Length && (IsWord(sql[i]) || sql[i] == '@'))
+					while (i < sql.Length && IsWord(sql[i]))
 						i++;
 				}
 				else
