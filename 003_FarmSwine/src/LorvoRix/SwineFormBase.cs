@@ -54,9 +54,9 @@ namespace Farm.Swine
             try
             {
                 // UserType is compared as an int against the enum values.
-                if (ThisUser.UserType == (int)FarmWebSvc.UserType.SecurityOfficer ||
-                    ThisUser.UserType == (int)FarmWebSvc.UserType.Admin ||
-                    ThisUser.UserType == (int)FarmWebSvc.UserType.ReadOnly)
+                if (ThisUser.UserType == (int)FarmWebSvc.UserType.UnValidated ||
+                    ThisUser.UserType == (int)FarmWebSvc.UserType.CorpReadOnly ||
+                    ThisUser.UserType == (int)FarmWebSvc.UserType.FarmReadOnly)
                 {
                     foreach (Control ctrl in controlsToDisable)
                     {
@@ -69,7 +69,7 @@ namespace Farm.Swine
             catch { }
             // When ThisUser is null or reading it throws, read-only is returned and no control is
             // hidden.
-            return FarmWebSvc.UserType.ReadOnly;
+            return FarmWebSvc.UserType.FarmReadOnly;
         }
 
         protected override void Dispose(bool disposing)
