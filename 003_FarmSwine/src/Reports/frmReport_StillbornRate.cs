@@ -131,10 +131,10 @@ namespace Farm.Swine.Reports
             {
                 // Overall rate pools all births rather than averaging per-row rates, e.g. 190
                 // alive and 10 stillborn gives 10 / 200 * 100 = 5.
-                decimal TotalBirths = Convert.ToDecimal(stillbornRateReports.Sum(r => r.LiveCount) + stillbornRateReports.Sum(r => r.StillbornCount));
+                decimal TotalBirths = Convert.ToDecimal(stillbornRateReports.Sum(r => r.TotalNumberBorn - r.NumberStillborn) + stillbornRateReports.Sum(r => r.NumberStillborn));
                 // With no births the decimal division throws and the catch leaves the previous
                 // rate on screen.
-                decimal Rate = Convert.ToDecimal(stillbornRateReports.Sum(r => r.StillbornCount)) / TotalBirths * 100;
+                decimal Rate = Convert.ToDecimal(stillbornRateReports.Sum(r => r.NumberStillborn)) / TotalBirths * 100;
                 lblRateData.Text = Math.Round(Rate, 4).ToString();
             }
             catch { return; }
@@ -171,7 +171,7 @@ namespace Farm.Swine.Reports
                     if (_lineCounter + 1 == dgvRates.Rows.Count)
                     {
                         _font = new Font("Book Antiqua", 10f, FontStyle.Bold);
-                        _stringToPrint = string.Format("{0,-61}{1,-10}{2,-10}", " ", stillbornRateReports.Sum(r => r.LiveCount).ToString(), stillbornRateReports.Sum(r => r.StillbornCount).ToString());
+                        _stringToPrint = string.Format("{0,-61}{1,-10}{2,-10}", " ", stillbornRateReports.Sum(r => r.TotalNumberBorn - r.NumberStillborn).ToString(), stillbornRateReports.Sum(r => r.NumberStillborn).ToString());
                         e.Graphics.DrawString(_stringToPrint, _font, Brushes.Black, new PointF(10, currY));
                         return;
                     }

@@ -108,13 +108,13 @@ namespace Farm.Swine.Reports
                 // intervals.
                 switch (CurrentPeriodType)
                 {
-                    case PeriodType.Month:
-                    case PeriodType.Quarter:
+                    case PeriodType.Monthly:
+                    case PeriodType.Quarterly:
                         caRate.AxisX.IntervalType = DateTimeIntervalType.Months;
                         caRate.AxisX.Title = "Month";
                         break;
-                    case PeriodType.SixMonths:
-                    case PeriodType.Year:
+                    case PeriodType.SemiAnnual:
+                    case PeriodType.Annual:
                         caRate.AxisX.IntervalType = DateTimeIntervalType.Years;
                         caRate.AxisX.Title = "Year";
                         break;
@@ -230,22 +230,22 @@ namespace Farm.Swine.Reports
                         seriesRate.Points.AddXY(curDate.ToOADate(), dblrate);
                     switch (CurrentPeriodType)
                     {
-                        case PeriodType.Week:
+                        case PeriodType.Weekly:
                             curDate = curDate.AddDays(7);
                             break;
-                        case PeriodType.Period:
+                        case PeriodType.QuadWeeks:
                             curDate = curDate.AddDays(28);
                             break;
-                        case PeriodType.Month:
+                        case PeriodType.Monthly:
                             curDate = curDate.AddMonths(1);
                             break;
-                        case PeriodType.Quarter:
+                        case PeriodType.Quarterly:
                             curDate = curDate.AddMonths(3);
                             break;
-                        case PeriodType.SixMonths:
+                        case PeriodType.SemiAnnual:
                             curDate = curDate.AddMonths(6);
                             break;
-                        case PeriodType.Year:
+                        case PeriodType.Annual:
                             curDate = curDate.AddYears(1);
                             break;
                         default:

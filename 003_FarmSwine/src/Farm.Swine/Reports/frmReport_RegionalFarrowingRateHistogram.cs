@@ -152,19 +152,19 @@ namespace Farm.Swine.Reports
                 //~ Populating either weekly, monthly, quarterly, or yearly
                 switch (CurrentPeriodType)
                 {
-                    case PeriodType.EverySeveralWeeks:
+                    case PeriodType.Weekly:
                         chartArea.AxisX.IntervalType = DateTimeIntervalType.Weeks;
                         chartArea.AxisX.Title = "Weeks";
 
                         break;
+                    case PeriodType.Monthly:
                     case PeriodType.Quarterly:
-                    case PeriodType.Semiannually:
-                    case PeriodType.Annually:
+                    case PeriodType.SemiAnnual:
                         chartArea.AxisX.IntervalType = DateTimeIntervalType.Months;
                         chartArea.AxisX.Title = "Months";
 
                         break;
-                    case PeriodType.Yearly:
+                    case PeriodType.Annual:
                         chartArea.AxisX.IntervalType = DateTimeIntervalType.Years;
                         chartArea.AxisX.Title = "Year";
                         break;
@@ -308,28 +308,28 @@ namespace Farm.Swine.Reports
                                 switch (CurrentPeriodType)
                                 {
                                     //~ setting values to X-axis
-                                    case PeriodType.EverySeveralWeeks:
+                                    case PeriodType.Weekly:
                                         day = day.AddDays(7.0);
                                         break;
                                     //~ setting values to X-axis
-                                    case PeriodType.Monthly:
+                                    case PeriodType.QuadWeeks:
                                         // Monthly steps are 28 days, not calendar months.
                                         day = day.AddDays(28.0);
                                         break;
                                     //~ setting values to X-axis
-                                    case PeriodType.Quarterly:
+                                    case PeriodType.Monthly:
                                         day = day.AddMonths(1);
                                         break;
                                     //~ setting values to X-axis
-                                    case PeriodType.Semiannually:
+                                    case PeriodType.Quarterly:
                                         day = day.AddMonths(3);
                                         break;
                                     //~ setting values to X-axis
-                                    case PeriodType.Annually:
+                                    case PeriodType.SemiAnnual:
                                         day = day.AddMonths(6);
                                         break;
                                     //~ setting values to X-axis
-                                    case PeriodType.Yearly:
+                                    case PeriodType.Annual:
                                         day = day.AddYears(1);
                                         break;
                                     default:

@@ -116,15 +116,15 @@ namespace Farm.Swine.Reports
 
                 switch (CurrentPeriodType)
                 {
-                    case FarmWebSvc.PeriodType.Date8:
-                    case FarmWebSvc.PeriodType.Date13:
-                    case FarmWebSvc.PeriodType.Date26:
+                    case FarmWebSvc.PeriodType.Monthly:
+                    case FarmWebSvc.PeriodType.Quarterly:
+                    case FarmWebSvc.PeriodType.SemiAnnual:
 
                         chartRate.ChartAreas[0].AxisX.IntervalType = DateTimeIntervalType.Months;
                         chartRate.ChartAreas[0].AxisX.Title = j.du(23111848);
                         break;
 
-                    case FarmWebSvc.PeriodType.Year:
+                    case FarmWebSvc.PeriodType.Annual:
 
                         chartRate.ChartAreas[0].AxisX.IntervalType = DateTimeIntervalType.Years;
                         chartRate.ChartAreas[0].AxisX.Title = j.du(23111515);
@@ -293,30 +293,30 @@ namespace Farm.Swine.Reports
 
                                     switch (CurrentPeriodType)
                                     {
-                                        case FarmWebSvc.PeriodType.Week:
+                                        case FarmWebSvc.PeriodType.Weekly:
                                             date = date.AddDays(7);
                                             break;
 
                                         // Date4 steps by 28 days, not by calendar months, while
                                         // Date8, Date13 and Date26 step by 1, 3 and 6 calendar
                                         // months.
-                                        case FarmWebSvc.PeriodType.Date4:
+                                        case FarmWebSvc.PeriodType.QuadWeeks:
                                             date = date.AddDays(28);
                                             break;
 
-                                        case FarmWebSvc.PeriodType.Date8:
+                                        case FarmWebSvc.PeriodType.Monthly:
                                             date = date.AddMonths(1);
                                             break;
 
-                                        case FarmWebSvc.PeriodType.Date13:
+                                        case FarmWebSvc.PeriodType.Quarterly:
                                             date = date.AddMonths(3);
                                             break;
 
-                                        case FarmWebSvc.PeriodType.Date26:
+                                        case FarmWebSvc.PeriodType.SemiAnnual:
                                             date = date.AddMonths(6);
                                             break;
 
-                                        case FarmWebSvc.PeriodType.Year:
+                                        case FarmWebSvc.PeriodType.Annual:
                                             date = date.AddYears(1);
                                             break;
 

@@ -113,14 +113,14 @@ namespace Farm.Swine.Reports
                 // always runs from the From date to the To date.
                 switch (CurrentPeriodType)
                 {
-                    case FarmWebSvc.PeriodType.ThreeMonthRanch:
-                    case FarmWebSvc.PeriodType.QuarterlyRanch:
-                    case FarmWebSvc.PeriodType.Semiannual:
+                    case FarmWebSvc.PeriodType.Monthly:
+                    case FarmWebSvc.PeriodType.Quarterly:
+                    case FarmWebSvc.PeriodType.SemiAnnual:
                         (chartRate.ChartAreas[0]).AxisX.IntervalType = DateTimeIntervalType.Months;
                         (chartRate.ChartAreas[0]).AxisX.Title = @"Week (Month)";
 
                         break;
-                    case FarmWebSvc.PeriodType.YearlyRanch:
+                    case FarmWebSvc.PeriodType.Annual:
                         (chartRate.ChartAreas[0]).AxisX.IntervalType = DateTimeIntervalType.Years;
                         (chartRate.ChartAreas[0]).AxisX.Title = @"Year";
                         break;
@@ -266,22 +266,22 @@ namespace Farm.Swine.Reports
                                 // need not match the axis interval type chosen above.
                                 switch (CurrentPeriodType)
                                 {
-                                    case FarmWebSvc.PeriodType.Day:
+                                    case FarmWebSvc.PeriodType.Weekly:
                                         XAxis = XAxis.AddDays(7);
                                         break;
-                                    case FarmWebSvc.PeriodType.Week:
+                                    case FarmWebSvc.PeriodType.QuadWeeks:
                                         XAxis = XAxis.AddDays(28);
                                         break;
-                                    case FarmWebSvc.PeriodType.ThreeMonthRanch:
+                                    case FarmWebSvc.PeriodType.Monthly:
                                         XAxis = XAxis.AddMonths(1);
                                         break;
-                                    case FarmWebSvc.PeriodType.QuarterlyRanch:
+                                    case FarmWebSvc.PeriodType.Quarterly:
                                         XAxis = XAxis.AddMonths(3);
                                         break;
-                                    case FarmWebSvc.PeriodType.Semiannual:
+                                    case FarmWebSvc.PeriodType.SemiAnnual:
                                         XAxis = XAxis.AddMonths(6);
                                         break;
-                                    case FarmWebSvc.PeriodType.YearlyRanch:
+                                    case FarmWebSvc.PeriodType.Annual:
                                         XAxis = XAxis.AddYears(1);
                                         break;
                                     default:

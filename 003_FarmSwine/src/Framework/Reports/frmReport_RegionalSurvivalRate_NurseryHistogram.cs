@@ -96,13 +96,13 @@ namespace Farm.Swine.Reports
                 this.chartRate.ChartAreas[0].AxisY.Title = "Percent";
                 switch (this.CurrentPeriodType)
                 {
-                    case FarmWebSvc.PeriodType.MONTHLY:
-                    case FarmWebSvc.PeriodType.QUARTERLY:
-                    case FarmWebSvc.PeriodType.SEMIANNUAL:
+                    case FarmWebSvc.PeriodType.Monthly:
+                    case FarmWebSvc.PeriodType.Quarterly:
+                    case FarmWebSvc.PeriodType.SemiAnnual:
                         this.chartRate.ChartAreas[0].AxisX.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Months;
                         this.chartRate.ChartAreas[0].AxisX.Title = "Month";
                         break;
-                    case FarmWebSvc.PeriodType.YEARLY:
+                    case FarmWebSvc.PeriodType.Annual:
                         this.chartRate.ChartAreas[0].AxisX.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Years;
                         this.chartRate.ChartAreas[0].AxisX.Title = "Year";
                         break;
@@ -224,22 +224,22 @@ namespace Farm.Swine.Reports
 
                                 switch (this.CurrentPeriodType)
                                 {
-                                    case FarmWebSvc.PeriodType.WEEKLY:
+                                    case FarmWebSvc.PeriodType.Weekly:
                                         dt = dt.AddDays(7);
                                         break;
-                                    case FarmWebSvc.PeriodType.TWICE_A_MONTH:
+                                    case FarmWebSvc.PeriodType.QuadWeeks:
                                         // TWICE_A_MONTH advances 28 days here, while the axis
                                         // setup above has no case for it and falls through to the
                                         // weekly interval.
                                         dt = dt.AddDays(28);
                                         break;
-                                    case FarmWebSvc.PeriodType.QUARTERLY:
+                                    case FarmWebSvc.PeriodType.Quarterly:
                                         dt = dt.AddMonths(3);
                                         break;
-                                    case FarmWebSvc.PeriodType.SEMIANNUAL:
+                                    case FarmWebSvc.PeriodType.SemiAnnual:
                                         dt = dt.AddMonths(6);
                                         break;
-                                    case FarmWebSvc.PeriodType.YEARLY:
+                                    case FarmWebSvc.PeriodType.Annual:
                                         dt = dt.AddYears(1);
                                         break;
                                     default:  // case MONTHLY:

@@ -107,13 +107,13 @@ namespace Farm.Swine.Reports
                 // Weeks is the default interval, covering the day-based period types.
                 switch (this.CurrentPeriodType)
                 {
-                    case FarmWebSvc.PeriodType.Months_1:
-                    case FarmWebSvc.PeriodType.Months_3:
-                    case FarmWebSvc.PeriodType.Months_6:
+                    case FarmWebSvc.PeriodType.Monthly:
+                    case FarmWebSvc.PeriodType.Quarterly:
+                    case FarmWebSvc.PeriodType.SemiAnnual:
                         chartRate.ChartAreas[0].AxisX.IntervalType = DateTimeIntervalType.Months;
                         chartRate.ChartAreas[0].AxisX.Title = "Month";
                         break;
-                    case FarmWebSvc.PeriodType.Years_1:
+                    case FarmWebSvc.PeriodType.Annual:
                         chartRate.ChartAreas[0].AxisX.IntervalType = DateTimeIntervalType.Years;
                         chartRate.ChartAreas[0].AxisX.Title = "Year";
                         break;
@@ -283,22 +283,22 @@ namespace Farm.Swine.Reports
                                 // one month.
                                 switch (CurrentPeriodType)
                                 {
-                                    case FarmWebSvc.PeriodType.Days_7:
+                                    case FarmWebSvc.PeriodType.Weekly:
                                         tempPeriodStart = tempPeriodStart.AddDays(7);
                                         break;
-                                    case FarmWebSvc.PeriodType.Days_28:
+                                    case FarmWebSvc.PeriodType.QuadWeeks:
                                         tempPeriodStart = tempPeriodStart.AddDays(28);
                                         break;
-                                    case FarmWebSvc.PeriodType.Months_1:
+                                    case FarmWebSvc.PeriodType.Monthly:
                                         tempPeriodStart = tempPeriodStart.AddMonths(1);
                                         break;
-                                    case FarmWebSvc.PeriodType.Months_3:
+                                    case FarmWebSvc.PeriodType.Quarterly:
                                         tempPeriodStart = tempPeriodStart.AddMonths(3);
                                         break;
-                                    case FarmWebSvc.PeriodType.Months_6:
+                                    case FarmWebSvc.PeriodType.SemiAnnual:
                                         tempPeriodStart = tempPeriodStart.AddMonths(6);
                                         break;
-                                    case FarmWebSvc.PeriodType.Years_1:
+                                    case FarmWebSvc.PeriodType.Annual:
                                         tempPeriodStart = tempPeriodStart.AddYears(1);
                                         break;
                                     default:

@@ -128,8 +128,8 @@ namespace Farm.Swine.Reports
         {
             try
             {
-                decimal decSum = Convert.ToDecimal(_reportData.Sum(r => r.DeadNum)); decimal decSumCull = Convert.ToDecimal(_reportData.
-                Sum(r => r.CullNum));
+                decimal decSum = Convert.ToDecimal(_reportData.Sum(r => r.TotalNumberBorn)); decimal decSumCull = Convert.ToDecimal(_reportData.
+                Sum(r => r.NumberMummiesBorn));
                 // Rate is total culls over total dead as a percent, e.g. 3 culls over 40 dead
                 // gives 7.5. With no dead the decimal division throws DivideByZeroException, the
                 // empty catch swallows it, and the label keeps its old value.
@@ -171,7 +171,7 @@ namespace Farm.Swine.Reports
                     if (_lineCounter + 1 == dgvRates.Rows.Count)
                     {
                         printFont = new Font(j.du(23110692), 10, FontStyle.Bold);
-                        _stringToPrint = string.Format(j.du(23102230), _reportData.Sum(r => r.DeadNum), _reportData.Sum(r => r.CullNum));
+                        _stringToPrint = string.Format(j.du(23102230), _reportData.Sum(r => r.TotalNumberBorn), _reportData.Sum(r => r.NumberMummiesBorn));
                         e.Graphics.DrawString(_stringToPrint, printFont, Brushes.Black, new PointF(10, yPos));
                         return;
                     }

@@ -96,8 +96,8 @@ namespace Farm.Swine.Reports
                     case PeriodType.Monthly:
                     case PeriodType.Quarterly: chartArea.AxisX.IntervalType = DateTimeIntervalType.Months; chartArea.AxisX.Title = j.du
                             (23111848); break;
-                    case PeriodType.Semiannually:
-                    case PeriodType.Yearly: chartArea.AxisX.IntervalType = DateTimeIntervalType.Years; chartArea.AxisX.Title =
+                    case PeriodType.SemiAnnual:
+                    case PeriodType.Annual: chartArea.AxisX.IntervalType = DateTimeIntervalType.Years; chartArea.AxisX.Title =
                         j.du(23111515); break;
                     default: chartArea.AxisX.IntervalType = DateTimeIntervalType.Weeks; chartArea.AxisX.Title = j.du(23111503); break;
                 }
@@ -166,11 +166,11 @@ namespace Farm.Swine.Reports
                     {
                         case PeriodType.Weekly: dateFrom = dateFrom.AddDays(7); break;
                         // Biweekly steps 28 days, not 14.
-                        case PeriodType.Biweekly: dateFrom = dateFrom.AddDays(28); break;
+                        case PeriodType.QuadWeeks: dateFrom = dateFrom.AddDays(28); break;
                         case PeriodType.Monthly: dateFrom = dateFrom.AddMonths(1); break;
                         case PeriodType.Quarterly: dateFrom = dateFrom.AddMonths(3); break;
-                        case PeriodType.Semiannually: dateFrom = dateFrom.AddMonths(6); break;
-                        case PeriodType.Yearly: dateFrom = dateFrom.AddYears(1); break;
+                        case PeriodType.SemiAnnual: dateFrom = dateFrom.AddMonths(6); break;
+                        case PeriodType.Annual: dateFrom = dateFrom.AddYears(1); break;
                         // Any other period type steps one month.
                         default: dateFrom = dateFrom.AddMonths(1); break;
                     }

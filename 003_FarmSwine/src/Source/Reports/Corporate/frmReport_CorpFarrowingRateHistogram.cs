@@ -90,11 +90,11 @@ namespace Farm.Swine.Reports
 				{
 					case FarmWebSvc.PeriodType.Monthly:
 					case FarmWebSvc.PeriodType.Quarterly:
-					case FarmWebSvc.PeriodType.SemiAnnually:
+					case FarmWebSvc.PeriodType.SemiAnnual:
 						ca.AxisX.IntervalType = DateTimeIntervalType.Months;
 						ca.AxisX.Title = "Months";
 						break;
-					case FarmWebSvc.PeriodType.Yearly:
+					case FarmWebSvc.PeriodType.Annual:
 						ca.AxisX.IntervalType = DateTimeIntervalType.Years;
 						ca.AxisX.Title = "Years";
 						break;
@@ -236,7 +236,7 @@ namespace Farm.Swine.Reports
 								case FarmWebSvc.PeriodType.Weekly:
 									date = date.AddDays(7);
 									break;
-								case FarmWebSvc.PeriodType.FourWeekly:
+								case FarmWebSvc.PeriodType.QuadWeeks:
 									date = date.AddDays(28);
 									break;
 								case FarmWebSvc.PeriodType.Monthly:
@@ -245,10 +245,10 @@ namespace Farm.Swine.Reports
 								case FarmWebSvc.PeriodType.Quarterly:
 									date = date.AddMonths(3);
 									break;
-								case FarmWebSvc.PeriodType.SemiAnnually:
+								case FarmWebSvc.PeriodType.SemiAnnual:
 									date = date.AddMonths(6);
 									break;
-								case FarmWebSvc.PeriodType.Yearly:
+								case FarmWebSvc.PeriodType.Annual:
 									date = date.AddYears(1);
 									break;
 								default:
