@@ -209,6 +209,13 @@ namespace FarmDataSvc
 		}
 
 		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveBreedersReceivedOn", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<Breeder> RetrieveBreedersReceivedOn(Guid ticketGuid, Guid farmUniqueID, DateTime dtRcvdDate)
+		{
+			return BreederData.RetrieveBreedersReceivedOn(ticketGuid, farmUniqueID, dtRcvdDate);
+		}
+
+		[WebMethod]
 		[SoapDocumentMethod(FarmService + "RetrieveCountOfSows", RequestNamespace = FarmService, ResponseNamespace = FarmService, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public int RetrieveCountOfSows(Guid ticketGuid, Guid farmUniqueID)
 		{
@@ -227,6 +234,20 @@ namespace FarmDataSvc
 		public List<Breeder> RetrieveOpenSows(Guid ticketGuid, Guid farmUniqueID)
 		{
 			return BreederData.RetrieveOpenSows(ticketGuid, farmUniqueID);
+		}
+
+		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveSowsAvailableForSecondService", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<Breeder> RetrieveSowsAvailableForSecondService(Guid ticketGuid, Guid farmUniqueID, DateTime dtToday)
+		{
+			return BreederData.RetrieveSowsAvailableForSecondService(ticketGuid, farmUniqueID, dtToday);
+		}
+
+		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveSowsAvailableForThirdService", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<Breeder> RetrieveSowsAvailableForThirdService(Guid ticketGuid, Guid farmUniqueID, DateTime dtToday)
+		{
+			return BreederData.RetrieveSowsAvailableForThirdService(ticketGuid, farmUniqueID, dtToday);
 		}
 
 		[WebMethod]
@@ -568,6 +589,13 @@ namespace FarmDataSvc
 		public List<GrowerGroup> RetrieveReport_ShippedGrowerGroups(Guid ticketGuid, Guid farmUniqueID, DateTime dtFrom, DateTime dtTo)
 		{
 			return GrowerGroupData.RetrieveReport_ShippedGrowerGroups(ticketGuid, farmUniqueID, dtFrom, dtTo);
+		}
+
+		[WebMethod]
+		[SoapDocumentMethod(Brivitia + "RetrieveReport_SurvivalRate_Grower", RequestNamespace = Brivitia, ResponseNamespace = Brivitia, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public List<decimal> RetrieveReport_SurvivalRate_Grower(Guid ticketGuid, Guid farmUniqueID, DateTime dtStart, DateTime dtEnd, PeriodType periodType)
+		{
+			return GrowerGroupData.RetrieveReport_SurvivalRate_Grower(ticketGuid, farmUniqueID, dtStart, dtEnd, periodType);
 		}
 
 		[WebMethod]
