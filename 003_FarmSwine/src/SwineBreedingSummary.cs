@@ -665,10 +665,10 @@ namespace Farm.Swine
                                 this.m_AllSows.Single(x => x.BreederID == littersowid);
                             // Sows with these statuses, or a status of 0, are skipped without
                             // saving and without a status message.
-                            if ((animalInfo.BreederStatus == (Byte)(FarmWebSvc.BreederStatus.Lost)) ||
-                                (animalInfo.BreederStatus == (Byte)(FarmWebSvc.BreederStatus.Permanent)) ||
-                                (animalInfo.BreederStatus == (Byte)(FarmWebSvc.BreederStatus.Failed)) ||
-                                (animalInfo.BreederStatus == (Byte)(FarmWebSvc.BreederStatus.Sale)) ||
+                            if ((animalInfo.BreederStatus == (Byte)(FarmWebSvc.BreederStatus.Died)) ||
+                                (animalInfo.BreederStatus == (Byte)(FarmWebSvc.BreederStatus.BreedingStockInLimbo)) ||
+                                (animalInfo.BreederStatus == (Byte)(FarmWebSvc.BreederStatus.Hospitalized)) ||
+                                (animalInfo.BreederStatus == (Byte)(FarmWebSvc.BreederStatus.Cull)) ||
                                 (animalInfo.BreederStatus == (Byte)0))
                             {
                                 continue;
@@ -676,7 +676,7 @@ namespace Farm.Swine
                             // Only the latest mating by date is used. A sow with no matings on
                             // record stops here with a status message.
                             FarmWebSvc.Mating oldMating = this.m_AllSourceSowMatings
-                                .Where(x => x.FK_Breeder_ID == littersowid)
+                                .Where(x => x.Mating_FK_SowID == littersowid)
                                 .OrderBy(ms => ms.MatingDate).LastOrDefault();
                             if (oldMating == null)
                             {
@@ -686,7 +686,7 @@ namespace Farm.Swine
                             }
                             oldMating = FWS.UpdateMatingStatus(base.Ticket.TicketUniqueID,
                                 (Guid)base.ThisUser.FarmUniqueID, oldMating.MatingID,
-                                FarmWebSvc.MatingStatus.Serviced, saveDate);
+                                FarmWebSvc.MatingStatus.Bred, saveDate);
                             if (oldMating != null)
                             {
                                 // Slot 1 is stamped with today's date, not the sheet date held in
@@ -748,7 +748,7 @@ namespace Farm.Swine
                                 boarInfo.BreederID,
                                 boarInfo.BreederGender,
                                 boarInfo.BreederNumber,
-                                Convert.ToByte((FarmWebSvc.BreederStatus)FarmWebSvc.BreederStatus.Serviced),
+                                Convert.ToByte((FarmWebSvc.BreederStatus)FarmWebSvc.BreederStatus.Bred),
                                 saveDate, boarInfo.BreederHerdEntryDate,
                                 boarInfo.BreederHerdExitDate,
                                 boarInfo.BreederBreed,
@@ -1064,7 +1064,7 @@ namespace Farm.Swine
                                 FarmWebSvc.Mating oldMating = FWS.UpdateMatingStatus(
                                     base.Ticket.TicketUniqueID,
                                     (Guid)base.ThisUser.FarmUniqueID, mating.MatingID,
-                                    FarmWebSvc.MatingStatus.Serviced, this.dtpTransactionDate.Value.Date);
+                                    FarmWebSvc.MatingStatus.Bred, this.dtpTransactionDate.Value.Date);
                                 break;
                             }
                         }

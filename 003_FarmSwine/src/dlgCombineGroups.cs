@@ -17,7 +17,7 @@ namespace Farm.Swine.Dialogs
 			InitializeComponent();
 		}
 
-		private GroupType _GroupType = GroupType.Invalid;
+		private GroupType _GroupType = GroupType.Unknown;
 		private NurseryGroup _TheSourceNurseryGroup;
 
 		public NurseryGroup TheSourceNurseryGroup
@@ -89,7 +89,7 @@ namespace Farm.Swine.Dialogs
 			// _GroupType is still GroupType.Invalid when no source group was set, and this test
 			// relies on Invalid comparing below zero. The dialog then stays open with OK hidden
 			// and the inputs disabled, so nothing can be posted.
-			if (_GroupType < 0)
+			if (_GroupType == GroupType.Unknown)
 			{
 				npbOK.Visible = false;
 
@@ -224,7 +224,7 @@ namespace Farm.Swine.Dialogs
 									TheSourceNurseryGroup.EndingCount ?? 0,
 									null,
 									TheSourceNurseryGroup.EndingDate,
-									Destination.Nursery_w_SortPens
+									Destination.Nursery
 									) != null)
 							{
 								//increment to count
@@ -256,7 +256,7 @@ namespace Farm.Swine.Dialogs
 									TheSourceGrowerGroup.EndingCount ?? 0,
 									null,
 									TheSourceGrowerGroup.EndingDate,
-									Destination.GrowerFinisher_w_SortPens
+									Destination.Grower
 									) != null)
 							{
 								//increment to count
@@ -286,7 +286,7 @@ namespace Farm.Swine.Dialogs
 									TheSourceFinisherGroup.EndingCount ?? 0,
 									null,
 									TheSourceFinisherGroup.EndingDate,
-									Destination.GrowerFinisher_w_SortPens
+									Destination.Finisher
 									) != null)
 							{
 								//increment to count

@@ -824,7 +824,7 @@ namespace Farm.Swine
                 {
                     foreach (FarmWebSvc.Breeder breeder in cmbNumber.Items)
                     {
-                        baVs.Add(_sow_vacs.Single(bv => bv.BreederID == breeder.BreederID));
+                        baVs.Add(_sow_vacs.Single(bv => bv.VacBreederID == breeder.BreederID));
                     }
                 }
 

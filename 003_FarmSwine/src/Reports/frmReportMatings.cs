@@ -79,7 +79,7 @@ namespace Farm.Swine.Reports
 			var breederList = FWS.RetrieveBreeders(
 								Ticket.TicketUniqueID
 								, ThisUser.FarmUniqueID.Value
-								, BreederGender.Unknown
+								, BreederGender.Male
 								)?.ToList();
 
 			this._boarList.DataSource = breederList;

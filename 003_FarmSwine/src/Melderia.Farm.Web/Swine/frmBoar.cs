@@ -317,7 +317,7 @@ namespace Farm.Swine
 					// Setting the status to Terminated or Dead also removes the boar with today's
 					// date. A false return only puts a message in the status bar; the update has
 					// already gone through.
-					if (newBreeder?.BreederStatus == (int)BreederStatus.Terminated || newBreeder?.BreederStatus == (int)BreederStatus.Dead)
+					if (newBreeder?.BreederStatus == (int)BreederStatus.Cull || newBreeder?.BreederStatus == (int)BreederStatus.Died)
 					{
 						if (!FWS.DeleteBreeder(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, newBreeder.BreederID, DateTime.Today))
 						{
@@ -436,9 +436,9 @@ namespace Farm.Swine
 			// counts as a change and triggers the prompt, even if the fields match. Read-only,
 			// ADGRS and barn users are never asked.
 			if (_originalBoar != _selectedBoar
-				&& ThisUser.UserType != (int)UserType.ReadOnly
-				&& ThisUser.UserType != (int)UserType.ADGRS
-				&& ThisUser.UserType != (int)UserType.BarnUser
+				&& ThisUser.UserType != (int)UserType.FarmReadOnly
+				&& ThisUser.UserType != (int)UserType.CorpReadOnly
+				&& ThisUser.UserType != (int)UserType.UnValidated
 				&& DialogResult.Yes == MessageBox.Show(this, "Would you like to save the new data you've entered or changes you've made before exiting the form?", "Save Data", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
 			{
 				cmdSave_Click(sender, EventArgs.Empty);
@@ -625,7 +625,7 @@ namespace Farm.Swine
 				// Barns of unknown type and barns whose status is false are left out. If the call
 				// fails, the empty catch leaves _barnList as it was, and it is still bound in the
 				// finally block.
-				_barnList = FWS.RetrieveAllBarns(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value).Where(b => b.BarnType != BarnType.Unknown && b.BarnStatus != false).ToList();
+				_barnList = FWS.RetrieveAllBarns(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value).Where(b => b.BarnType < (byte)BarnType.Max && b.DeletedDate == null).ToList();
 			}
 			catch
 			{
@@ -669,7 +669,7 @@ namespace Farm.Swine
 			{
 				// Pens are ordered by PenSortOrder, not by number. The combo box and the thumbnail
 				// list share this one list.
-				_penList = FWS.RetrieveAllPensForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, ((Room)cbxRoom.SelectedItem).RoomID).OrderBy(p => p.PenSortOrder).ToList();
+				_penList = FWS.RetrieveAllPensForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, ((Room)cbxRoom.SelectedItem).RoomID).OrderBy(p => p.PenID).ToList();
 			}
 			finally
 			{
@@ -872,7 +872,7 @@ namespace Farm.Swine
 					Breeder newBoar = new Breeder()
 					{
 						BreederNumber = boarInput,
-						BreederStatus = Convert.ToByte(BreederStatus.Breeding),
+						BreederStatus = Convert.ToByte(BreederStatus.Adtive),
 						BreederStatusDate = DateTime.Today,
 						BreederGender = (byte)BreederGender.Male,
 						BreederHerdEntryDate = DateTime.Today,

@@ -296,8 +296,8 @@ namespace Farm.Swine.Reports
                 var rebreeds = FWS.RetrieveRebreedersForBoar(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, breederAndPerformanceStats.BreederID, System.DateTime.Today.AddYears(-1)).ToList();
                 // Only matings and rebreeds recorded on the current farm are counted in the ratios
                 // below.
-                var allMatingsForBreeder = matings.Where(m => m.MatingFarmGuid == fwsFarm.FarmUniqueID).ToList();
-                var farmRebreeds = rebreeds.Where(r => r.RebredFarmGuid == fwsFarm.FarmUniqueID).ToList();
+                var allMatingsForBreeder = matings.Where(m => m.FarmUniqueID == fwsFarm.FarmUniqueID).ToList();
+                var farmRebreeds = rebreeds.Where(r => r.FarmUniqueID == fwsFarm.FarmUniqueID).ToList();
                 if (allMatingsForBreeder.Count() > 0)
                 {
                     foreach (FarmWebSvc.Mating mating in allMatingsForBreeder)
@@ -307,7 +307,7 @@ namespace Farm.Swine.Reports
                             // A first-service mating counts as advanced when any litter points
                             // back to it. Matings are counted only when the litter array is
                             // non-null.
-                            if (litters.FirstOrDefault(l => l.LitterMatingGuid == mating.MatingUniqueID) != null) // A litter exists for this first service mating
+                            if (litters.FirstOrDefault(l => l.MatingID == mating.MatingID) != null) // A litter exists for this first service mating
                             {
                                 NumberMatingsWithAdvancedLittersIfFemale += 1;
                             }
@@ -364,12 +364,12 @@ namespace Farm.Swine.Reports
         {
             // Only born litters belonging to this sow count, in the order the service returned
             // them.
-            var litterBorns = litters.Where(l => l.LitterState == FarmWebSvc.LitterStateEnum.Born && l.LitterBreederGuid == breeder.BreederID).ToArray();
+            var litterBorns = litters.Where(l => l.LitterStatus >= (byte)FarmWebSvc.LitterStatus.Lactating && l.BreederID_Sow == breeder.BreederID).ToArray();
             try
             {
                 double MeanOfSowLitterBornAlive = 0;
                 if (litterBorns.Count() > 0)
-                    MeanOfSowLitterBornAlive = litterBorns.Average(l => l.TotalBorn.Value);
+                    MeanOfSowLitterBornAlive = litterBorns.Average(l => l.LitterBornAlive);
 
                 var SowLitterDeltas = new System.Collections.Generic.List<int>();
                 var weanedRates = new System.Collections.Generic.List<int>();

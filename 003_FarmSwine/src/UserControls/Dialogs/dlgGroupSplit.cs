@@ -488,11 +488,11 @@ namespace Farm.Swine.Dialogs
     {
         // Barn types are matched by offsetting the group type from GroupType.BarnUnknown; this
         // depends on the two enums keeping that numeric alignment.
-        byte fedGroupType = Convert.ToByte(GroupType.BarnUnknown + (byte)this.m_groupType);
+        byte fedGroupType = Convert.ToByte(BarnUsage.Nursery + (byte)this.m_groupType);
         Cursor.Current = Cursors.WaitCursor;
         try
         {
-            this.m_barns = this.FWS.RetrieveAllBarns(this.Ticket.TicketUniqueID, this.ThisUser.FarmUniqueID.Value).Where<Barn>(t => (int)t.FedGroupType == (int)fedGroupType).ToList<Barn>();
+            this.m_barns = this.FWS.RetrieveAllBarns(this.Ticket.TicketUniqueID, this.ThisUser.FarmUniqueID.Value).Where<Barn>(t => (int)t.BarnUsage == (int)fedGroupType).ToList<Barn>();
         }
         catch
         {

@@ -145,9 +145,9 @@ namespace Farm.Swine
         {
             // Foremen, supervisors and managers are never prompted; for any other user with
             // unsaved ticks, Yes saves through the same path as OK.
-            if (changed && ThisUser.UserType != (Int32)FarmWebSvc.UserTypeEnum.Foreman
-                        && ThisUser.UserType != (Int32)FarmWebSvc.UserTypeEnum.Supervisor
-                        && ThisUser.UserType != (Int32)FarmWebSvc.UserTypeEnum.Manager
+            if (changed && ThisUser.UserType != (Int32)FarmWebSvc.UserType.FarmAssistantManager
+                        && ThisUser.UserType != (Int32)FarmWebSvc.UserType.RegionalManager
+                        && ThisUser.UserType != (Int32)FarmWebSvc.UserType.FarmManager
                         && DialogResult.Yes == MessageBox.Show(this
                                                               , "Click <Yes> to save changes in Pregnancy Check"
                                                               , "Unsaved Changes"
@@ -206,15 +206,15 @@ namespace Farm.Swine
                         // unticked rows are sent only when their stored status is Pregnant, which
                         // moves them to NotPregnant.
                         if (Convert.ToBoolean(dgvr.Cells["PregCheckSel"].Value))
-                            if (FWS.UpdateBreederStatusDate(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, Convert.ToInt64(dgvr.Cells["BreederUniqueID"].Value), FarmWebSvc.BreederStatus.Pregnant, dtPregCheckDate.Value) == null)
+                            if (FWS.UpdateBreederStatusDate(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, Convert.ToInt64(dgvr.Cells["BreederUniqueID"].Value), FarmWebSvc.BreederStatus.ConfirmedPregnant, dtPregCheckDate.Value) == null)
                                 failures++;
                             else
                                 successes++;
                         else
                             switch ((FarmWebSvc.BreederStatus)Convert.ToInt32(dgvr.Cells["BreederStatus"].Value))
                             {
-                                case FarmWebSvc.BreederStatus.Pregnant:
-                                    if (FWS.UpdateBreederStatusDate(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, Convert.ToInt64(dgvr.Cells["BreederUniqueID"].Value), FarmWebSvc.BreederStatus.NotPregnant, dtPregCheckDate.Value) == null)
+                                case FarmWebSvc.BreederStatus.ConfirmedPregnant:
+                                    if (FWS.UpdateBreederStatusDate(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, Convert.ToInt64(dgvr.Cells["BreederUniqueID"].Value), FarmWebSvc.BreederStatus.Open, dtPregCheckDate.Value) == null)
                                         failures++;
                                     else
                                         successes++;
