@@ -570,8 +570,8 @@ public class frmRegions : SwineFormBase
         ValidateUserType(_save);
         // Only RegionalManager, Admin and Staff users may use this screen. Any other user type
         // sees a message and the form is closed.
-        if ((ThisUser.UserType != FarmWebSvc.UserType.RegionalManager) && (ThisUser.UserType != FarmWebSvc.UserType.Admin) &&
-            (ThisUser.UserType != FarmWebSvc.UserType.Staff))
+        if ((ThisUser.UserType != (short)FarmWebSvc.UserType.RegionalManager) && (ThisUser.UserType != (short)FarmWebSvc.UserType.CorpOwner) &&
+            (ThisUser.UserType != (short)FarmWebSvc.UserType.CorpManager))
         {
             MessageBox.Show(this, u.dp("\ue007\ue00e\ue016\ue029\ue01b\ue02b\ue000\ue012\ue029\ue013\ue014\ue027\ue002\ue030\ue031\ue002\ue019\ue001\ue004\ue029\ue002\ue00b\ue027\ue018\ue019\ue01a\ue027\ue025\ue007\ue00c\ue01c\ue007\ue002\ue015\ue028\ue063\ue061\ue04e\ue04d\ue044\ue035\ue041\ue06e\ue024\ue023\ue01e\ue008\ue024\ue029\ue01b\ue000\ue029\ue013\ue014\ue027\ue002\ue030\ue031\ue002\ue019\ue001\ue004\ue029\ue002\ue00b\ue027\ue018\ue019\ue01a\ue027\ue025\ue007\ue00c\ue01c\ue007\ue002\ue015\ue028\ue035"), u.dp("\ue007\ue00e\ue016\ue029\ue01b\ue02b\ue000\ue012\ue029\ue013\ue014\ue027\ue002\ue030\ue031\ue002\ue019\ue001\ue004\ue029\ue002\ue00b\ue027\ue018\ue019\ue01a\ue027\ue025\ue007\ue00c\ue01c\ue007\ue002\ue015\ue028"));
             Close();

@@ -53,7 +53,7 @@ namespace Farm.Facilities {
                     string location = string.Format("{0} - {1}", ((Barn)cboBarns.SelectedItem).BarnID, ((Room)cboRooms.SelectedItem).RoomID);
                     // Where never returns null, so the null check below only guards against an
                     // empty result.
-                    List<Breeder> breeders = breederLocations.Where(bl => bl.RoomName == location)?.ToList<Breeder>();
+                    List<Breeder> breeders = breederLocations.Where(bl => bl.BreederLocation == location)?.ToList<Breeder>();
                     /* If one or more pens/crates exist, we cannot continue... */
                     if(breeders != null && breeders.Count() > 0) {
                         return true;
@@ -700,7 +700,7 @@ namespace Farm.Facilities {
                     statusStrip1.Refresh();
                     // Checks the first number of each piece before its inner loop, so an existing
                     // pen stops the whole run before anything is created for that piece.
-                    Breeder breeder = FWS.RetrievePenByName(Ticket.TicketUniqueID, (Guid)ThisUser.FarmUniqueID, ((Barn)cboBarns.SelectedItem).BarnName, ((Room)cboRooms.SelectedItem).RoomName, sequenceStart.ToString());
+                    Pen breeder = FWS.RetrievePenByName(Ticket.TicketUniqueID, (Guid)ThisUser.FarmUniqueID, ((Barn)cboBarns.SelectedItem).BarnName, ((Room)cboRooms.SelectedItem).RoomName, sequenceStart.ToString());
                     if(breeder != null) {
                         toolstripStatus.Text = string.Format("Pen '{0}' already exists!", sequenceStart);
                         flag = true;

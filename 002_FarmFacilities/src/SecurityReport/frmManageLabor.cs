@@ -56,9 +56,9 @@ namespace Farm.Facilities
 
                 switch (ThisUser.UserType)
                 {
-                    case (short)UserType.ADMIN:
-                    case (short)UserType.CORPORATE:
-                    case (short)UserType.EMPLOYEE:
+                    case (short)UserType.CorpOwner:
+                    case (short)UserType.CorpManager:
+                    case (short)UserType.CorpReadOnly:
 
                         _Corp = FWS.RetrieveCorporationByGuid(Ticket.TicketUniqueID, ThisUser.CorpUniqueID);
                         cbFarm.Items.Add(_Corp.CorpName);
@@ -80,8 +80,8 @@ namespace Farm.Facilities
                         cbAllCorp.Enabled = true;
                         break;
 
-                    case (short)UserType.FARM_MANAGER:
-                    case (short)UserType.SUPERVISOR:
+                    case (short)UserType.FarmManager:
+                    case (short)UserType.FarmAssistantManager:
                         cbFarm.Items.Clear();
 
                         if (theFarmList != null)
@@ -217,14 +217,14 @@ namespace Farm.Facilities
                 //Update Farm manager
                 switch (theUserType)
                 {
-                    case UserType.FARM_MANAGER:
+                    case UserType.FarmManager:
                         _Farm.FarmManagerName = tbUserNames.Text;
 
                         FWS.UpdateFarm(Ticket.TicketUniqueID, _Farm.FarmUniqueID, _Farm.FarmID
                             , _Farm.FarmName, _Farm.FarmManagerName, _Farm.FarmAddress, string.Concat(_Farm.FarmComments
                             , string.Format("/r/Database Updated: {0} Farm manager changed to {1}", DateTime.Today.ToShortDateString(), tbUserNames.Text)));
                         break;
-                    case UserType.WORKER:
+                    case UserType.FarmReadOnly:
                         FWS.UpdateFarm(Ticket.TicketUniqueID, _Farm.FarmUniqueID, _Farm.FarmID
                             , _Farm.FarmName, _Farm.FarmManagerName, _Farm.FarmAddress, string.Concat(_Farm.FarmComments
                             , string.Format("/r/Database Updated: {0} New Employee added {1}", DateTime.Today.ToShortDateString(), tbUserNames.Text)));
@@ -234,12 +234,12 @@ namespace Farm.Facilities
                 string userName = Encoder.HtmlEncode(tbUserNames.Text);
                 string userID = Encoder.HtmlEncode(tbUserID.Text);
                 string passWD = FWS.EncryptString(tbPassword.Text);
-                Guid result = FWS.CreateUser(Ticket.TicketUniqueID, userID, passWD, theUserType >= UserType.SUPERSUPER || theUserType == UserType.SUPERVISOR ? Guid.Empty : farmID, ThisUser.CorpUniqueID, theUserType, userEmail, userName);
+                Guid result = FWS.CreateUser(Ticket.TicketUniqueID, userID, passWD, theUserType >= UserType.RegionalManager || theUserType == UserType.FarmAssistantManager ? Guid.Empty : farmID, ThisUser.CorpUniqueID, theUserType, userEmail, userName);
 
                 if ((result != Guid.Empty) && (farmID != Guid.Empty))
                 {
                     //Update farm manager and farm comments
-                    if (theUserType == UserType.FARM_MANAGER)
+                    if (theUserType == UserType.FarmManager)
                     {
                         string theFM = Encoder.HtmlEncode(tbUserNames.Text);
                         Cursor.Current = Cursors.WaitCursor;
@@ -255,7 +255,7 @@ namespace Farm.Facilities
             else
             {
                 // All other options update
-                UserType ut = UserType.NONE;
+                UserType ut = 0;
                 User u = null;
 
                 if (_Corp == null) _Corp = FWS.RetrieveCorporationByCorpName(Ticket.TicketUniqueID, cbFarm.Text);
@@ -269,7 +269,7 @@ namespace Farm.Facilities
                     }
 
                     ut = SetThisUserType();
-                    if (ut == UserType.FARM_MANAGER)
+                    if (ut == UserType.FarmManager)
                     {
                         _Farm.FarmManagerName = tbUserNames.Text;
                     }
@@ -283,7 +283,7 @@ namespace Farm.Facilities
                         lblUserFeedback.Text = Resources.MM006_Form_UserExistCorpLevel; // user exist in the database, update only
                     }
 
-                    u = FWS.UpdateUser(Ticket.TicketUniqueID, tbUserID.Text, u.Password, ut >= UserType.SUPERSUPER || ut == UserType.SUPERVISOR ? Guid.Empty : farmID, ThisUser.CorpUniqueID, ut);
+                    u = FWS.UpdateUser(Ticket.TicketUniqueID, tbUserID.Text, u.Password, ut >= UserType.RegionalManager || ut == UserType.FarmAssistantManager ? Guid.Empty : farmID, ThisUser.CorpUniqueID, ut);
 
                     if (u != null)
                     {
@@ -414,25 +414,25 @@ namespace Farm.Facilities
             switch (cbUserType.Text)
             {
                 case QuoteBase.CORPORATE:
-                    theUseType = UserType.CORPORATE;
+                    theUseType = UserType.CorpManager;
                     break;
                 case QuoteBase.EMPLOYEE:
-                    theUseType = UserType.EMPLOYEE;
+                    theUseType = UserType.CorpReadOnly;
                     break;
                 case QuoteBase.SUPERSUPER:
-                    theUseType = UserType.SUPERSUPER;
+                    theUseType = UserType.RegionalManager;
                     break;
                 case QuoteBase.SUPERVISOR:
-                    theUseType = UserType.SUPERVISOR;
+                    theUseType = UserType.FarmAssistantManager;
                     break;
                 case QuoteBase.FARM_MANAGER:
-                    theUseType = UserType.FARM_MANAGER;
+                    theUseType = UserType.FarmManager;
                     break;
                 case QuoteBase.WORKER:
-                    theUseType = UserType.WORKER;
+                    theUseType = UserType.FarmReadOnly;
                     break;
                 case QuoteBase.CLERK:
-                    theUseType = UserType.CLERK;
+                    theUseType = UserType.UnValidated;
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -546,13 +546,13 @@ namespace Farm.Facilities
 
                 if (_Farm != null)
                 {
-                    if ((u.UserType != (short)ut) && (u.Name != _Farm.FarmManagerName) && (ut == UserType.FARM_MANAGER))
+                    if ((u.UserType != (short)ut) && (u.Name != _Farm.FarmManagerName) && (ut == UserType.FarmManager))
                     {
                         _Farm = FWS.UpdateFarm(Ticket.TicketUniqueID, farmID, _Farm.FarmID
                             , _Farm.FarmName, u.Name, _Farm.FarmAddress, _Farm.FarmComments
                             + "/r/Database Updated: " + DateTime.Today.Date.ToShortDateString() + " Farm manager changed to " + u.Name);
                     }
-                    else if ((u.Name == _Farm.FarmManagerName) && ut != UserType.FARM_MANAGER)
+                    else if ((u.Name == _Farm.FarmManagerName) && ut != UserType.FarmManager)
                     {
                         _Farm = FWS.UpdateFarm(Ticket.TicketUniqueID, farmID, _Farm.FarmID
                             , _Farm.FarmName, string.Empty, _Farm.FarmAddress, _Farm.FarmComments
@@ -662,7 +662,7 @@ namespace Farm.Facilities
                 var userList = _UserList.ToList();
                 for (int index = userList.Count - 1; index >= 0; index--)
                 {
-                    if ((userList[index].Name == ThisUser.Name) && (ThisUser.UserType != (short)UserType.EMPLOYEE) && (ThisUser.UserType != (short)UserType.CORPORATE))
+                    if ((userList[index].Name == ThisUser.Name) && (ThisUser.UserType != (short)UserType.CorpReadOnly) && (ThisUser.UserType != (short)UserType.CorpManager))
                     {
                         userList.RemoveAt(index);
                         break;
@@ -675,8 +675,8 @@ namespace Farm.Facilities
                 cbUserType.Items.Clear();
                 switch (ThisUser.UserType)
                 {
-                    case (short)UserType.EMPLOYEE:
-                    case (short)UserType.CORPORATE:
+                    case (short)UserType.CorpReadOnly:
+                    case (short)UserType.CorpManager:
                         cbUserType.Items.Add(QuoteBase.CORPORATE);
                         cbUserType.Items.Add(QuoteBase.EMPLOYEE);
                         cbUserType.Items.Add(QuoteBase.SUPERSUPER);
@@ -685,12 +685,12 @@ namespace Farm.Facilities
                         cbUserType.Items.Add(QuoteBase.WORKER);
                         cbUserType.Items.Add(QuoteBase.CLERK);
                         break;
-                    case (short)UserType.SUPERVISOR:
+                    case (short)UserType.FarmAssistantManager:
                         cbUserType.Items.Add(QuoteBase.FARM_MANAGER);
                         cbUserType.Items.Add(QuoteBase.WORKER);
                         cbUserType.Items.Add(QuoteBase.CLERK);
                         break;
-                    case (short)UserType.FARM_MANAGER:
+                    case (short)UserType.FarmManager:
                         cbUserType.Items.Add(QuoteBase.WORKER);
                         cbUserType.Items.Add(QuoteBase.CLERK);
                         break;
@@ -757,25 +757,25 @@ namespace Farm.Facilities
                 tbEmail.Text = user.UserEMail;
                 switch (user.UserType)
                 {
-                    case (short)UserType.CORPORATE:
+                    case (short)UserType.CorpManager:
                         cbUserType.Text = QuoteBase.CORPORATE;
                         break;
-                    case (short)UserType.EMPLOYEE:
+                    case (short)UserType.CorpReadOnly:
                         cbUserType.Text = QuoteBase.EMPLOYEE;
                         break;
-                    case (short)UserType.SUPERSUPER:
+                    case (short)UserType.RegionalManager:
                         cbUserType.Text = QuoteBase.SUPERSUPER;
                         break;
-                    case (short)UserType.SUPERVISOR:
+                    case (short)UserType.FarmAssistantManager:
                         cbUserType.Text = QuoteBase.SUPERVISOR;
                         break;
-                    case (short)UserType.FARM_MANAGER:
+                    case (short)UserType.FarmManager:
                         cbUserType.Text = QuoteBase.FARM_MANAGER;
                         break;
-                    case (short)UserType.WORKER:
+                    case (short)UserType.FarmReadOnly:
                         cbUserType.Text = QuoteBase.WORKER;
                         break;
-                    case (short)UserType.CLERK:
+                    case (short)UserType.UnValidated:
                         cbUserType.Text = QuoteBase.CLERK;
                         break;
                 }
@@ -1000,29 +1000,29 @@ namespace Farm.Facilities
             IsModified = true;
             ButtonText();
 
-            UserType theUserType = UserType.NONE;
+            UserType theUserType = 0;
             switch (cbUserType.Text)
             {
                 case QuoteBase.CORPORATE:
-                    theUserType = UserType.CORPORATE;
+                    theUserType = UserType.CorpManager;
                     break;
                 case QuoteBase.EMPLOYEE:
-                    theUserType = UserType.EMPLOYEE;
+                    theUserType = UserType.CorpReadOnly;
                     break;
                 case QuoteBase.SUPERSUPER:
-                    theUserType = UserType.SUPERSUPER;
+                    theUserType = UserType.RegionalManager;
                     break;
                 case QuoteBase.SUPERVISOR:
-                    theUserType = UserType.SUPERVISOR;
+                    theUserType = UserType.FarmAssistantManager;
                     break;
                 case QuoteBase.FARM_MANAGER:
-                    theUserType = UserType.FARM_MANAGER;
+                    theUserType = UserType.FarmManager;
                     break;
                 case QuoteBase.WORKER:
-                    theUserType = UserType.WORKER;
+                    theUserType = UserType.FarmReadOnly;
                     break;
                 case QuoteBase.CLERK:
-                    theUserType = UserType.CLERK;
+                    theUserType = UserType.UnValidated;
                     break;
             }
 

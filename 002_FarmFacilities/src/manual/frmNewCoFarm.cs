@@ -268,11 +268,11 @@ namespace Farm.Facilities
 			// and data user email text, before either is trimmed or lowercased.
 			if (txtEMail.Text.Equals(txtAdminEmail.Text))
 			{
-				wasSent = await emailMgr.SendUserAccessEmailAsync(txtEMail.Text.Trim().ToLowerInvariant(), txtContact.Text, txtUserID.Text, txtUserPassword.Text, UserType.Survey.ToString());
+				wasSent = await emailMgr.SendUserAccessEmailAsync(txtEMail.Text.Trim().ToLowerInvariant(), txtContact.Text, txtUserID.Text, txtUserPassword.Text, UserType.CorpOwner.ToString());
 			}
 			else
 			{
-				wasSent = await emailMgr.SendDataUserAccessEmailAsync(txtAdminEmail.Text.Trim().ToLowerInvariant(), txtAdminContact.Text, txtAdminUserID.Text, txtAdminPassword.Text, UserType.User.ToString());
+				wasSent = await emailMgr.SendDataUserAccessEmailAsync(txtAdminEmail.Text.Trim().ToLowerInvariant(), txtAdminContact.Text, txtAdminUserID.Text, txtAdminPassword.Text, UserType.FarmManager.ToString());
 			}
 
 			// If the email was not sent, no message is shown and the dialog stays open with both
@@ -382,7 +382,7 @@ namespace Farm.Facilities
 			string txtClear = this.FWS.EncryptString(this.txtUserPassword.Text);
 			// The user is tied to txtCompanyID1's GUID before that farm exists. The farm is later
 			// created with the same GUID.
-			Guid userId = this.FWS.CreateUser(System.Guid.Empty, this.txtUserID.Text, txtClear, new Guid(this.txtCompanyID1.Text), coop.CorpUniqueID, UserType.Admin, this.txtEMail.Text, this.txtContact.Text);
+			Guid userId = this.FWS.CreateUser(System.Guid.Empty, this.txtUserID.Text, txtClear, new Guid(this.txtCompanyID1.Text), coop.CorpUniqueID, UserType.CorpOwner, this.txtEMail.Text, this.txtContact.Text);
 
 			coAdmin = this.FWS.RetrieveUserByUniqueID(userId);
 
@@ -398,7 +398,7 @@ namespace Farm.Facilities
 			if (this.txtUserID.Text != this.txtAdminUserID.Text)
 			{
 				txtClear = this.FWS.EncryptString(this.txtAdminPassword.Text);
-				userId = this.FWS.CreateUser(System.Guid.Empty, this.txtAdminUserID.Text, txtClear, new Guid(this.txtCompanyID1.Text), coop.CorpUniqueID, UserType.User, this.txtAdminEmail.Text, this.txtAdminContact.Text);
+				userId = this.FWS.CreateUser(System.Guid.Empty, this.txtAdminUserID.Text, txtClear, new Guid(this.txtCompanyID1.Text), coop.CorpUniqueID, UserType.FarmManager, this.txtAdminEmail.Text, this.txtAdminContact.Text);
 				farmAdmin = this.FWS.RetrieveUserByUniqueID(userId);
 				if (null == farmAdmin)
 				{

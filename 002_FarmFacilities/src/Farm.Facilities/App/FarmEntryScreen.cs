@@ -289,7 +289,7 @@ namespace Farm
                         // Convert.ToInt32 rounds half to even, so 120.5 becomes 120, while the
                         // (int) cast in the other branch truncates. Both branches can therefore
                         // bill a different sow count for the same stats.
-                        int newNumberOfSows = Convert.ToInt32(periodicWeeklyStatsArray.Average(p => p.PSAvgNumberOfSows));
+                        int newNumberOfSows = Convert.ToInt32(periodicWeeklyStatsArray.Average(p => p.PStatSowCount));
                         // The amount is the rate times the sow count, and the tax is that amount
                         // times the rate divided by 100. For example, 120 sows at 2.50 gives
                         // 300.00, and a tax rate of 6.5 adds 19.50.
@@ -302,7 +302,7 @@ namespace Farm
                                                                         newNumberOfSows,
                                                                         (decimal)CurrentFarm.BillingRatePerSow * newNumberOfSows,
                                                                         (salesTax.SalesTaxRate / 100) * ((decimal)CurrentFarm.BillingRatePerSow * newNumberOfSows),
-                                                                        FarmWebSvc.Currency.USD);
+                                                                        FarmWebSvc.Currency.USDollars);
                         if (billing == null)
                             return false;
                         else
@@ -344,7 +344,7 @@ namespace Farm
                 {
                     // The (int) cast truncates the average, so an average of 120.9 sows is billed
                     // as 120.
-                    int newNumberOfSows = (int)periodicWeeklyStatsArray.Average(p => p.PSAvgNumberOfSows);
+                    int newNumberOfSows = (int)periodicWeeklyStatsArray.Average(p => p.PStatSowCount);
                     FarmWebSvc.Billing billing = FWS.CreateBilling(Ticket.TicketUniqueID,
                                                                     corp.CorpID,
                                                                     CurrentFarm.FarmID,
@@ -354,7 +354,7 @@ namespace Farm
                                                                     newNumberOfSows,
                                                                     (decimal)CurrentFarm.BillingRatePerSow * newNumberOfSows,
                                                                     (salesTax.SalesTaxRate / 100) * ((decimal)CurrentFarm.BillingRatePerSow * newNumberOfSows),
-                                                                    FarmWebSvc.Currency.USD);
+                                                                    FarmWebSvc.Currency.USDollars);
                     if (billing == null)
                         return false;
                     else
@@ -601,17 +601,17 @@ namespace Farm
                 var semiYearStartingDate = new DateTime(today2.Year, today2.Month - 2, 1);
                 var semiYearEndingDate = today2;
 
-                var periodicStatSemiYearlyTest = FWS.RetrieveLatestPeriodicStat(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Semiyearly);
+                var periodicStatSemiYearlyTest = FWS.RetrieveLatestPeriodicStat(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.SemiAnnual);
                 if (periodicStatSemiYearlyTest == null)
                 {
                     if (semiYearEndingDate.Date <= DateTime.Today.Date)  // this doesn't allow tomorrow to be the next file made in case of 24 hour clock overlap
-                        FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Semiyearly, semiYearStartingDate, semiYearEndingDate);
+                        FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.SemiAnnual, semiYearStartingDate, semiYearEndingDate);
                 }
                 else
                 {
                     if (semiYearEndingDate.Date < DateTime.Today.Date)  // this doesn't allow tomorrow to be the next file made in case of 24 hour clock overlap
                         if (periodicStatSemiYearlyTest.PStatDate < semiYearStartingDate)
-                            FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Semiyearly, semiYearStartingDate, semiYearEndingDate);
+                            FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.SemiAnnual, semiYearStartingDate, semiYearEndingDate);
                 }
 
                 // Yearly
@@ -619,17 +619,17 @@ namespace Farm
                 var yearStartingDate = new DateTime(today3.Year, today3.Month - 5, 1);
                 var yearEndingDate = today3;
 
-                var periodicStatYearlyTest = FWS.RetrieveLatestPeriodicStat(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Yearly);
+                var periodicStatYearlyTest = FWS.RetrieveLatestPeriodicStat(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Annual);
                 if (periodicStatYearlyTest == null)
                 {
                     if (yearEndingDate.Date <= DateTime.Today.Date)  // this doesn't allow tomorrow to be the next file made in case of 24 hour clock overlap
-                        FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Yearly, yearStartingDate, yearEndingDate);
+                        FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Annual, yearStartingDate, yearEndingDate);
                 }
                 else
                 {
                     if (yearEndingDate.Date < DateTime.Today.Date)  // this doesn't allow tomorrow to be the next file made in case of 24 hour clock overlap
                         if (periodicStatYearlyTest.PStatDate < yearStartingDate)
-                            FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Yearly, yearStartingDate, yearEndingDate);
+                            FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Annual, yearStartingDate, yearEndingDate);
                 }
 
                 // Lifetime, from the beginning of the previous year.
@@ -637,17 +637,17 @@ namespace Farm
                 var lifeTimeStartingDate = new DateTime(today4.Year, today4.Month - 11, 1);
                 var lifeTimeEndingDate = today4;
 
-                var periodicStatLifetimeTest = FWS.RetrieveLatestPeriodicStat(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Lifetime);
+                var periodicStatLifetimeTest = FWS.RetrieveLatestPeriodicStat(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Annual);
                 if (periodicStatLifetimeTest == null)
                 {
                     if (lifeTimeEndingDate.Date <= DateTime.Today.Date)  // this doesn't allow tomorrow to be the next file made in case of 24 hour clock overlap
-                        FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Lifetime, lifeTimeStartingDate, lifeTimeEndingDate);
+                        FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Annual, lifeTimeStartingDate, lifeTimeEndingDate);
                 }
                 else
                 {
                     if (lifeTimeEndingDate.Date < DateTime.Today.Date)  // this doesn't allow tomorrow to be the next file made in case of 24 hour clock overlap
                         if (periodicStatLifetimeTest.PStatDate < lifeTimeStartingDate)
-                            FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Lifetime, lifeTimeStartingDate, lifeTimeEndingDate);
+                            FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, FarmWebSvc.PeriodType.Annual, lifeTimeStartingDate, lifeTimeEndingDate);
                 }
 
                 // Now, Deal with billing and farm in general
@@ -667,7 +667,7 @@ namespace Farm
                     {
                         FWS.CreatePeriodicStatShort(Ticket.TicketUniqueID,
                                                      CurrentFarm.FarmUniqueID,
-                                                      FarmWebSvc.PeriodType.SixMonths,
+                                                      FarmWebSvc.PeriodType.Billing,
                                                       NextInvoicingDateMinusSixMonths,
                                                       NextInvoicingDate);
 
@@ -1934,7 +1934,7 @@ namespace Farm
             // ToList() runs on the service result directly, so a null list of barns throws here.
             var barns = FWS.RetrieveAllBarns(Ticket.TicketUniqueID, this.ThisUser.FarmUniqueID.Value).ToList();
 
-            int growerBarnCount = barns.Where(b => b.IsGrower).Count();
+            int growerBarnCount = barns.Where(b => b.BarnUsage == (byte)FarmWebSvc.BarnUsage.Grower).Count();
             if (growerBarnCount == 0)
             {
                 toolStripMenuItem7.Visible = toolStripMenuItem12.Visible = growerPigsShippedToolStripMenuItem.Visible = false;
@@ -1944,7 +1944,7 @@ namespace Farm
                 toolStripMenuItem7.Visible = toolStripMenuItem12.Visible = growerPigsShippedToolStripMenuItem.Visible = true;
             }
 
-            int finisherBarnCount = barns.Where(b => b.IsFinisher).Count();
+            int finisherBarnCount = barns.Where(b => b.BarnUsage == (byte)FarmWebSvc.BarnUsage.Finisher).Count();
             if (finisherBarnCount == 0)
             {
                 toolStripMenuItem8.Visible = toolStripMenuItem13.Visible = finishedPigsShippedToolStripMenuItem.Visible = false;
