@@ -429,7 +429,8 @@ CREATE VIEW [vwReportFarrowing] AS
 SELECT l.[FarmUniqueID], l.[LitterID], b.[BreederID], b.[BreederNumber] AS [SowNumber], l.[Parity],
 	l.[LitterBirthDate] AS [BirthDate], l.[LitterLocation], l.[LitterBornAlive] AS [BornAlive],
 	l.[LitterStillborn] AS [Still], l.[LitterMummified] AS [Mum], l.[LitterDeaths] AS [Deaths],
-	l.[LitterNumberWeaned] AS [NumberWeaned], l.[LitterWeaningDate] AS [WeaningDate]
+	l.[LitterNumberWeaned] AS [NumberWeaned], l.[LitterWeaningDate] AS [WeaningDate],
+	b.[BreederStatus] AS [SowBreedingStatus]
 FROM [Litters] AS l INNER JOIN [Breeders] AS b ON b.[BreederID] = l.[BreederID_Sow]
 WHERE l.[DeletedDate] IS NULL;
 

@@ -1772,6 +1772,8 @@ namespace FarmWebSvc {
         
         private System.Nullable<System.DateTime> weaningDateField;
         
+        private byte sowBreedingStatusField;
+        
         public System.Guid FarmUniqueID {
             get {
                 return this.farmUniqueIDField;
@@ -1891,6 +1893,15 @@ namespace FarmWebSvc {
             }
             set {
                 this.weaningDateField = value;
+            }
+        }
+        
+        public byte SowBreedingStatus {
+            get {
+                return this.sowBreedingStatusField;
+            }
+            set {
+                this.sowBreedingStatusField = value;
             }
         }
     }

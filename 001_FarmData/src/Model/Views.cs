@@ -48,6 +48,7 @@ namespace Farm.Data
 		[Column(DbType = "TinyInt")] public byte? Deaths { get; set; }
 		[Column(DbType = "TinyInt")] public byte? NumberWeaned { get; set; }
 		[Column(DbType = "DateTime")] public DateTime? WeaningDate { get; set; }
+		[Column(DbType = "TinyInt NOT NULL")] public byte SowBreedingStatus { get; set; }
 	}
 
 	/// <summary>

@@ -299,7 +299,7 @@ namespace Farm.Swine.Reports
                                                                           dgEndDate.Value.Date);
             // Default order is breeding status, then tag number; header clicks can re-sort later.
             if (reportRows == null) { lstData = null; }
-            else { lstData = reportRows.OrderBy(x => x.cSowBreedingStatus).ThenBy(x => x.cTagNo).ToList(); }
+            else { lstData = reportRows.OrderBy(x => x.SowBreedingStatus).ThenBy(x => x.SowNumber).ToList(); }
 
             // A SortableBindingList is used so that DataGridView.Sort can sort the bound rows; a
             // plain list-bound grid cannot.
@@ -518,7 +518,7 @@ namespace Farm.Swine.Reports
             // 
             // colUniqueID
             // 
-            this.colUniqueID.DataPropertyName = "cUniqueID";
+            this.colUniqueID.DataPropertyName = "LitterID";
             this.colUniqueID.HeaderText = "cUniqueID";
             this.colUniqueID.Name = "cUniqueID";
             this.colUniqueID.ReadOnly = true;
@@ -527,7 +527,7 @@ namespace Farm.Swine.Reports
             // 
             // colTagNo
             // 
-            this.colTagNo.DataPropertyName = "cTagNo";
+            this.colTagNo.DataPropertyName = "SowNumber";
             this.colTagNo.HeaderText = "Tatoo #";
             this.colTagNo.Name = "cTagNo";
             this.colTagNo.ReadOnly = true;
@@ -543,7 +543,7 @@ namespace Farm.Swine.Reports
             // 
             // colUnitNo
             // 
-            this.colUnitNo.DataPropertyName = "cUnitNo";
+            this.colUnitNo.DataPropertyName = "LitterLocation";
             this.colUnitNo.HeaderText = "Unit #";
             this.colUnitNo.Name = "cUnitNo";
             this.colUnitNo.ReadOnly = true;
@@ -559,7 +559,7 @@ namespace Farm.Swine.Reports
             // 
             // colF6Date
             // 
-            this.colF6Date.DataPropertyName = "cF6Date";
+            this.colF6Date.DataPropertyName = "BirthDate";
             this.colF6Date.HeaderText = "Farrowed On";
             this.colF6Date.Name = "cF6Date";
             this.colF6Date.ReadOnly = true;
@@ -590,7 +590,7 @@ namespace Farm.Swine.Reports
             // 
             // colBTSoloMummified
             // 
-            this.colBTSoloMummified.DataPropertyName = "cBTSoloMummified";
+            this.colBTSoloMummified.DataPropertyName = "Mum";
             this.colBTSoloMummified.HeaderText = "Mummy/Fetus";
             this.colBTSoloMummified.Name = "cBTSoloMummified";
             this.colBTSoloMummified.ReadOnly = true;
@@ -598,7 +598,7 @@ namespace Farm.Swine.Reports
             // 
             // colBTSoloStillborn
             // 
-            this.colBTSoloStillborn.DataPropertyName = "cBTSoloStillborn";
+            this.colBTSoloStillborn.DataPropertyName = "Still";
             this.colBTSoloStillborn.HeaderText = "Still Born";
             this.colBTSoloStillborn.Name = "cBTSoloStillborn";
             this.colBTSoloStillborn.ReadOnly = true;
@@ -606,7 +606,7 @@ namespace Farm.Swine.Reports
             // 
             // colBTDeath
             // 
-            this.colBTDeath.DataPropertyName = "cBTDeath";
+            this.colBTDeath.DataPropertyName = "Deaths";
             deathStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             deathStyle.ForeColor = System.Drawing.Color.Red;
             this.colBTDeath.DefaultCellStyle = deathStyle;
@@ -617,7 +617,7 @@ namespace Farm.Swine.Reports
             // 
             // colBTNetBorn
             // 
-            this.colBTNetBorn.DataPropertyName = "cBTNetBorn";
+            this.colBTNetBorn.DataPropertyName = "BornAlive";
             this.colBTNetBorn.HeaderText = "Net Born";
             this.colBTNetBorn.Name = "cBTNetBorn";
             this.colBTNetBorn.ReadOnly = true;
@@ -625,7 +625,7 @@ namespace Farm.Swine.Reports
             // 
             // colSowBreedingStatus
             // 
-            this.colSowBreedingStatus.DataPropertyName = "cSowBreedingStatus";
+            this.colSowBreedingStatus.DataPropertyName = "SowBreedingStatus";
             this.colSowBreedingStatus.HeaderText = "cSowBreedingStatus";
             this.colSowBreedingStatus.Name = "cSowBreedingStatus";
             this.colSowBreedingStatus.ReadOnly = true;
