@@ -125,7 +125,7 @@ namespace Farm.Swine
 			Cursor.Current = Cursors.Default;
 		}
 
-		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
 		{
 			if (keyData == (Keys.A | Keys.Control))
 			{
@@ -241,7 +241,9 @@ namespace Farm.Swine
 			Cursor.Current = Cursors.WaitCursor;
 			try
 			{
-				Location location = new Location(cbxBarn.SelectedItem != null ? ((Barn)cbxBarn.SelectedItem).BarnID : 0, cbxRoom.SelectedItem != null ? ((Room)cbxRoom.SelectedItem).RoomID : 0, cbxPen.SelectedItem != null ? ((Pen)cbxPen.SelectedItem).PenID : 0);
+				// The location is stored as the service keeps locations (brp://barn/room/pen), which Location(string)
+				// reads back.
+				string location = string.Format("brp://{0}/{1}/{2}", cbxBarn.SelectedItem != null ? ((Barn)cbxBarn.SelectedItem).BarnID : 0, cbxRoom.SelectedItem != null ? ((Room)cbxRoom.SelectedItem).RoomID : 0, cbxPen.SelectedItem != null ? ((Pen)cbxPen.SelectedItem).PenID : 0);
 				byte status = Convert.ToByte(((List)cbxStatus.SelectedItem).TinyIntValue);
 				byte breed = Convert.ToByte(((List)cbxBreed.SelectedItem).TinyIntValue);
 
@@ -257,7 +259,7 @@ namespace Farm.Swine
 						(BreederBreed)breed,
 						(short)nudIndexScore.Value,
 						(int)nudRank.Value,
-						location.LocationString ?? string.Empty,
+						location,
 						txtComment.Text.Trim());
 				}
 				else
@@ -273,7 +275,7 @@ namespace Farm.Swine
 						breed,
 						_selectedSow.BreederHerdScore,
 						(short)nudRank.Value,
-						location.LocationString ?? string.Empty,
+						location,
 						txtComment.Text.Trim(),
 						nudIndexScore.Value);
 				}
@@ -504,11 +506,11 @@ namespace Farm.Swine
 				nudRank.Value = Math.Max(nudRank.Minimum, Math.Min(nudRank.Maximum, _selectedSow.BreederRank ?? 0));
 				SelectListItem(cbxBreed, _selectedSow.BreederBreed);
 				txtComment.Text = _selectedSow.BreederComments;
-				Location location = new Location(_selectedSow.BreederLocation);
 				// A location that does not match a barn, room or pen stops the matching at that
 				// point; e.g. with the barn missing, room and pen are not set either.
 				try
 				{
+					Location location = new Location(_selectedSow.BreederLocation);
 					cbxBarn.SelectedItem = _barnList.Single(b => b.BarnID == location.BarnID);
 					cbxRoom.SelectedItem = _roomList.Single(r => r.RoomID == location.RoomID);
 					cbxPen.SelectedItem = _penList.Single(p => p.PenID == location.PenID);

@@ -359,7 +359,8 @@ namespace Farm.Swine
             Cursor.Current = Cursors.WaitCursor;
             try
             {
-                string roomLocation = new Location(((FarmWebSvc.Barn)cboBarnN.SelectedItem).BarnID, ((FarmWebSvc.Room)cboRoomN.SelectedItem).RoomID, 0L).LocationString;
+                // Groups are kept at brp://barn/room/pen; the service lists those of the room.
+                string roomLocation = string.Format("brp://{0}/{1}/0", ((FarmWebSvc.Barn)cboBarnN.SelectedItem).BarnID, ((FarmWebSvc.Room)cboRoomN.SelectedItem).RoomID);
                 nurseryGroupsInRoom = FWS.RetrieveNurseryGroupsForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, roomLocation)?.ToList();
                 if (nurseryGroupsInRoom == null || nurseryGroupsInRoom.Count == 0)
                 {

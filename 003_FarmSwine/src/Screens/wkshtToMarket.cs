@@ -298,7 +298,8 @@ namespace Farm.Swine
             try
             {
                 var barn = (FarmWebSvc.Barn)cboBarn.SelectedItem;
-                string roomLocation = new Location(barn.BarnID, ((FarmWebSvc.Room)cboRoom.SelectedItem).RoomID, 0L).LocationString;
+                // Groups are kept at brp://barn/room/pen; the service lists those of the room.
+                string roomLocation = string.Format("brp://{0}/{1}/0", barn.BarnID, ((FarmWebSvc.Room)cboRoom.SelectedItem).RoomID);
                 if (barn.BarnUsage == 6)
                 {
                     var groups = FWS.RetrieveFinisherGroupsForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, roomLocation);

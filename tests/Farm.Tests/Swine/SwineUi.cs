@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Farm.Swine;
+using FarmWebSvc;
+
+namespace Farm.Tests.Swine
+{
+	// A company with one farm and its owner, signed in, made through the proxy against the running
+	// web service.
+	class SwineFarm
+	{
+		public FarmWebService Fws = new FarmWebService();
+		public LoginTicket Ticket;
+		public User User;
+		public Corporation Corp;
+		public FarmWebSvc.Farm Farm;
+
+		public Guid T => Ticket.TicketUniqueID;
+		public Guid F => Farm.FarmUniqueID;
+
+		public SwineFarm()
+		{
+			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+			Guid ticket = Fws.CreateLoginTicket(Guid.NewGuid(), true).TicketUniqueID;
+			Corp = Fws.CreateCorporation(ticket, Guid.NewGuid(), "Co " + id, "1 Main St, Ames, IA 50010", "Ann Lee", "555-0100", "co" + id, string.Empty);
+			Guid farmGuid = Guid.NewGuid();
+			Guid userGuid = Fws.CreateUser(Guid.Empty, "s" + id, Fws.EncryptString("Sow-Barn-2024x"), farmGuid, Corp.CorpUniqueID, UserType.CorpOwner, "s" + id + "@mail.example", "Ann Lee");
+			Farm = Fws.CreateFarm(ticket, farmGuid, Corp.CorpUniqueID, "Farm " + id, "Ann Lee", "2 Farm Rd, Ames, IA 50010", 0, string.Empty);
+			User = Fws.RetrieveUserByUniqueID(userGuid);
+			Ticket = Fws.CreateLoginTicket(userGuid, false);
+		}
+
+		public Room BarnWithRoom(string name, BarnUsage usage)
+		{
+			Barn barn = Fws.CreateBarn(T, F, name, 1, 0, 100, 40, usage, string.Empty);
+			return Fws.CreateRoom(T, F, name + " R1", barn.BarnID, 0, 50, 40, 0, string.Empty);
+		}
+
+		public static string Location(Room room) => string.Format("brp://{0}/{1}/0", room.BarnID, room.RoomID);
+	}
+
+	// Runs a test's forms on a UI thread of their own (under Xvfb) and finds their controls.
+	static class SwineUi
+	{
+		public static void Run(Action test)
+		{
+			Exception error = null;
+			var thread = new Thread(() =>
+			{
+				try { test(); }
+				catch (Exception ex) { error = ex; }
+				finally
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+				}
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			thread.Join();
+			if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+		}
+
+		// Opens a swine screen as a child of an MDI window, as the main window's menus do.
+		public static T Open<T>(T form, SwineFarm farm) where T : SwineFormBase
+		{
+			var main = new Form { IsMdiContainer = true };
+			main.Show();
+			form.MdiParent = main;
+			form.FWS = farm.Fws;
+			form.ThisUser = farm.User;
+			form.Ticket = farm.Ticket;
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		public static T Get<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
+
+		// Runs a private handler as its control's event would.
+		public static void Raise(object form, string handler)
+		{
+			form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+		}
+
+		public static DataGridViewRow[] Rows(Control form, string grid) => Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().ToArray();
+	}
+}
