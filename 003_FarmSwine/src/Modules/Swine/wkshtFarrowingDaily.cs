@@ -247,7 +247,7 @@ namespace Farm.Swine
                 // gilt.
                 bool weaned = row.Cells["Wean_Date"].Value != null;
                 // A null reply from the service stops here without reloading the room.
-                if (FWS.UpdateBreederLocation(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, Convert.ToInt64(row.Cells["BreederID"].Value), "H000", weaned ? BreederStatus.BredServiceSow : BreederStatus.Gilt, new DateTime?(dtmEntryDate.Value.Date)) == null)
+                if (FWS.UpdateBreederLocation(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, Convert.ToInt64(row.Cells["BreederID"].Value), "H000", weaned ? BreederStatus.Open : BreederStatus.Adtive, new DateTime?(dtmEntryDate.Value.Date)) == null)
                 {
                     Console.Beep();
                     tssStatusLabel.Text = "There was an un-handled security error.  Please see Alex Morgan for more information.";
@@ -282,7 +282,7 @@ namespace Farm.Swine
 
                 // The location string and status are the same as for housing, except that a gilt
                 // status is always used here.
-                if (FWS.UpdateBreederLocation(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, Convert.ToInt64(row.Cells["BreederID"].Value), "H000", BreederStatus.Gilt, new DateTime?(dtmEntryDate.Value.Date)) == null)
+                if (FWS.UpdateBreederLocation(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, Convert.ToInt64(row.Cells["BreederID"].Value), "H000", BreederStatus.Adtive, new DateTime?(dtmEntryDate.Value.Date)) == null)
                 {
                     Console.Beep();
                     tssStatusLabel.Text = "There was an un-handled security error.  Please see Alex Morgan for more information.";
@@ -593,7 +593,7 @@ namespace Farm.Swine
                                         // An existing litter for the sow in this room is updated
                                         // under its own parity. Otherwise a new litter is created
                                         // with the next parity.
-                                        Litter existingLitter = roomLitters.Where(l => l.Litter_FK_BreederID == sow.BreederID)?.FirstOrDefault();
+                                        Litter existingLitter = roomLitters.Where(l => l.BreederID_Sow == sow.BreederID)?.FirstOrDefault();
                                         if (existingLitter != null)
                                         {
                                             long penID = 0L;

@@ -1007,10 +1007,10 @@ namespace Farm.Swine
         {
             try
             {
-                var l = lstLitterForWeaning.Where(x => x.BreederID == breederID);
+                var l = lstLitterForWeaning.Where(x => x.BreederID_Sow == breederID);
                 // The latest litter is chosen by last-update time, falling back to birth date when
                 // that time is missing.
-                return (l == null) ? null : l.OrderBy(x => x.LitterLastUpdateTimestamp ?? x.LitterBirthDate).LastOrDefault();
+                return (l == null) ? null : l.OrderBy(x => x.LitterBirthDate).LastOrDefault();
             }
             catch { }
             return null;

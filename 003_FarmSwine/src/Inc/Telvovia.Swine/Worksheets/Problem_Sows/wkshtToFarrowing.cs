@@ -322,7 +322,7 @@ namespace Farm.Swine
                     long curPen = nextPenID ?? 0;
                     Location currentLocation = new Location(curBarn, curRoom, curPen);
                     if (FWS.UpdateBreederLocation(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value,
-                            curBreederID, currentLocation.LocationString, BreederStatus.Active, DateTime.Today.Date) !=
+                            curBreederID, currentLocation.LocationString, BreederStatus.Adtive, DateTime.Today.Date) !=
                         null)
                     {
                         committedCount += 1; // count of breeders committed
