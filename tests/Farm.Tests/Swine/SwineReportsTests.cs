@@ -101,5 +101,108 @@ namespace Farm.Tests.Swine
 				Assert.Equal(95.0, series.Points.Single().YValues[0]);
 			});
 		}
+	
+		// Farm.Data's RetrieveReport_ShippedFinisherGroups leaves out destination 7, which is Market, the
+		// destination of the groups shipped (wkshtToMarket, and the finisher pigs shipped of the periodic stats).
+		[Fact(Skip = "RetrieveReport_ShippedFinisherGroups leaves out the groups shipped to Market")]
+		public void FinishedPigsShippedListsTheShippedFinisherGroups()
+		{
+			var a = new SwineFarm();
+			Guid t = a.T, f = a.F;
+			Room room = a.BarnWithRoom("Finisher 1", BarnUsage.Finisher);
+			FinisherGroup group = a.Fws.CreateFinisherGroup(t, f, "FG-1", SwineFarm.Location(room), 150, 180m, DateTime.Today.AddDays(-90));
+			a.Fws.UpdateFinisherGroup(t, f, group.FinisherGroupID, 0, 0, 3, 147, 275m, DateTime.Today.AddDays(-3), Destination.Market);
+			SwineUi.Run(() =>
+			{
+				var form = SwineUi.Open(new frmReport_FinishedPigsShipped(), a);
+				ShowLastWeek(form);
+
+				DataGridViewRow row = Rows(form, "dgvRates").Single();
+				Assert.Equal("FG-1", row.Cells["colName"].Value);
+				Assert.Equal("147", SwineUi.Get<Label>(form, "lblTotalPigsData").Text);
+			});
+		}
+
+		[Fact(Skip = SwineUi.WaitsForCreateBreeder)]
+		public void ParityDistributionCountsSowsAndLittersByParity()
+		{
+			var a = new SwineFarm();
+			Guid t = a.T, f = a.F;
+			Breeder boar = a.Fws.CreateBreeder(t, f, (byte)BreederGender.Male, "B-1", 2, DateTime.Today, DateTime.Today.AddYears(-2), null, 0, 0, 0, string.Empty, string.Empty);
+			// Sow 1 has farrowed twice, sow 2 once.
+			foreach (var litter in new[] { Tuple.Create("S-1", (byte)1), Tuple.Create("S-1", (byte)2), Tuple.Create("S-2", (byte)1) })
+			{
+				Breeder sow = a.Fws.RetrieveBreederByNumberAndGender(t, f, litter.Item1, BreederGender.Female)
+					?? a.Fws.CreateBreeder(t, f, (byte)BreederGender.Female, litter.Item1, 2, DateTime.Today, DateTime.Today.AddYears(-2), null, 0, 0, 0, string.Empty, string.Empty);
+				DateTime mated = DateTime.Today.AddDays(-400 + 150 * litter.Item2);
+				Mating mating = a.Fws.CreateMating(t, f, mated, boar.BreederID, sow.BreederID, 1, 1, string.Empty, mated);
+				a.Fws.CreateLitter(t, f, mating.MatingID, sow.BreederID, litter.Item2, mated.AddDays(115), string.Empty, 11, 0, 0, 0, 0, 0, null, null, null, string.Empty, null, null);
+			}
+			SwineUi.Run(() =>
+			{
+				var form = SwineUi.Open(new frmReport_ParityDistribution(), a);
+
+				var rows = Rows(form, "dgvParity").Select(r => new { Parity = Convert.ToInt32(r.Cells["colParity"].Value), Sows = (int)r.Cells["colSows"].Value, Litters = (int)r.Cells["colLitters"].Value, Percent = (decimal)r.Cells["colPercent"].Value }).ToArray();
+				Assert.Equal(2, rows.Length);
+				Assert.Equal(new { Parity = 1, Sows = 2, Litters = 2, Percent = 66.7m }, rows[0]);
+				Assert.Equal(new { Parity = 2, Sows = 1, Litters = 1, Percent = 33.3m }, rows[1]);
+				Assert.Equal(new[] { 2.0, 1.0 }, SwineUi.Get<Chart>(form, "chartParity").Series[0].Points.Select(p => p.YValues[0]));
+			});
+		}
+
+		[Fact(Skip = SwineUi.WaitsForCreateBreeder)]
+		public void VaccinationsListsTheVaccinationsGivenInTheRange()
+		{
+			var a = new SwineFarm();
+			Guid t = a.T, f = a.F;
+			Breeder sow = a.Fws.CreateBreeder(t, f, (byte)BreederGender.Female, "S-5", 2, DateTime.Today, DateTime.Today.AddYears(-1), null, 0, 0, 0, string.Empty, string.Empty);
+			a.Fws.CreateVaccination(t, f, sow.BreederID, null, DateTime.Today.AddDays(-3));
+			// A vaccination given before the range is not listed.
+			a.Fws.UpdateVaccinationDate(t, f, sow.BreederID, DateTime.Today.AddDays(-3), null, DateTime.Today.AddDays(-30), null, null, null);
+			SwineUi.Run(() =>
+			{
+				var form = SwineUi.Open(new frmReport_Vaccinations { CurrentFarm = a.Farm }, a);
+				ShowLastWeek(form);
+
+				DataGridViewRow row = Rows(form, "dgvRates").Single();
+				Assert.Equal("S-5", row.Cells["colBreederNumber"].Value);
+				Assert.Equal("Atrophic Rhinitis 1", row.Cells["colVaccine"].Value);
+				Assert.Equal(DateTime.Today.AddDays(-3), row.Cells["colDateGiven"].Value);
+			});
+		}
+	
+
+		[Fact(Skip = SwineUi.WaitsForCreateBreeder)]
+		public void RegionalFarrowingRateIsTheShareOfExposedSowsThatFarrowed()
+		{
+			var a = new SwineFarm();
+			Guid t = a.T, f = a.F;
+			Region region = a.Fws.CreateRegionShort(t, a.Corp.CorpUniqueID, "North");
+			a.Fws.UpdateFarmRegion(t, f, region.RegionID);
+			int gestation = Convert.ToInt32(a.Fws.RetrieveFarmByGuid(t, f).FarmSowGestation);
+			Breeder boar = a.Fws.CreateBreeder(t, f, (byte)BreederGender.Male, "B-1", 2, DateTime.Today, DateTime.Today.AddYears(-2), null, 0, 0, 0, string.Empty, string.Empty);
+			// Three sows farrowed this week; a fourth, mated with them, was rebred.
+			for (int i = 1; i <= 4; i++)
+			{
+				Breeder sow = a.Fws.CreateBreeder(t, f, (byte)BreederGender.Female, "S-" + i, 2, DateTime.Today, DateTime.Today.AddYears(-1), null, 0, 0, 0, string.Empty, string.Empty);
+				DateTime mated = DateTime.Today.AddDays(-3 - gestation);
+				Mating mating = a.Fws.CreateMating(t, f, mated, boar.BreederID, sow.BreederID, 1, 1, string.Empty, mated);
+				if (i < 4)
+					a.Fws.CreateLitter(t, f, mating.MatingID, sow.BreederID, 1, DateTime.Today.AddDays(-3), string.Empty, 11, 0, 0, 0, 0, 0, null, null, null, string.Empty, null, null);
+				else
+					a.Fws.CreateMating(t, f, mated.AddDays(21), boar.BreederID, sow.BreederID, 1, 0, string.Empty, mated.AddDays(21));
+			}
+			SwineUi.Run(() =>
+			{
+				var form = SwineUi.Open(new frmReport_RegionalFarrowingRate(), a);
+				ShowLastWeek(form);
+				SwineUi.Raise(form, "btnCreateReport_Click");
+
+				DataGridViewRow row = Rows(form, "dgvRates").Single();
+				Assert.Equal(a.Farm.FarmName, row.Cells[0].Value);
+				Assert.Equal(75.000m, row.Cells[1].Value);
+				Assert.Equal(75.000m, SwineUi.Get<NumericUpDown>(form, "agtRegionalAverage").Value);
+			});
+		}
 	}
 }

@@ -7,10 +7,29 @@ using Xunit;
 
 namespace Farm.Tests.Swine
 {
-	// The worksheets that move groups on, opened as the main window's menus open them, against the
-	// running web service (under Xvfb), with data each test makes.
+	// The sow screen and the worksheets that move groups on, opened as the main window's menus
+	// open them, against the running web service (under Xvfb), with data each test makes.
 	public class SwineScreensTests
 	{
+		static string Status(Control form) => SwineUi.Get<StatusStrip>(form, "statusStrip").Items[0].Text;
+
+		[Fact(Skip = SwineUi.WaitsForCreateBreeder)]
+		public void SowAddedIsSavedAndListed()
+		{
+			var a = new SwineFarm();
+			SwineUi.Run(() =>
+			{
+				var form = SwineUi.Open(new frmSow(), a);
+				SwineUi.Raise(form, "cmdAdd_Click");
+				SwineUi.Get<ComboBox>(form, "cbxSowNumber").Text = "s-101";
+				SwineUi.Raise(form, "cmdSave_Click");
+
+				Assert.Equal("Data Recorded", Status(form));
+				Assert.Contains(SwineUi.Rows(form, "dgvSows"), r => (string)r.Cells["colBreederNumber"].Value == "S-101");
+				Assert.Equal("S-101", a.Fws.RetrieveBreeders(a.T, a.F, BreederGender.Female).Single().BreederNumber);
+			});
+		}
+
 		[Fact]
 		public void NurseryGroupMovedToGrowerRoom()
 		{
