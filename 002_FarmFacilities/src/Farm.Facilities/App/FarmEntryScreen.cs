@@ -118,7 +118,7 @@ namespace Farm
                 {
                     FWS.DeleteLoginTicketAsync(Ticket.TicketUniqueID);
                 }
-                Application.Exit();
+                if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
             }
             catch { }
         }

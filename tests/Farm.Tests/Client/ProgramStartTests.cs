@@ -1,0 +1,224 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Farm.Facilities;
+using Farm.Tests.Swine;
+using FarmWebSvc;
+using Xunit;
+
+namespace Farm.Tests.Client
+{
+	// The program's start against the running web service (under Xvfb): the sign-in screen, a
+	// company made from it, and the screens the main window opens.
+	public class ProgramStartTests
+	{
+		// The proxy names CountUserPersonalQuestions and CreateUserPersonalQuestion to Invoke by hidden
+		// strings (c.aw in FarmWebService.15.cs), which Mono's SOAP client does not find; the main window
+		// asks for the count as soon as a user signs in.
+		const string WaitsForPersonalQuestions = "the proxy's personal-question calls name their operations by hidden strings";
+
+		static frmFarmLogin StartProgram(out FarmEntryScreen main)
+		{
+			var screen = new FarmEntryScreen();
+			main = screen;
+			screen.Show();
+			Ui.Pump(() => screen.MdiChildren.OfType<frmFarmLogin>().Any());
+			return screen.MdiChildren.OfType<frmFarmLogin>().Single();
+		}
+
+		static void SignIn(frmFarmLogin login, string user, string password)
+		{
+			Ui.Set(login, "cboUserName", user);
+			Ui.Set(login, "txtPassword", password);
+			Ui.Click(login, "btnLogin");
+		}
+
+		[Fact]
+		public void NewCompanyFarmAndUsersAreMadeFromTheSignInScreen()
+		{
+			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+			Ui.Run(() =>
+			{
+				frmFarmLogin login = StartProgram(out FarmEntryScreen main);
+				Ui.Raise(login, "lnkNewCoFarm_LinkClicked");
+				frmNewCoFarm co = main.MdiChildren.OfType<frmNewCoFarm>().Single();
+				foreach (var field in new[] { ("txtCompanyName", "Co " + id), ("txtBusAddr1", "1 Main St"), ("txtBusCity", "Ames"), ("txtBusState", "IA"), ("txtBusZip", "50010"), ("txtContact", "Ann Lee"), ("txtPhone", "555-0100"), ("txtEMail", "ann" + id), ("txtUserID", "own" + id), ("txtUserPassword", "Sow-Barn-2024x"),
+					("txtCompanyName1", "Farm " + id), ("txtCompAddr1", "2 Farm Rd"), ("txtCompCity", "Ames"), ("txtCompState", "IA"), ("txtCompZip", "50010"), ("txtAdminContact", "Bo Dee"), ("txtAdminEmail", "bod" + id), ("txtAdminUserID", "bod" + id), ("txtAdminPassword", "Sow-Barn-2024x") })
+				{
+					Ui.Set(co, field.Item1, field.Item2);
+				}
+				Ui.Raise(co, "txtContact_Leave");
+				Ui.Click(co, "cmdOk");
+				Ui.Pump(() => co.IsDisposed || !Ui.Get<Button>(co, "cmdOk").Enabled);
+			});
+			var fws = new FarmWebService();
+			User owner = fws.RetrieveUserByUserName("own" + id);
+			Assert.Equal(((short)UserType.CorpOwner, fws.EncryptString("Sow-Barn-2024x")), (owner.UserType, owner.Password));
+			Assert.Equal((short)UserType.FarmManager, fws.RetrieveUserByUserName("bod" + id).UserType);
+			Guid ticket = fws.CreateLoginTicket(owner.UserUniqueID, false).TicketUniqueID;
+			Assert.Equal("Farm " + id, fws.RetrieveFarmByGuid(ticket, owner.FarmUniqueID.Value).FarmName);
+		}
+
+		[Fact]
+		public void WrongPasswordIsRefusedAndTheThirdLocksThisDeviceOut()
+		{
+			var a = new SwineFarm();
+			Ui.Run(() =>
+			{
+				frmFarmLogin login = StartProgram(out FarmEntryScreen main);
+				SignIn(login, a.User.UserName, "Wrong-Pass-1");
+				Assert.Contains("not correct", Ui.Status(login));
+				SignIn(login, a.User.UserName, "Wrong-Pass-1");
+				SignIn(login, a.User.UserName, "Wrong-Pass-1");
+				SignIn(login, a.User.UserName, "Sow-Barn-2024x");
+				Assert.Contains("Too many failed attempts", Ui.Status(login));
+				Assert.Null(main.ThisUser);
+			});
+		}
+
+		[Fact(Skip = WaitsForPersonalQuestions)]
+		public void OwnerSignsInAnswersTheQuestionsAndPicksTheFarm()
+		{
+			var a = new SwineFarm();
+			Ui.Run(() =>
+			{
+				frmFarmLogin login = StartProgram(out FarmEntryScreen main);
+				SignIn(login, a.User.UserName, "Sow-Barn-2024x");
+				Ui.Pump(() => Application.OpenForms.OfType<frmPersonalQuestionsDesign>().Any());
+				var questions = Application.OpenForms.OfType<frmPersonalQuestionsDesign>().Single();
+				for (int i = 1; i <= 5; i++) Ui.Set(questions, "txtQ" + i + "Ans", "Answer " + i);
+				Ui.Click(questions, "btnOk");
+				Assert.Equal(5, a.Fws.CountUserPersonalQuestions((long)a.User.UserID));
+
+				frmCurrentFarm picker = main.MdiChildren.OfType<frmCurrentFarm>().Single();
+				Ui.Click(picker, "btnSelect");
+				Assert.Equal("Panhandle MiveRix " + a.Farm.FarmName, main.Text);
+			});
+		}
+
+		[Fact]
+		public void FarmPickedBecomesTheMainWindowsFarm()
+		{
+			var a = new SwineFarm();
+			FarmWebSvc.Farm second = a.Fws.CreateFarm(a.Ticket.TicketUniqueID, Guid.NewGuid(), a.Corp.CorpUniqueID, "Second farm", "Bo Dee", "3 Farm Rd", 0, string.Empty);
+			Ui.Run(() =>
+			{
+				var main = new FarmEntryScreen();
+				main.Show();
+				main.FWS = a.Fws;
+				main.Ticket = a.Ticket;
+				var picker = Ui.Open<frmCurrentFarm>(new frmCurrentFarm { MdiParent = main, Corp = a.Corp }, a);
+				ListBox farms = Ui.Get<ListBox>(picker, "lstFarms");
+				Assert.Equal(a.Farm.FarmName, ((FarmWebSvc.Farm)farms.SelectedItem).FarmName);
+				farms.SelectedItem = farms.Items.Cast<FarmWebSvc.Farm>().Single(f => f.FarmName == "Second farm");
+				Assert.Equal("Bo Dee", Ui.Get<TextBox>(picker, "txtManager").Text);
+				Ui.Click(picker, "btnSelect");
+				Assert.Equal(("Panhandle MiveRix Second farm", second.FarmUniqueID), (main.Text, main.ThisUser.FarmUniqueID.Value));
+			});
+		}
+
+		[Fact]
+		public void BarnsAreAddedChangedAndDeleted()
+		{
+			var a = new SwineFarm();
+			Ui.Run(() =>
+			{
+				var form = Ui.Open<frmBarns>(new frmBarns(a.Fws, a.Farm, a.Ticket, a.User), a);
+				Ui.Set(form, "txtBarnName", "Barn A");
+				Ui.Get<ComboBox>(form, "cboUsage").SelectedIndex = (int)BarnUsage.Farrowing;
+				Ui.Click(form, "btnAdd");
+				Barn barn = a.Fws.RetrieveAllBarns(a.T, a.F).Single();
+				Assert.Equal(("Barn A", (byte)BarnUsage.Farrowing), (barn.BarnName, barn.BarnUsage));
+
+				Ui.Set(form, "txtBarnName", "Barn B");
+				Ui.Click(form, "btnSave");
+				Assert.Equal("Barn B", a.Fws.RetrieveAllBarns(a.T, a.F).Single().BarnName);
+
+				Ui.Click(form, "btnDelete");
+				Ui.Pump(() => Ui.Status(form).Contains("deleted"));
+				Assert.Empty(a.Fws.RetrieveAllBarns(a.T, a.F));
+			});
+		}
+
+		[Fact]
+		public void RoomIsAddedToTheChosenBarn()
+		{
+			var a = new SwineFarm();
+			Room existing = a.BarnWithRoom("Barn A", BarnUsage.Farrowing);
+			Ui.Run(() =>
+			{
+				var form = Ui.Open<frmRooms>(new frmRooms(), a);
+				Ui.Set(form, "txtRoomName", "Room 2");
+				Ui.Get<ComboBox>(form, "cboType").SelectedIndex = (int)RoomType.Crates;
+				Ui.Click(form, "btnAdd");
+			});
+			Room room = a.Fws.RetrieveAllRoomsForABarn(a.T, a.F, existing.BarnID).Single(r => r.RoomName == "Room 2");
+			Assert.Equal((byte)RoomType.Crates, room.RoomType);
+		}
+
+		[Fact]
+		public void FarmIsRemovedFromTheCompany()
+		{
+			var a = new SwineFarm();
+			a.Fws.CreateFarm(a.T, Guid.NewGuid(), a.Corp.CorpUniqueID, "Second farm", "Ann Lee", "3 Farm Rd", 0, string.Empty);
+			Ui.Run(() =>
+			{
+				var form = Ui.Open<frmRemoveFarm>(new frmRemoveFarm(), a);
+				ComboBox farms = Ui.Get<ComboBox>(form, "cboFarm");
+				farms.SelectedItem = farms.Items.Cast<FarmWebSvc.Farm>().Single(f => f.FarmName == "Second farm");
+				Ui.Click(form, "btnRemove");
+				Ui.Pump(() => Ui.Status(form).Contains("removed"));
+			});
+			Assert.Equal(new[] { a.Farm.FarmName }, a.Fws.RetrieveAllFarms(a.T, a.Corp.CorpUniqueID).Select(f => f.FarmName));
+		}
+
+		[Fact]
+		public void MessageIsReadAndAnswered()
+		{
+			var a = new SwineFarm();
+			long me = a.User.UserID;
+			a.Fws.CreateMessage(a.T, me, me, "Feed", "Order feed", DateTime.Now, false);
+			Ui.Run(() =>
+			{
+				var form = Ui.Open<frmMessages>(new frmMessages(a.Farm), a);
+				DataGridView messages = Ui.Get<DataGridView>(form, "dgvMessages");
+				messages.CurrentCell = messages.Rows[0].Cells[0];
+				Assert.Equal("Order feed", Ui.Get<TextBox>(form, "txtBody").Text);
+				Assert.NotNull(a.Fws.RetrieveDeliveredMessagesForUser(a.T, me, DateTime.Now).Single().DateOpened);
+				Ui.Set(form, "txtSubject", "Re: Feed");
+				Ui.Set(form, "txtMessage", "Ordered");
+				Ui.Click(form, "btnSend");
+			});
+			Assert.True(a.Fws.CheckUndeliveredMessagesForUser(a.T, me));
+		}
+
+		[Fact]
+		public void PasswordIsChanged()
+		{
+			var a = new SwineFarm();
+			Ui.Run(() =>
+			{
+				var form = Ui.Open<frmChangePassword>(new frmChangePassword(), a);
+				Ui.Set(form, "txtOldPassword", "Sow-Barn-2024x");
+				Ui.Set(form, "txtNewPassword", "New-Pass-2025y");
+				Ui.Set(form, "txtConfirmPassword", "New-Pass-2025y");
+				Ui.Click(form, "btnOk");
+				Assert.Equal(DialogResult.OK, form.DialogResult);
+			});
+			Assert.Equal(a.Fws.EncryptString("New-Pass-2025y"), a.Fws.RetrieveUserByUserName(a.User.UserName).Password);
+		}
+
+		[Fact]
+		public void DayCalculatorCountsGestationFromTheMatingDate()
+		{
+			Ui.Run(() =>
+			{
+				var form = new frmDayCalculator();
+				form.Show();
+				Ui.Get<DateTimePicker>(form, "dtpFrom").Value = new DateTime(2024, 1, 10);
+				Ui.Click(form, "btnCalculate");
+				Assert.Equal("Fri, May 3, 2024", Ui.Get<TextBox>(form, "txtResult").Text);
+			});
+		}
+	}
+}
