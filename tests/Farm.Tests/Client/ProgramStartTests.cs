@@ -76,6 +76,21 @@ namespace Farm.Tests.Client
 			});
 		}
 
+		[Fact]
+		public void UnvalidatedUserSignsInToTheFarm()
+		{
+			var a = new SwineFarm();
+			string name = a.User.UserName + "u";
+			a.Fws.CreateUser(Guid.Empty, name, a.Fws.EncryptString("Sow-Barn-2024x"), a.F, a.Corp.CorpUniqueID, UserType.UnValidated, name + "@mail.example", "Cy Ray");
+			Ui.Run(() =>
+			{
+				frmFarmLogin login = StartProgram(out FarmEntryScreen main);
+				SignIn(login, name, "Sow-Barn-2024x");
+				Assert.True(login.IsDisposed);
+				Assert.Equal(("Panhandle MiveRix " + a.Farm.FarmName, true), (main.Text, main.MainMenuStrip.Enabled));
+			});
+		}
+
 		[Fact(Skip = WaitsForPersonalQuestions)]
 		public void OwnerSignsInAnswersTheQuestionsAndPicksTheFarm()
 		{
