@@ -704,10 +704,9 @@ namespace Farm.Swine
                             row.Cells["ListType"].Value != null
                             && row.Cells["ListType"].Value.ToString() != string.Empty)
                         {
-                            // The words first, second and third do not parse as numbers, so
-                            // TryParse leaves 0. Only numeric text gives a service number of 1, 2
-                            // or 3.
-                            Int32.TryParse(row.Cells["ListType"].Value.ToString(), out make_mating_now);
+                            // The words first, second and third (as a drop from the lists writes
+                            // them) give service 1, 2 or 3, as numeric text does.
+                            if (!Int32.TryParse(row.Cells["ListType"].Value.ToString(), out make_mating_now)) make_mating_now = Array.IndexOf(new[] { "first", "second", "third" }, row.Cells["ListType"].Value.ToString()) + 1;
                         }
 
                         NewMating = FWS.CreateMating(base.Ticket.TicketUniqueID,

@@ -570,7 +570,7 @@ namespace Farm.Swine
 			{
 				// The three IDs are joined with no separator, so barn 1 room 23 and barn 12 room 3
 				// give the same string. CompareTo also compares text, so "10" sorts before "9".
-				return $"{BarnID}{RoomID}{PenID}";
+				return $"brp://{BarnID}/{RoomID}/{PenID}";
 			}
 		}
 

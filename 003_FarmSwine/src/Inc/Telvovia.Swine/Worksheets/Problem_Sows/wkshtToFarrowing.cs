@@ -624,7 +624,7 @@ namespace Farm.Swine
             this.cmdSave.TabIndex = 15;
             this.cmdSave.Text = "Search for Sow More Pens";
             this.cmdSave.UseVisualStyleBackColor = true;
-            this.cmdSave.Click += new System.EventHandler(this.btnCommit_Click);
+            this.cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
             // 
             // cbRoomNumbers
             // 
@@ -689,7 +689,7 @@ namespace Farm.Swine
             this.cmdCommit.TabIndex = 3;
             this.cmdCommit.Text = "Commit";
             this.cmdCommit.UseVisualStyleBackColor = true;
-            this.cmdCommit.Click += new System.EventHandler(this.cmdSave_Click);
+            this.cmdCommit.Click += new System.EventHandler(this.btnCommit_Click);
             // 
             // gb_DueBreedersLater
             // 
