@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Farm.Swine;
+using Farm.Swine.Dialogs;
 using FarmWebSvc;
 using Xunit;
 
@@ -86,6 +87,93 @@ namespace Farm.Tests.Swine
 				SwineUi.Get<Button>(toFarrowing, "cmdCommit").PerformClick();
 				Assert.Equal("Total committed sows/gilts: 2", SwineUi.Get<StatusStrip>(toFarrowing, "statusStrip1").Items["lblCommitMessage"].Text);
 				Assert.Equal(2, a.Fws.RetrieveSowsInRoom(a.T, a.F, SwineFarm.Location(farrowing)).Length);
+			});
+		}
+		[Fact]
+		public void PregnancyCheckConfirmsTwoSows()
+		{
+			var a = new SwineFarm();
+			var seed = new BreederSeed();
+			a.Fws.CreateOption(a.T, a.Corp.CorpUniqueID, a.F, false, false, false, false, false, false, 1, false, true, false, false, false, 3);
+			Breeder boar = seed.Add(a, BreederGender.Male, "B-1", BreederStatus.Adtive, string.Empty);
+			// bred in the week three weeks before this week's Sunday, the farm's first check
+			DateTime bred = DateTime.Today.AddDays(-21 - (int)DateTime.Today.DayOfWeek);
+			Breeder[] sows = new[] { "S-1", "S-2" }.Select(n => seed.Add(a, BreederGender.Female, n, BreederStatus.Bred, string.Empty)).ToArray();
+			foreach (Breeder sow in sows)
+				a.Fws.CreateMating(a.T, a.F, bred, boar.BreederID, sow.BreederID, 100, 1, null, bred);
+			SwineUi.Run(() =>
+			{
+				var form = Open(new wkshtPregCheck(), a);
+				DataGridViewRow[] rows = SwineUi.Rows(form, "dgvPregCheck");
+				Assert.Equal(new[] { "S-1", "S-2" }, rows.Select(r => (string)r.Cells["BreederNumber"].Value).OrderBy(n => n));
+				foreach (DataGridViewRow row in rows)
+					row.Cells["PregCheckSel"].Value = true;
+				SwineUi.Get<Button>(form, "btnOK").PerformClick();
+
+				Assert.Equal("2 Successful changes", Status(form, "stSts"));
+				foreach (Breeder sow in sows)
+					Assert.Equal((byte)BreederStatus.ConfirmedPregnant, a.Fws.RetrieveBreederByNumberAndGender(a.T, a.F, sow.BreederNumber, BreederGender.Female).BreederStatus);
+			});
+		}
+
+		// The grower-finisher daily sheet hands its groups to these dialogs from grid columns whose names
+		// are hidden strings (j.du), so each dialog is given the group as that sheet builds it, with the
+		// sheet as its owner.
+		static T Dialog<T>(T dialog, SwineFarm a, Form sheet) where T : SwineFormBase
+		{
+			dialog.FWS = a.Fws;
+			dialog.Ticket = a.Ticket;
+			dialog.ThisUser = a.User;
+			dialog.Owner = sheet;
+			dialog.Show();
+			Application.DoEvents();
+			return dialog;
+		}
+
+		[Fact]
+		public void GrowerGroupsSplitMovedCombinedAndShipped()
+		{
+			var a = new SwineFarm();
+			Room room = a.BarnWithRoom("Grower 1", BarnUsage.Grower);
+			Room other = a.BarnWithRoom("Grower 2", BarnUsage.Grower);
+			string here = SwineFarm.Location(room);
+			a.Fws.CreateGrowerGroup(a.T, a.F, "GG-1", here, 120, 50m, DateTime.Today.AddDays(-30));
+			a.Fws.CreateGrowerGroup(a.T, a.F, "GG-2", here, 80, 50m, DateTime.Today.AddDays(-30));
+			// with the head count the sheet works out for each row
+			Func<GrowerGroup, GrowerGroup> counted = g => { g.EndingCount = (short)(g.InitialCount + (g.SortedIn ?? 0) - (g.SortedOut ?? 0) - (g.Deaths ?? 0)); return g; };
+			Func<string, GrowerGroup> group = name => counted(a.Fws.RetrieveGrowerGroupByName(a.T, a.F, name));
+			SwineUi.Run(() =>
+			{
+				var sheet = Open(new wkshtGrowerFinisherDaily(), a);
+
+				var split = Dialog(new dlgGroupSplit { TheGrowerGroup = group("GG-1"), ExistingGroupNames = new[] { "GG-1", "GG-2" }.ToList() }, a, sheet);
+				SwineUi.Get<CheckBox>(split, "cbMultiNumber").Checked = true;
+				SwineUi.Get<NumericUpDown>(split, "nudMembers").Value = 50;
+				SwineUi.Raise(split, "btnGo_Click");
+				Assert.Equal(DialogResult.OK, split.DialogResult);
+				GrowerGroup[] groups = a.Fws.RetrieveGrowerGroupsForRoom(a.T, a.F, here);
+				Assert.True(groups.Length > 2);
+				Assert.Equal(200, groups.Sum(g => g.InitialCount + (g.SortedIn ?? 0) - (g.SortedOut ?? 0)));
+
+				var move = Dialog(new dlgMoveGroups { TheSourceGrowerGroup = group("GG-2"), GroupNames = new string[0] }, a, sheet);
+				SwineUi.Raise(move, "OnOkay");
+				Assert.Equal(DialogResult.None, move.DialogResult); // no group named: nothing moved
+				move = Dialog(new dlgMoveGroups { TheSourceGrowerGroup = group("GG-2"), GroupNames = new[] { "GG-2" } }, a, sheet);
+				SwineUi.Get<ComboBox>(move, "destination_barnCB").SelectedIndex = SwineUi.Get<ComboBox>(move, "destination_barnCB").Items.Cast<Barn>().ToList().FindIndex(b => b.BarnID == other.BarnID);
+				SwineUi.Raise(move, "OnOkay");
+				Assert.Equal("GG-2", a.Fws.RetrieveGrowerGroupsForRoom(a.T, a.F, SwineFarm.Location(other)).Single().Name);
+
+				GrowerGroup source = counted(groups.First(g => g.Name != "GG-1" && g.Name != "GG-2"));
+				short? moved = source.EndingCount;
+				var combine = Dialog(new dlgCombineGroups { TheSourceGrowerGroup = source, TheDestGrowerGroup = group("GG-1") }, a, sheet);
+				SwineUi.Raise(combine, "npbOK_Click");
+				Assert.Null(a.Fws.RetrieveGrowerGroupByName(a.T, a.F, source.Name)); // closed
+				Assert.Equal(moved, group("GG-1").SortedIn);
+
+				GrowerGroup[] left = a.Fws.RetrieveGrowerGroupsForRoom(a.T, a.F, here);
+				var ship = Dialog(new dlgShipGroups { TheSourceGrowerGroup = left[0], TheSourceGrowerGroups = left.ToList() }, a, sheet);
+				SwineUi.Raise(ship, "cmdOK_Click");
+				Assert.Equal(left.Length, a.Fws.RetrieveReport_ShippedGrowerGroups(a.T, a.F, DateTime.Today, DateTime.Today).Length);
 			});
 		}
 	}

@@ -481,7 +481,7 @@ namespace Farm.Swine.Dialogs
         // The data source is set after the cursor is reset, so any change handlers on the room
         // combo run with the default cursor.
         this.cbRoom.DataSource = this.m_rooms;
-        this.cbRoom.DisplayMember = "Name";
+        this.cbRoom.DisplayMember = "RoomName";
     }
 
     private void RetrieveBarns()
@@ -504,7 +504,7 @@ namespace Farm.Swine.Dialogs
             Cursor.Current = Cursors.Default;
         }
         this.cbBarn.DataSource = this.m_barns;
-        this.cbBarn.DisplayMember = "Name";
+        this.cbBarn.DisplayMember = "BarnName";
     }
 
     private bool CreateNewRecord(string name, Location segment, short nAnimals, decimal avgWeight, DateTime initialDate)

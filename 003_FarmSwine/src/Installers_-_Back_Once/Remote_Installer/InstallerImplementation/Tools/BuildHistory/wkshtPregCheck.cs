@@ -524,7 +524,7 @@ namespace Farm.Swine
             // 
             // colBreederUniqueID
             // 
-            colBreederUniqueID.DataPropertyName = "BreederUniqueID";
+            colBreederUniqueID.DataPropertyName = "SowID";
             colBreederUniqueID.HeaderText = "BreederUniqueID";
             colBreederUniqueID.Name = "BreederUniqueID";
             colBreederUniqueID.ReadOnly = true;
