@@ -176,5 +176,43 @@ namespace Farm.Tests.Swine
 				Assert.Equal(left.Length, a.Fws.RetrieveReport_ShippedGrowerGroups(a.T, a.F, DateTime.Today, DateTime.Today).Length);
 			});
 		}
+
+		[Fact]
+		public void TwoLittersWeanedIntoANurseryGroup()
+		{
+			var a = new SwineFarm();
+			var seed = new BreederSeed();
+			Room farrowing = a.BarnWithRoom("Farrowing 1", BarnUsage.Farrowing);
+			a.Fws.CreatePen(a.T, a.F, "P1", farrowing.RoomID, 0, 8, 6, string.Empty);
+			a.Fws.CreatePen(a.T, a.F, "P2", farrowing.RoomID, 0, 8, 6, string.Empty);
+			Barn nurseryBarn = a.Fws.CreateBarn(a.T, a.F, "Nursery 1", 4, 0, 100, 40, BarnUsage.Nursery, string.Empty);
+			Room nursery = a.Fws.CreateRoom(a.T, a.F, "Nursery 1 R1", nurseryBarn.BarnID, 0, 50, 40, 0, string.Empty);
+			Breeder boar = seed.Add(a, BreederGender.Male, "B-1", BreederStatus.Adtive, string.Empty);
+			byte born = 10;
+			foreach (string n in new[] { "S-1", "S-2" })
+			{
+				Breeder sow = seed.Add(a, BreederGender.Female, n, BreederStatus.Lactating, SwineFarm.Location(farrowing));
+				Mating mating = a.Fws.CreateMating(a.T, a.F, DateTime.Today.AddDays(-135), boar.BreederID, sow.BreederID, 100, 1, null, DateTime.Today.AddDays(-135));
+				a.Fws.CreateLitter(a.T, a.F, mating.MatingID, sow.BreederID, 1, DateTime.Today.AddDays(-21), SwineFarm.Location(farrowing), born++, 0, 0, 0, null, null, null, null, 6, string.Empty, 3m, null);
+			}
+			SwineUi.Run(() =>
+			{
+				using (new Modals())
+				{
+					var form = Open(new wkshtToNursery(), a);
+					Assert.Equal(new[] { "S-1", "S-2" }, SwineUi.Rows(form, "dgvDetails").Select(r => (string)r.Cells["SowNumber"].Value));
+					SwineUi.Get<NumericUpDown>(form, "nudWeightAtEntry").Value = 12m;
+					SwineUi.Get<Button>(form, "btnSaveAll").PerformClick();
+				}
+			});
+			NurseryGroup group = a.Fws.RetrieveNurseryGroupsForRoom(a.T, a.F, SwineFarm.Location(nursery)).Single();
+			Assert.Equal(21, group.InitialCount);
+			Assert.Equal(12m, group.InitialAverageWeight);
+			foreach (Breeder sow in a.Fws.RetrieveBreeders(a.T, a.F, BreederGender.Female))
+			{
+				Assert.Equal((byte)BreederStatus.Open, sow.BreederStatus);
+				Assert.Equal(DateTime.Today, a.Fws.RetrieveLittersForSow(a.T, sow.BreederID).Single().LitterWeaningDate?.Date);
+			}
+		}
 	}
 }
