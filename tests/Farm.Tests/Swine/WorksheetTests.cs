@@ -116,6 +116,10 @@ namespace Farm.Tests.Swine
 			});
 		}
 
+		// The grower-finisher daily sheet names its controls and grid columns by hidden strings (j.du); a
+		// control is found by its field.
+		static T Field<T>(Form form, string field) => (T)form.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+
 		// The grower-finisher daily sheet hands its groups to these dialogs from grid columns whose names
 		// are hidden strings (j.du), so each dialog is given the group as that sheet builds it, with the
 		// sheet as its owner.
@@ -145,6 +149,7 @@ namespace Farm.Tests.Swine
 			SwineUi.Run(() =>
 			{
 				var sheet = Open(new wkshtGrowerFinisherDaily(), a);
+				Assert.Equal(200, Field<NumericUpDown>(sheet, "nudTotalHead").Value);
 
 				var split = Dialog(new dlgGroupSplit { TheGrowerGroup = group("GG-1"), ExistingGroupNames = new[] { "GG-1", "GG-2" }.ToList() }, a, sheet);
 				SwineUi.Get<CheckBox>(split, "cbMultiNumber").Checked = true;
@@ -213,6 +218,25 @@ namespace Farm.Tests.Swine
 				Assert.Equal((byte)BreederStatus.Open, sow.BreederStatus);
 				Assert.Equal(DateTime.Today, a.Fws.RetrieveLittersForSow(a.T, sow.BreederID).Single().LitterWeaningDate?.Date);
 			}
+		}
+
+		[Fact]
+		public void RhinitisDoseDatedForAllSows()
+		{
+			var a = new SwineFarm();
+			var seed = new BreederSeed();
+			Breeder[] sows = new[] { "S-1", "S-2" }.Select(n => seed.Add(a, BreederGender.Female, n, BreederStatus.Open, string.Empty)).ToArray();
+			DateTime given = DateTime.Today.AddDays(-2);
+			SwineUi.Run(() =>
+			{
+				var form = Open(new wkshtVaccinations(), a);
+				Assert.Equal(2, SwineUi.Get<ComboBox>(form, "cmbNumber").Items.Count);
+				SwineUi.Get<DateTimePicker>(form, "dtpRhinitis1").Value = given;
+				SwineUi.Get<Button>(form, "btnDueWeaning").PerformClick();
+				Assert.Equal("Records Updated: 2 \r\nRecords Not Updated 0", SwineUi.Get<StatusStrip>(form, "statusStrip").Items["lblMessages"].Text);
+			});
+			foreach (Breeder sow in sows)
+				Assert.Equal(given, a.Fws.RetrieveAllVaccinationsForBreeder(a.T, a.F, sow.BreederID).VacRhinitus_1);
 		}
 	}
 }
