@@ -238,5 +238,40 @@ namespace Farm.Tests.Swine
 			foreach (Breeder sow in sows)
 				Assert.Equal(given, a.Fws.RetrieveAllVaccinationsForBreeder(a.T, a.F, sow.BreederID).VacRhinitus_1);
 		}
+
+		[Fact]
+		public void TwoLittersEnteredOnTheFarrowingDailySheetButNegativePigsRefused()
+		{
+			var a = new SwineFarm();
+			var seed = new BreederSeed();
+			Room farrowing = a.BarnWithRoom("Farrowing 1", BarnUsage.Farrowing);
+			a.Fws.CreatePen(a.T, a.F, "P1", farrowing.RoomID, 0, 8, 6, string.Empty);
+			a.Fws.CreatePen(a.T, a.F, "P2", farrowing.RoomID, 0, 8, 6, string.Empty);
+			Breeder boar = seed.Add(a, BreederGender.Male, "B-1", BreederStatus.Adtive, string.Empty);
+			Breeder[] sows = new[] { "S-1", "S-2" }.Select(n => seed.Add(a, BreederGender.Female, n, BreederStatus.ConfirmedPregnant, SwineFarm.Location(farrowing))).ToArray();
+			foreach (Breeder sow in sows)
+				a.Fws.CreateMating(a.T, a.F, DateTime.Today.AddDays(-114), boar.BreederID, sow.BreederID, 100, 1, null, DateTime.Today.AddDays(-114));
+			SwineUi.Run(() =>
+			{
+				using (var modals = new Modals())
+				{
+					var sheet = Open(new wkshtFarrowingDaily(), a);
+					DataGridViewRow[] rows = SwineUi.Rows(sheet, "grdSowData");
+					Assert.Equal(new[] { "S-1", "S-2" }, rows.Select(r => (string)r.Cells["BreederNumber"].Value));
+					// more pigs culled than the row holds is refused
+					rows[0].Cells["Piglets_Culled"].Value = 5;
+					Assert.Contains(modals.Messages, m => m.StartsWith("The created row has negative pigs"));
+					Assert.Null(rows[0].Cells["Piglets_Culled"].Value);
+					byte born = 11;
+					foreach (DataGridViewRow row in rows)
+					{
+						row.Cells["LitterBirthDate"].Value = DateTime.Today;
+						row.Cells["LitterBornLive"].Value = born++;
+					}
+					SwineUi.Get<Button>(sheet, "btnSave").PerformClick();
+				}
+			});
+			Assert.Equal(new byte[] { 11, 12 }, sows.Select(s => a.Fws.RetrieveLittersForSow(a.T, s.BreederID).Single().LitterBornAlive));
+		}
 	}
 }
