@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Farm.Tests.Swine
 {
-	// The boar screen and the breeding-to-farrowing worksheets, opened as the main window's menus open
-	// them (signed in, farm chosen), against the running web service under Xvfb, with data each test makes.
+	// The boar screen, the worksheets and the group dialogs, opened as the main window's menus open them
+	// (signed in, farm chosen), against the running web service under Xvfb, with data each test makes.
 	public class WorksheetTests
 	{
 		static string Status(Control form, string strip) => SwineUi.Get<StatusStrip>(form, strip).Items[0].Text;
