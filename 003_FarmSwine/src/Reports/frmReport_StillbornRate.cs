@@ -193,13 +193,13 @@ namespace Farm.Swine.Reports
                     DataGridViewRow currRow = dgvRates.Rows[_lineCounter];
                     // A row with no colUserUserID value stops the page without setting
                     // HasMorePages, so printing ends there.
-                    if (currRow == null || currRow.Cells["colUserUserID"].Value == null)
+                    if (currRow == null || currRow.Cells["SowID"].Value == null)
                         return;
                     _stringToPrint = String.Format("{0,-36}{1,-10}{2,-10}{3,-10}",
-                                    currRow.Cells["colLocation"].Value == null ? "" : currRow.Cells["colLocation"].Value.ToString(),
-                                    currRow.Cells["colLocationType"].Value == null ? "" : currRow.Cells["colLocationType"].Value.ToString(),
-                                    currRow.Cells["colStillbornCount"].Value == null ? "0" : currRow.Cells["colStillbornCount"].Value.ToString(),
-                                    currRow.Cells["colDateTime"].Value == null ? "" : Convert.ToDateTime(currRow.Cells["colDateTime"].Value).ToShortDateString()
+                                    currRow.Cells["BreederNumber"].Value == null ? "" : currRow.Cells["BreederNumber"].Value.ToString(),
+                                    currRow.Cells["TotalNumberBorn"].Value == null ? "" : currRow.Cells["TotalNumberBorn"].Value.ToString(),
+                                    currRow.Cells["NumberStillborn"].Value == null ? "0" : currRow.Cells["NumberStillborn"].Value.ToString(),
+                                    currRow.Cells["BirthDate"].Value == null ? "" : Convert.ToDateTime(currRow.Cells["BirthDate"].Value).ToShortDateString()
                                    );
                     e.Graphics.DrawString(_stringToPrint, _font, Brushes.Black, new PointF(10, currY));
                     _lineCounter++;

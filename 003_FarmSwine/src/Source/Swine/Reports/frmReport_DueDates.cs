@@ -505,14 +505,14 @@ namespace Farm.Swine.Reports
             // 
             // colHerdID
             // 
-            this.colHerdID.DataPropertyName = "AnimalNumber";
+            this.colHerdID.DataPropertyName = "BreederNumber";
             this.colHerdID.HeaderText = "Herd Number";
             this.colHerdID.Name = "colHerdID";
             this.colHerdID.ReadOnly = true;
             // 
             // colAnimalNumber
             // 
-            this.colAnimalNumber.DataPropertyName = "AnimalID";
+            this.colAnimalNumber.DataPropertyName = "SowID";
             this.colAnimalNumber.HeaderText = "AnimalID";
             this.colAnimalNumber.Name = "AnimalID";
             this.colAnimalNumber.ReadOnly = true;
@@ -527,7 +527,7 @@ namespace Farm.Swine.Reports
             // 
             // idServiceDate
             // 
-            this.idServiceDate.DataPropertyName = "ServiceDate";
+            this.idServiceDate.DataPropertyName = "MatingDate";
             this.idServiceDate.HeaderText = "ServiceDate";
             this.idServiceDate.Name = "idServiceDate";
             this.idServiceDate.ReadOnly = true;
@@ -566,7 +566,7 @@ namespace Farm.Swine.Reports
             // 
             // colStatus
             // 
-            this.colStatus.DataPropertyName = "Status";
+            this.colStatus.DataPropertyName = "MatingStatus";
             this.colStatus.HeaderText = "Status";
             this.colStatus.Name = "Status";
             this.colStatus.ReadOnly = true;
