@@ -289,5 +289,54 @@ namespace Farm.Tests.Reports
 				Assert.Equal("1 page", Preview(r, "historyToolStripMenuItem_Click"));
 			});
 		}
+
+		[Fact]
+		public void HerdRankRanksTheSowsByTheirIndex()
+		{
+			Open(new frmReportHerdRank(), r =>
+			{
+				Find<RadioButton>(r, "radioButtonSow").Checked = true;
+				// Mean born alive of each sow's litters; S-4 and S-5 have none.
+				Assert.Equal(new[] { "1 S-3 12", "2 S-1 10", "3 S-2 8", "4 S-4 0", "5 S-5 0" }, Rows(r, "dgResultsGenetics", "BreederRank", "BreederNumber", "BreederIndexScore"));
+				Assert.Equal("1 page", Preview(r, "buttonPrint_Click1"));
+			});
+		}
+
+		[Fact]
+		public void SummaryCountsTheHerdAndThePigsInEachStage()
+		{
+			Open(new frmSummary(), r =>
+			{
+				// Nursery group NA1 moved on, grower GA0 78 of 80 alive, finisher FA2 87 of 90 (FA1 shipped).
+				Assert.Equal(new[] { "5", "2", "0", "78", "87", "165" }, new[] { "numCurrentSows", "numCurrentBoars", "numNuseryAnimalCount", "numGrowerAnimalCount", "numFinisherAnimalCount", "numAnimalInventory" }.Select(n => Find<NumericUpDown>(r, n).Text));
+				Assert.Equal("1 page", Preview(r, "printFarmStatusToolStripMenuItem_Click"));
+			});
+		}
+
+		[Fact]
+		public void ReportsWithoutARegionOrWithAnEmptyPeriodShowNothing()
+		{
+			Open(new frmReport_RegionalSurvivalRate_Nursery(), r =>
+			{
+				Form chart = Histogram(r, "viewChartToolStripMenuItem_Click");
+				// No region chosen: no farm is charted.
+				Period(chart, Jan1, Mar31);
+				Find<ComboBox>(chart, "cbxRegions").SelectedIndex = -1;
+				Find<Button>(chart, "btnCreateReport").PerformClick();
+				Assert.Empty(Series(chart));
+				// From after To: the farms get no rates, and farms without rates get no series.
+				Find<ComboBox>(chart, "cbxRegions").SelectedIndex = 0;
+				Period(chart, Mar31, Jan1);
+				Assert.Empty(Series(chart));
+			});
+			Open(new frmReport_StillbornRate(), r =>
+			{
+				Period(r, Jan1, Mar31);
+				// A period without births empties the grid; the rate's division by zero is caught and the rate shown stays.
+				Period(r, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30));
+				Assert.Empty(Rows(r, "dgvRates", "BreederNumber"));
+				Assert.Equal("8.5714", Find<Label>(r, "lblRateData").Text);
+			});
+		}
 	}
 }

@@ -15,8 +15,8 @@ namespace Farm.Tests.Reports
 
 	// One corporation, shared by the report tests: farms Home and Two in region North, farm Three in region South,
 	// with matings, farrowings (stillborn and mummified pigs), weanings and nursery, grower and finisher groups moved
-	// and shipped, all in the first quarter of 2024 (the litters' matings in autumn 2023, gestation 114 days). The
-	// owner signs in on Home.
+	// and shipped, all in the first quarter of 2024 (the litters' matings in autumn 2023; gestation 114 days, a sow's
+	// index her litters' mean born alive). The owner signs in on Home.
 	public class ReportsData
 	{
 		public readonly SeedingService Fws = new SeedingService { Timeout = 30000 };
@@ -40,7 +40,7 @@ namespace Farm.Tests.Reports
 			Fws.UpdateFarmRegion(t, Two.FarmUniqueID, North);
 			Fws.UpdateFarmRegion(t, Three.FarmUniqueID, South);
 			foreach (var farm in new[] { Home, Two, Three })
-				Fws.UpdateFarmSowTargets(t, farm.FarmUniqueID, 114, 114, null, null, null, null, null, null, null);
+				Fws.UpdateFarmSowTargets(t, farm.FarmUniqueID, 114, 114, null, null, 1, null, null, null, null);
 			Home = Fws.RetrieveFarmByGuid(t, Home.FarmUniqueID);
 			Guid owner = Fws.CreateUser(Guid.Empty, "own" + key, Fws.EncryptString("pw"), Home.FarmUniqueID, Corp.CorpUniqueID, UserType.CorpOwner, "own@farm.example", "Ann Lee");
 			Owner = Fws.RetrieveUserByUniqueID(owner);
@@ -89,7 +89,7 @@ namespace Farm.Tests.Reports
 		{
 			long id = Fws.AddBreeder(t, farm, BreederGender.Female, sow, new DateTime(2023, 1, 2), barns[farm]).BreederID;
 			long mating = Fws.CreateMating(t, farm, mated, boar, id, 1, 1, "", mated).MatingID;
-			Fws.CreateLitter(t, farm, mating, id, 1, born, "", alive, stillborn, mummified, deaths, 0, 0, weaned, weanedOn, null, "", null, null);
+			Fws.CreateLitter(t, farm, mating, id, 1, born, "", alive, stillborn, mummified, deaths, 0, 0, weaned, weanedOn, (byte)(weaned == null ? LitterStatus.Lactating : LitterStatus.Weaned), "", null, null);
 		}
 	}
 }
