@@ -74,8 +74,8 @@ namespace Farm.Tests.Reports
 
 		// Runs the report's print preview handler and, once the preview shows, closes it (and the "No printers are
 		// installed" message that Mono's preview shows on a machine without a printer, where PrintDocument.Print
-		// cannot run); then raises the shown document's print events as Print does, onto a bitmap, and counts the
-		// pages, and what the report's handlers wrote to the console (they write the errors they catch there).
+		// cannot run); then raises the shown document's print events as Print does, onto bitmaps. Answers the number
+		// of pages, of blank ones, and what the report's handlers wrote to the console (the errors they catch).
 		static string Preview(Form report, string handler)
 		{
 			PrintDocument shown = null;
@@ -97,19 +97,21 @@ namespace Farm.Tests.Reports
 			}
 			Action<string, EventArgs> raise = (name, e) => typeof(PrintDocument).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(shown, new object[] { e });
 			raise("OnBeginPrint", new PrintEventArgs());
-			int pages = 0;
+			int pages = 0, blank = 0;
 			PrintPageEventArgs page;
 			do
 			{
 				var bounds = new System.Drawing.Rectangle(0, 0, 850, 1100);
-				page = new PrintPageEventArgs(System.Drawing.Graphics.FromImage(new System.Drawing.Bitmap(850, 1100)), bounds, bounds, null);
+				var bitmap = new System.Drawing.Bitmap(850, 1100);
+				page = new PrintPageEventArgs(System.Drawing.Graphics.FromImage(bitmap), bounds, bounds, null);
 				raise("OnPrintPage", page);
 				pages++;
+				if (!Enumerable.Range(0, 850 * 1100 / 7).Any(i => bitmap.GetPixel(i * 7 % 850, i * 7 / 850).A != 0)) blank++;
 			}
 			while (page.HasMorePages && pages < 20);
 			raise("OnEndPrint", new PrintEventArgs());
 			Console.SetOut(output);
-			return (pages + " page " + console).Trim();
+			return (pages + " page " + (blank > 0 ? blank + " blank " : "") + console).Trim();
 		}
 
 		static string Value(Control report, string field) => ((Control)report.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(report)).Text;
@@ -164,6 +166,9 @@ namespace Farm.Tests.Reports
 				Assert.Equal(new[] { "S-1 12 1 1/12", "S-2 10 2 2/11", "S-3 13 0 2/12" }, Rows(r, "dgvRates", "BreederNumber", "TotalNumberBorn", "NumberStillborn", "BirthDate"));
 				Assert.Equal("8.5714", Find<Label>(r, "lblRateData").Text);
 				Assert.Equal("1 page", Preview(r, "smPrint_Click"));
+				Form chart = Histogram(r, "smHistograms_Click");
+				Period(chart, Jan1, Mar31);
+				Assert.Equal("1 page", Preview(chart, "smPrint_Click"));
 			});
 		}
 
@@ -337,6 +342,24 @@ namespace Farm.Tests.Reports
 				Assert.Empty(Rows(r, "dgvRates", "BreederNumber"));
 				Assert.Equal("8.5714", Find<Label>(r, "lblRateData").Text);
 			});
+		}
+
+		// The survival reports at farrowing and the corporate nursery histogram (their figures: ReportBaseTests).
+		[Fact]
+		public void PrintPreviewsOfTheSurvivalReports()
+		{
+			Action<Form, string, string, string> previews = (report, print, histogram, chartPrint) =>
+			{
+				Period(report, Jan1, Mar31);
+				Assert.Equal("1 page", Preview(report, print));
+				Form chart = Histogram(report, histogram);
+				Period(chart, Jan1, Mar31);
+				Assert.NotEmpty(Series(chart));
+				Assert.Equal("1 page", Preview(chart, chartPrint));
+			};
+			Open(new frmReport_RegionalSurvivalRate_Farrowing(), r => previews(r, "printToolStripMenuItem_Click", "graphToolStripMenuItem_Click", "printToolStripMenuItem_Click"));
+			Open(new frmReport_CorpSurvivalRate_Farrowing(), r => previews(r, "historyToolStripMenuItem_Click", "histogramToolStripMenuItem_Click", "printHistoryToolStripMenuItem_Click"));
+			Open(new frmReport_CorpSurvivalRate_Nursery(), r => previews(r, "printPreviewReport_Click", "printNurserySurvivalRateHistogramsToolStripMenuItem_Click", "printPreviewReport_Click"));
 		}
 	}
 }
