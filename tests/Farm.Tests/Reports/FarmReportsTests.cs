@@ -312,8 +312,9 @@ namespace Farm.Tests.Reports
 		{
 			Open(new frmSummary(), r =>
 			{
-				// Nursery group NA1 moved on, grower GA0 78 of 80 alive, finisher FA2 87 of 90 (FA1 shipped).
-				Assert.Equal(new[] { "5", "2", "0", "78", "87", "165" }, new[] { "numCurrentSows", "numCurrentBoars", "numNuseryAnimalCount", "numGrowerAnimalCount", "numFinisherAnimalCount", "numAnimalInventory" }.Select(n => Find<NumericUpDown>(r, n).Text));
+				// Nursery group NA1 moved on, grower GA0 78 of 80 alive, finisher FA2 87 of 90 (FA1 shipped); S-3's
+				// litter still suckling: 1 sow, 12 pigs.
+				Assert.Equal(new[] { "5", "2", "0", "78", "87", "165", "1", "12" }, new[] { "numCurrentSows", "numCurrentBoars", "numNuseryAnimalCount", "numGrowerAnimalCount", "numFinisherAnimalCount", "numAnimalInventory", "numFarrowedWeek", "numFarrowedYear" }.Select(n => Find<NumericUpDown>(r, n).Text));
 				Assert.Equal("1 page", Preview(r, "printFarmStatusToolStripMenuItem_Click"));
 			});
 		}
