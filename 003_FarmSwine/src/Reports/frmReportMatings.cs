@@ -579,7 +579,7 @@ namespace Farm.Swine.Reports
 			// 
 			// _matingMarkColumn
 			// 
-			this._matingMarkColumn.DataPropertyName = "MatingMark";
+			this._matingMarkColumn.DataPropertyName = "MatingStatus";
 			this._matingMarkColumn.HeaderText = "MatingMark";
 			this._matingMarkColumn.Name = "MatingMark";
 			this._matingMarkColumn.ReadOnly = true;

@@ -122,8 +122,9 @@ namespace Farm.Tests.Reports
 			Open(new frmReportMatings(), r =>
 			{
 				Period(r, new DateTime(2023, 9, 1), new DateTime(2023, 12, 31), "_dateFrom", "_dateTo");
-				// S-4's first service gave way to the second on 12 November.
-				Assert.Equal(new[] { "S-1 9/20", "S-2 10/20", "S-3 10/21", "S-4 11/12", "S-5 12/1" }, Rows(r, "_key", "MatingGender", "MatingDate"));
+				// S-4's first service gave way to the second on 12 November; the status (the printout's) of those with
+				// a litter is Lactating, of the others Bred.
+				Assert.Equal(new[] { "S-1 9/20 5", "S-2 10/20 5", "S-3 10/21 5", "S-4 11/12 3", "S-5 12/1 3" }, Rows(r, "_key", "MatingGender", "MatingDate", "MatingMark"));
 				Find<RadioButton>(r, "_sow").Checked = true;
 				Find<ComboBox>(r, "_boarList").SelectedIndex = 1;
 				// Boar B-2 served S-3 and S-5.
