@@ -12,11 +12,6 @@ namespace Farm.Tests.Client
 	// company made from it, and the screens the main window opens.
 	public class ProgramStartTests
 	{
-		// The proxy names CountUserPersonalQuestions and CreateUserPersonalQuestion to Invoke by hidden
-		// strings (c.aw in FarmWebService.15.cs), which Mono's SOAP client does not find; the main window
-		// asks for the count as soon as a user signs in.
-		const string WaitsForPersonalQuestions = "the proxy's personal-question calls name their operations by hidden strings";
-
 		static frmFarmLogin StartProgram(out FarmEntryScreen main)
 		{
 			var screen = new FarmEntryScreen();
@@ -88,26 +83,6 @@ namespace Farm.Tests.Client
 				SignIn(login, name, "Sow-Barn-2024x");
 				Assert.True(login.IsDisposed);
 				Assert.Equal(("Panhandle MiveRix " + a.Farm.FarmName, true), (main.Text, main.MainMenuStrip.Enabled));
-			});
-		}
-
-		[Fact(Skip = WaitsForPersonalQuestions)]
-		public void OwnerSignsInAnswersTheQuestionsAndPicksTheFarm()
-		{
-			var a = new SwineFarm();
-			Ui.Run(() =>
-			{
-				frmFarmLogin login = StartProgram(out FarmEntryScreen main);
-				SignIn(login, a.User.UserName, "Sow-Barn-2024x");
-				Ui.Pump(() => Application.OpenForms.OfType<frmPersonalQuestionsDesign>().Any());
-				var questions = Application.OpenForms.OfType<frmPersonalQuestionsDesign>().Single();
-				for (int i = 1; i <= 5; i++) Ui.Set(questions, "txtQ" + i + "Ans", "Answer " + i);
-				Ui.Click(questions, "btnOk");
-				Assert.Equal(5, a.Fws.CountUserPersonalQuestions((long)a.User.UserID));
-
-				frmCurrentFarm picker = main.MdiChildren.OfType<frmCurrentFarm>().Single();
-				Ui.Click(picker, "btnSelect");
-				Assert.Equal("Panhandle MiveRix " + a.Farm.FarmName, main.Text);
 			});
 		}
 

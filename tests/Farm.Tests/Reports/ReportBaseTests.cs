@@ -11,7 +11,8 @@ using Xunit;
 
 namespace Farm.Tests.Reports
 {
-	// A report on each report base form (farm, region, corporation; grid and chart), opened under
+	// A report on each report base form (farm chart; region and corporation, grid and chart; the farm
+	// grid's in FarmReportsTests and the swine reports' tests), opened under
 	// Xvfb against the running web service on a company whose two farms stand in one region, from
 	// 1 January to 31 March 2024. Its farm Home has litters on 10 January (10 born alive, 1
 	// stillborn, 1 mummified, 1 death) and 10 February (8, 2, 0, 2); farm Two one on 15 January
@@ -95,22 +96,6 @@ namespace Farm.Tests.Reports
 		{
 			// A month's stillborn rate: 1 of 12, 2 of 10; March has none and is dropped.
 			Open(new frmReport_StillbornRateHistogram(), r => Assert.Equal(new[] { Home.FarmName + ": 8.3333 20" }, Series(r)));
-		}
-
-		[Fact(Skip = "The proxy calls CreateBreeder by a hidden operation name (c.aw); passes once it names the operation.")]
-		public void FarmGrid()
-		{
-			// The grid lists the litters of a sow: 9 born alive and 1 stillborn on 1 March, 7, 2 and
-			// 1 mummified on 20 March; 3 stillborn of 20 born is 15 %.
-			long sow = Fws.CreateBreeder(Ticket, Home.FarmUniqueID, 1, "S1", (byte)BreederStatus.Bred, null, null, null, default(BreederBreed), null, null, "", "").BreederID;
-			Fws.CreateLitter(Ticket, Home.FarmUniqueID, 0, sow, 1, new DateTime(2024, 3, 1), "", 9, 1, 0, 0, null, null, null, null, null, "", null, null);
-			Fws.CreateLitter(Ticket, Home.FarmUniqueID, 0, sow, 2, new DateTime(2024, 3, 20), "", 7, 2, 1, 0, null, null, null, null, null, "", null, null);
-			Open(new frmReport_StillbornRate { CurrentFarm = Home }, r =>
-			{
-				Assert.Equal(new[] { "10 1", "10 2" }, Find<DataGridView>(r, "dgvRates").Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow)
-					.Select(row => row.Cells["TotalNumberBorn"].Value + " " + row.Cells["NumberStillborn"].Value).ToArray());
-				Assert.Equal("15.00", Find<Label>(r, "lblRateData").Text);
-			});
 		}
 
 		[Fact]

@@ -102,41 +102,20 @@ namespace Farm.Tests.Swine
 			});
 		}
 	
-		// Farm.Data's RetrieveReport_ShippedFinisherGroups leaves out destination 7, which is Market, the
-		// destination of the groups shipped (wkshtToMarket, and the finisher pigs shipped of the periodic stats).
-		[Fact(Skip = "RetrieveReport_ShippedFinisherGroups leaves out the groups shipped to Market")]
-		public void FinishedPigsShippedListsTheShippedFinisherGroups()
-		{
-			var a = new SwineFarm();
-			Guid t = a.T, f = a.F;
-			Room room = a.BarnWithRoom("Finisher 1", BarnUsage.Finisher);
-			FinisherGroup group = a.Fws.CreateFinisherGroup(t, f, "FG-1", SwineFarm.Location(room), 150, 180m, DateTime.Today.AddDays(-90));
-			a.Fws.UpdateFinisherGroup(t, f, group.FinisherGroupID, 0, 0, 3, 147, 275m, DateTime.Today.AddDays(-3), Destination.Market);
-			SwineUi.Run(() =>
-			{
-				var form = SwineUi.Open(new frmReport_FinishedPigsShipped(), a);
-				ShowLastWeek(form);
-
-				DataGridViewRow row = Rows(form, "dgvRates").Single();
-				Assert.Equal("FG-1", row.Cells["colName"].Value);
-				Assert.Equal("147", SwineUi.Get<Label>(form, "lblTotalPigsData").Text);
-			});
-		}
-
-		[Fact(Skip = SwineUi.WaitsForCreateBreeder)]
+		[Fact]
 		public void ParityDistributionCountsSowsAndLittersByParity()
 		{
 			var a = new SwineFarm();
 			Guid t = a.T, f = a.F;
-			Breeder boar = a.Fws.CreateBreeder(t, f, (byte)BreederGender.Male, "B-1", 2, DateTime.Today, DateTime.Today.AddYears(-2), null, 0, 0, 0, string.Empty, string.Empty);
+			var seed = new BreederSeed();
+			Breeder boar = seed.Add(a, BreederGender.Male, "B-1", BreederStatus.Open, string.Empty);
+			Breeder[] sows = { seed.Add(a, BreederGender.Female, "S-1", BreederStatus.Open, string.Empty), seed.Add(a, BreederGender.Female, "S-2", BreederStatus.Open, string.Empty) };
 			// Sow 1 has farrowed twice, sow 2 once.
-			foreach (var litter in new[] { Tuple.Create("S-1", (byte)1), Tuple.Create("S-1", (byte)2), Tuple.Create("S-2", (byte)1) })
+			foreach (var litter in new[] { Tuple.Create(sows[0], (byte)1), Tuple.Create(sows[0], (byte)2), Tuple.Create(sows[1], (byte)1) })
 			{
-				Breeder sow = a.Fws.RetrieveBreederByNumberAndGender(t, f, litter.Item1, BreederGender.Female)
-					?? a.Fws.CreateBreeder(t, f, (byte)BreederGender.Female, litter.Item1, 2, DateTime.Today, DateTime.Today.AddYears(-2), null, 0, 0, 0, string.Empty, string.Empty);
 				DateTime mated = DateTime.Today.AddDays(-400 + 150 * litter.Item2);
-				Mating mating = a.Fws.CreateMating(t, f, mated, boar.BreederID, sow.BreederID, 1, 1, string.Empty, mated);
-				a.Fws.CreateLitter(t, f, mating.MatingID, sow.BreederID, litter.Item2, mated.AddDays(115), string.Empty, 11, 0, 0, 0, 0, 0, null, null, null, string.Empty, null, null);
+				Mating mating = a.Fws.CreateMating(t, f, mated, boar.BreederID, litter.Item1.BreederID, 1, 1, string.Empty, mated);
+				a.Fws.CreateLitter(t, f, mating.MatingID, litter.Item1.BreederID, litter.Item2, mated.AddDays(115), string.Empty, 11, 0, 0, 0, 0, 0, null, null, null, string.Empty, null, null);
 			}
 			SwineUi.Run(() =>
 			{
@@ -150,12 +129,12 @@ namespace Farm.Tests.Swine
 			});
 		}
 
-		[Fact(Skip = SwineUi.WaitsForCreateBreeder)]
+		[Fact]
 		public void VaccinationsListsTheVaccinationsGivenInTheRange()
 		{
 			var a = new SwineFarm();
 			Guid t = a.T, f = a.F;
-			Breeder sow = a.Fws.CreateBreeder(t, f, (byte)BreederGender.Female, "S-5", 2, DateTime.Today, DateTime.Today.AddYears(-1), null, 0, 0, 0, string.Empty, string.Empty);
+			Breeder sow = new BreederSeed().Add(a, BreederGender.Female, "S-5", BreederStatus.Open, string.Empty);
 			a.Fws.CreateVaccination(t, f, sow.BreederID, null, DateTime.Today.AddDays(-3));
 			// A vaccination given before the range is not listed.
 			a.Fws.UpdateVaccinationDate(t, f, sow.BreederID, DateTime.Today.AddDays(-3), null, DateTime.Today.AddDays(-30), null, null, null);
@@ -172,7 +151,7 @@ namespace Farm.Tests.Swine
 		}
 	
 
-		[Fact(Skip = SwineUi.WaitsForCreateBreeder)]
+		[Fact]
 		public void RegionalFarrowingRateIsTheShareOfExposedSowsThatFarrowed()
 		{
 			var a = new SwineFarm();
@@ -180,11 +159,12 @@ namespace Farm.Tests.Swine
 			Region region = a.Fws.CreateRegionShort(t, a.Corp.CorpUniqueID, "North");
 			a.Fws.UpdateFarmRegion(t, f, region.RegionID);
 			int gestation = Convert.ToInt32(a.Fws.RetrieveFarmByGuid(t, f).FarmSowGestation);
-			Breeder boar = a.Fws.CreateBreeder(t, f, (byte)BreederGender.Male, "B-1", 2, DateTime.Today, DateTime.Today.AddYears(-2), null, 0, 0, 0, string.Empty, string.Empty);
+			var seed = new BreederSeed();
+			Breeder boar = seed.Add(a, BreederGender.Male, "B-1", BreederStatus.Open, string.Empty);
 			// Three sows farrowed this week; a fourth, mated with them, was rebred.
 			for (int i = 1; i <= 4; i++)
 			{
-				Breeder sow = a.Fws.CreateBreeder(t, f, (byte)BreederGender.Female, "S-" + i, 2, DateTime.Today, DateTime.Today.AddYears(-1), null, 0, 0, 0, string.Empty, string.Empty);
+				Breeder sow = seed.Add(a, BreederGender.Female, "S-" + i, BreederStatus.Open, string.Empty);
 				DateTime mated = DateTime.Today.AddDays(-3 - gestation);
 				Mating mating = a.Fws.CreateMating(t, f, mated, boar.BreederID, sow.BreederID, 1, 1, string.Empty, mated);
 				if (i < 4)

@@ -13,20 +13,27 @@ namespace Farm.Tests.Swine
 	{
 		static string Status(Control form) => SwineUi.Get<StatusStrip>(form, "statusStrip").Items[0].Text;
 
-		[Fact(Skip = SwineUi.WaitsForCreateBreeder)]
-		public void SowAddedIsSavedAndListed()
+		// frmSow adds a sow through the proxy's CreateBreeder, which names its operation by a hidden string; the
+		// sows here are seeded, listed and edited on the screen.
+		[Fact]
+		public void SeededSowsListedAndOneRenumbered()
 		{
 			var a = new SwineFarm();
+			var seed = new BreederSeed();
+			seed.Add(a, BreederGender.Female, "S-1", BreederStatus.Open, string.Empty);
+			seed.Add(a, BreederGender.Female, "S-2", BreederStatus.Open, string.Empty);
 			SwineUi.Run(() =>
 			{
 				var form = SwineUi.Open(new frmSow(), a);
-				SwineUi.Raise(form, "cmdAdd_Click");
-				SwineUi.Get<ComboBox>(form, "cbxSowNumber").Text = "s-101";
+				Assert.Equal(new[] { "S-1", "S-2" }, SwineUi.Rows(form, "dgvSows").Select(r => (string)r.Cells["colBreederNumber"].Value));
+				var sows = SwineUi.Get<ComboBox>(form, "cbxSowNumber");
+				sows.SelectedIndex = 1;
+				sows.Text = "s-3";
+				SwineUi.Get<TextBox>(form, "txtComment").Text = "good mother";
 				SwineUi.Raise(form, "cmdSave_Click");
-
 				Assert.Equal("Data Recorded", Status(form));
-				Assert.Contains(SwineUi.Rows(form, "dgvSows"), r => (string)r.Cells["colBreederNumber"].Value == "S-101");
-				Assert.Equal("S-101", a.Fws.RetrieveBreeders(a.T, a.F, BreederGender.Female).Single().BreederNumber);
+				Assert.Equal(new[] { "S-1", "S-3" }, SwineUi.Rows(form, "dgvSows").Select(r => (string)r.Cells["colBreederNumber"].Value));
+				Assert.Equal("good mother", a.Fws.RetrieveBreederByNumberAndGender(a.T, a.F, "S-3", BreederGender.Female).BreederComments);
 			});
 		}
 

@@ -45,11 +45,6 @@ namespace Farm.Tests.Swine
 	// Runs a test's forms on a UI thread of their own (under Xvfb) and finds their controls.
 	static class SwineUi
 	{
-		// The proxy hands CreateBreeder's operation to Invoke by a hidden name (c.aw in FarmWebService.15.cs), which
-		// Mono's SOAP client does not find ("Web Service method name is not valid"); the tests that add a breeder
-		// run once that call goes through.
-		public const string WaitsForCreateBreeder = "the proxy's CreateBreeder names its operation by a hidden string";
-
 		public static void Run(Action test)
 		{
 			Exception error = null;
