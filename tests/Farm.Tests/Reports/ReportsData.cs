@@ -20,29 +20,27 @@ namespace Farm.Tests.Reports
 	public class ReportsData
 	{
 		public readonly SeedingService Fws = new SeedingService { Timeout = 30000 };
-		public readonly Corporation Corp;
 		public readonly FarmWebSvc.Farm Home, Two, Three;
 		public readonly User Owner;
 		public readonly LoginTicket Ticket;
-		public readonly long North, South;
 
 		public ReportsData()
 		{
 			string key = Guid.NewGuid().ToString("N").Substring(0, 8);
 			Guid t = Fws.CreateLoginTicket(Guid.NewGuid(), true).TicketUniqueID;
-			Corp = Fws.CreateCorporation(t, Guid.NewGuid(), "Co " + key, "1 Main St", "Ann Lee", "555-0100", "co@farm.example", "");
-			Home = Fws.CreateFarm(t, Guid.NewGuid(), Corp.CorpUniqueID, "Home " + key, "Ann Lee", "Rural Rd", 0, "");
-			Two = Fws.CreateFarm(t, Guid.NewGuid(), Corp.CorpUniqueID, "Two " + key, "Bob Ray", "Rural Rd", 0, "");
-			Three = Fws.CreateFarm(t, Guid.NewGuid(), Corp.CorpUniqueID, "Three " + key, "Cy Dee", "Rural Rd", 0, "");
-			North = Fws.CreateRegionShort(t, Corp.CorpUniqueID, "North " + key).RegionID;
-			South = Fws.CreateRegionShort(t, Corp.CorpUniqueID, "South " + key).RegionID;
-			Fws.UpdateFarmRegion(t, Home.FarmUniqueID, North);
-			Fws.UpdateFarmRegion(t, Two.FarmUniqueID, North);
-			Fws.UpdateFarmRegion(t, Three.FarmUniqueID, South);
+			Corporation corp = Fws.CreateCorporation(t, Guid.NewGuid(), "Co " + key, "1 Main St", "Ann Lee", "555-0100", "co@farm.example", "");
+			Home = Fws.CreateFarm(t, Guid.NewGuid(), corp.CorpUniqueID, "Home " + key, "Ann Lee", "Rural Rd", 0, "");
+			Two = Fws.CreateFarm(t, Guid.NewGuid(), corp.CorpUniqueID, "Two " + key, "Bob Ray", "Rural Rd", 0, "");
+			Three = Fws.CreateFarm(t, Guid.NewGuid(), corp.CorpUniqueID, "Three " + key, "Cy Dee", "Rural Rd", 0, "");
+			long north = Fws.CreateRegionShort(t, corp.CorpUniqueID, "North " + key).RegionID;
+			long south = Fws.CreateRegionShort(t, corp.CorpUniqueID, "South " + key).RegionID;
+			Fws.UpdateFarmRegion(t, Home.FarmUniqueID, north);
+			Fws.UpdateFarmRegion(t, Two.FarmUniqueID, north);
+			Fws.UpdateFarmRegion(t, Three.FarmUniqueID, south);
 			foreach (var farm in new[] { Home, Two, Three })
 				Fws.UpdateFarmSowTargets(t, farm.FarmUniqueID, 114, 114, null, null, 1, null, null, null, null);
 			Home = Fws.RetrieveFarmByGuid(t, Home.FarmUniqueID);
-			Guid owner = Fws.CreateUser(Guid.Empty, "own" + key, Fws.EncryptString("pw"), Home.FarmUniqueID, Corp.CorpUniqueID, UserType.CorpOwner, "own@farm.example", "Ann Lee");
+			Guid owner = Fws.CreateUser(Guid.Empty, "own" + key, Fws.EncryptString("pw"), Home.FarmUniqueID, corp.CorpUniqueID, UserType.CorpOwner, "own@farm.example", "Ann Lee");
 			Owner = Fws.RetrieveUserByUniqueID(owner);
 			Ticket = Fws.CreateLoginTicket(owner, false);
 
