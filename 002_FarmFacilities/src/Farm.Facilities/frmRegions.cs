@@ -623,6 +623,9 @@ public class frmRegions : SwineFormBase
         // Clearing the selection raises OnRegionChanged, which disables save and delete and leaves
         // the target values from the last region shown.
         _regionname.SelectedIndex = -1;
+        // With no region selected yet (a company's first region) the selection does not change, so the
+        // new record is marked here as well.
+        _newRecord = true;
     }
 
     private void OnRegionNameTextChanged(object? e, EventArgs args)

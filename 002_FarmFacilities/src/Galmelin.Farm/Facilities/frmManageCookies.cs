@@ -90,9 +90,9 @@ namespace Farm.Facilities
 				return;
 			}
 			string exPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-			exPath += "\\Galmelin\\";
+			exPath = Path.Combine(exPath, Cookies.AuthorCompany, Cookies.CookieFolderName);
 			FileInfo[] CookiesToDelete = Cookies.FindCookieFiles(new DirectoryInfo(exPath));
-			string FileName = ((User)cboUser.SelectedItem).UserName + ".dat";
+			string FileName = ((User)cboUser.SelectedItem).UserName + "." + Cookies.CookieFileExtension;
 			FileInfo[] array = CookiesToDelete;
 			foreach (FileInfo FoundFile in array)
 			{
@@ -102,7 +102,7 @@ namespace Farm.Facilities
 					break;
 				}
 			}
-			if (File.Exists(exPath + "\\" + FileName))
+			if (File.Exists(Path.Combine(exPath, FileName)))
 			{
 				Console.Beep();
 				tsStatus.Text = "** Error editing cookies file.";
@@ -126,15 +126,15 @@ namespace Farm.Facilities
 				return;
 			}
 			string exPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-			exPath += "\\Galmelin\\";
+			exPath = Path.Combine(exPath, Cookies.AuthorCompany, Cookies.CookieFolderName);
 			FileInfo[] cookies = Cookies.FindCookieFiles(new DirectoryInfo(exPath));
-			string FileName = ((User)cboUser.SelectedItem).UserName + ".dat";
+			string FileName = ((User)cboUser.SelectedItem).UserName + "." + Cookies.CookieFileExtension;
 			if (cookies.Contains(new FileInfo(exPath + "\\" + FileName)))
 			{
 				return;
 			}
 			Cookies.WriteCookieFile((ThisUser.UserType == 4 || ThisUser.UserType == 8 || ThisUser.UserType == 2) ? ((User)cboUser.SelectedItem).FarmUniqueID.Value : ((User)cboUser.SelectedItem).CorpUniqueID, ((User)cboUser.SelectedItem).UserName);
-			if (File.Exists(exPath + "\\" + FileName))
+			if (File.Exists(Path.Combine(exPath, FileName)))
 			{
 				tsStatus.Text = "Cookies enabled for the selected user.";
 			}
