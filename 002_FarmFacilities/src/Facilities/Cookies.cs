@@ -55,8 +55,8 @@ namespace Farm.Facilities
 
       public static bool DeleteCookieFile(string userName)
       {
-         // Builds the folder path from ApplicationData plus CookieFolderName only.
-         var di = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\" + CookieFolderName);
+         // Builds the folder path as WriteCookieFile does: ApplicationData, AuthorCompany, CookieFolderName.
+         var di = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), AuthorCompany, CookieFolderName));
 
          if (di != null)
          {

@@ -16,8 +16,8 @@ using Xunit;
 
 namespace Farm.Tests.Client
 {
-	// The farm and staff screens of the main window's File menu, opened from the menu of a signed-in
-	// main window (under Xvfb) against the running web service.
+	// The farm, staff and settings screens, opened from the menus of a signed-in main window (forgot
+	// password: from the sign-in screen), under Xvfb against the running web service.
 	public class FarmAndStaffTests
 	{
 		[Fact]
@@ -111,7 +111,7 @@ namespace Farm.Tests.Client
 		}
 
 		[Fact]
-		public void StaffAreAddedAndMailedTheirAccountsAndANamelessOneIsRefused()
+		public void StaffAreAddedMailedAndDeletedAndANamelessOneIsRefused()
 		{
 			var a = new SwineFarm();
 			// The mail goes to a receiver of its own on a free port. Once the proxy has loaded System.Web, Mono no longer
@@ -124,6 +124,7 @@ namespace Farm.Tests.Client
 			string folder = Path.Combine(Path.GetTempPath(), "farm-mail-" + Guid.NewGuid().ToString("N"));
 			string receiver = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Farm.SendGridReceiver.exe");
 			var messages = new ResourceManager("Farm.Datalink.Resources", typeof(frmManageLabor).Assembly);
+			string hal = "Hal " + a.User.UserName, ivy = "Ivy " + a.User.UserName;
 			using (var process = Process.Start(new ProcessStartInfo("mono", $"\"{receiver}\" {port} \"{folder}\"") { UseShellExecute = false }))
 			{
 				try
@@ -133,13 +134,14 @@ namespace Farm.Tests.Client
 						FarmEntryScreen main = MainWindow.SignIn(a, UserType.CorpManager);
 						var form = MainWindow.Open<frmManageLabor>(main, "showFarmTypeToolStripMenuItem");
 						Ui.Get<ComboBox>(form, "cbFarm").SelectedItem = a.Farm.FarmName;
-						foreach (var staff in new[] { ("", QuoteBase.WORKER), ("Hal Ng", QuoteBase.WORKER), ("Ivy Oh", QuoteBase.FARM_MANAGER) })
+						// Names of this run's own (their user IDs are made from them, and other runs share the service).
+						foreach (var staff in new[] { ("", QuoteBase.WORKER), (hal, QuoteBase.WORKER), (ivy, QuoteBase.FARM_MANAGER) })
 						{
 							// A name typed over the list's choice leaves no user chosen (as Windows' combo box does).
 							Ui.Get<ComboBox>(form, "tbUserNames").SelectedIndex = -1;
 							Ui.Set(form, "tbUserNames", staff.Item1);
 							Ui.Raise(form, "tbEmail_Enter");
-							Ui.Set(form, "tbEmail", staff.Item1.Replace(" ", ".").ToLower() + "@" + a.User.UserName + ".example");
+							Ui.Set(form, "tbEmail", staff.Item1.Replace(" ", ".").ToLower() + "@farm.example");
 							Ui.Get<ComboBox>(form, "cbUserType").SelectedItem = staff.Item2;
 							Ui.Click(form, "btnAddUpdate");
 							if (staff.Item1 == "")
@@ -147,7 +149,7 @@ namespace Farm.Tests.Client
 								Assert.Equal(messages.GetString("MM006_Form_NameRequired") + messages.GetString("MH000_Form_ReEnter"), Ui.Status(form));
 								continue;
 							}
-							Ui.Pump(() => Mail(folder, a).Length == (staff.Item1 == "Hal Ng" ? 1 : 2));
+							Ui.Pump(() => Mail(folder, a).Length == (staff.Item1 == hal ? 1 : 2));
 							// Once the send comes back to the UI thread the screen clears its fields (whose TextChanged
 							// handlers also clear the "user created" message it has just shown). In a run where an earlier
 							// test made the first control on another thread, Mono's WindowsFormsSynchronizationContext posts
@@ -155,6 +157,14 @@ namespace Farm.Tests.Client
 							ComboBox names = Ui.Get<ComboBox>(form, "tbUserNames");
 							for (DateTime end = DateTime.Now.AddSeconds(3); names.Text != "" && DateTime.Now < end; System.Threading.Thread.Sleep(20)) Application.DoEvents();
 						}
+						// A staff member deleted loses the cookie the sign-in screen keeps for the user (the screen then lists
+						// the users again, which clears its message).
+						ComboBox staffList = Ui.Get<ComboBox>(form, "tbUserNames");
+						staffList.SelectedItem = staffList.Items.Cast<User>().Single(u => u.Name == hal);
+						string cookie = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Cookies.AuthorCompany, Cookies.CookieFolderName, Ui.Get<TextBox>(form, "tbUserID").Text + "." + Cookies.CookieFileExtension);
+						Cookies.WriteCookieFile(a.F, Ui.Get<TextBox>(form, "tbUserID").Text);
+						Ui.Click(form, "btnDelete");
+						Assert.False(File.Exists(cookie));
 					});
 				}
 				finally
@@ -163,12 +173,12 @@ namespace Farm.Tests.Client
 				}
 			}
 			User[] users = a.Fws.RetrieveUsersByFarm(a.T, a.F);
-			Assert.Equal((short)UserType.FarmReadOnly, users.Single(u => u.Name == "Hal Ng").UserType);
-			Assert.Equal((short)UserType.FarmManager, users.Single(u => u.Name == "Ivy Oh").UserType);
-			Assert.Equal("Ivy Oh", a.Fws.RetrieveFarmByGuid(a.T, a.F).FarmManagerName);
+			Assert.DoesNotContain(users, u => u.Name == hal);
+			Assert.Equal((short)UserType.FarmManager, users.Single(u => u.Name == ivy).UserType);
+			Assert.Equal(ivy, a.Fws.RetrieveFarmByGuid(a.T, a.F).FarmManagerName);
 			string[] mail = Mail(folder, a);
-			Assert.Contains(mail, m => m.Contains("hal.ng@" + a.User.UserName));
-			Assert.Contains(mail, m => m.Contains("ivy.oh@" + a.User.UserName));
+			Assert.Contains(mail, m => m.Contains(hal.Replace(" ", ".").ToLower() + "@farm.example"));
+			Assert.Contains(mail, m => m.Contains(ivy.Replace(" ", ".").ToLower() + "@farm.example"));
 		}
 
 		[Fact]
@@ -281,7 +291,7 @@ namespace Farm.Tests.Client
 		// The mails to this test's staff.
 		static string[] Mail(string folder, SwineFarm a)
 		{
-			return Directory.Exists(folder) ? Directory.GetFiles(folder).Select(File.ReadAllText).Where(m => m.Contains("@" + a.User.UserName)).ToArray() : new string[0];
+			return Directory.Exists(folder) ? Directory.GetFiles(folder).Select(File.ReadAllText).Where(m => m.Contains(a.User.UserName + "@farm.example")).ToArray() : new string[0];
 		}
 	}
 }
