@@ -757,7 +757,7 @@ public class frmRegions : SwineFormBase
             var regionId = (_regionname.SelectedItem as FarmWebSvc.Region).RegionID;
             var farmsInRegion = FWS.RetrieveAllFarmsForRegion(Ticket.TicketUniqueID, ThisUser.CorpUniqueID, regionId)?.ToList();
             _farmsInRegion.DataSource = farmsInRegion;
-            _farmsInRegion.DisplayMember = "Name";
+            _farmsInRegion.DisplayMember = "FarmName";
         }
         else
         {

@@ -21,7 +21,7 @@ namespace Farm.Tests.Client
 	public class FarmAndStaffTests
 	{
 		[Fact]
-		public void RegionsAreAddedWithTheirManagersAndRefusedToAFarmManager()
+		public void RegionsAreAddedWithTheirManagersListTheirFarmsAndAreRefusedToAFarmManager()
 		{
 			var a = new SwineFarm();
 			Guid dee = a.Fws.CreateUser(Guid.Empty, a.User.UserName + "d", a.Fws.EncryptString("Sow-Barn-2024x"), a.F, a.Corp.CorpUniqueID, UserType.FarmManager, "dee@mail.example", "Dee Fox");
@@ -47,6 +47,14 @@ namespace Farm.Tests.Client
 				ComboBox regions = Ui.Get<ComboBox>(form, "_regionname");
 				Assert.Equal(2, regions.Items.Count);
 				Assert.Equal(typeof(Region).FullName, regions.GetItemText(regions.Items[0]));
+
+				// A region chosen lists its farms.
+				Region north = regions.Items.Cast<Region>().Single(r => r.RegionName == "North");
+				a.Fws.UpdateFarmRegion(a.T, a.F, north.RegionID);
+				regions.SelectedItem = regions.Items.Cast<Region>().Single(r => r.RegionName == "South");
+				regions.SelectedItem = north;
+				ListBox farms = Ui.Get<ListBox>(form, "_farmsInRegion");
+				Assert.Equal(new[] { a.Farm.FarmName }, farms.Items.Cast<object>().Select(farms.GetItemText));
 			});
 			User manager = a.Fws.RetrieveUserByUniqueID(dee);
 			Assert.Equal(new[] { "North", "South" }, a.Fws.RetrieveRegions(a.T, a.Corp.CorpUniqueID).Select(r => r.RegionName).OrderBy(n => n));
