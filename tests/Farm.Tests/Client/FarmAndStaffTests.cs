@@ -214,7 +214,14 @@ namespace Farm.Tests.Client
 				Ui.Click(form, "btnOff");
 				Assert.Equal("Cookies disabled for the selected user.", Ui.Status(form));
 				Assert.False(File.Exists(Path.Combine(folder, names[1] + "." + Cookies.CookieFileExtension)));
-				Assert.True(File.Exists(Path.Combine(folder, names[0] + "." + Cookies.CookieFileExtension)));
+
+				// The program's next start offers the user whose cookie stays.
+				var next = new FarmEntryScreen();
+				next.Show();
+				Ui.Pump(() => next.MdiChildren.OfType<frmFarmLogin>().Any());
+				ComboBox offered = Ui.Get<ComboBox>(next.MdiChildren.OfType<frmFarmLogin>().Single(), "cboUserName");
+				Assert.Contains(names[0], offered.Items.Cast<string>());
+				Assert.DoesNotContain(names[1], offered.Items.Cast<string>());
 			});
 		}
 
