@@ -86,8 +86,8 @@ namespace Farm.Swine.Dialogs
 				_GroupType = GroupType.Finisher;
 			}
 
-			// _GroupType is still GroupType.Invalid when no source group was set, and this test
-			// relies on Invalid comparing below zero. The dialog then stays open with OK hidden
+			// _GroupType is still GroupType.Unknown when no source group was set. The dialog
+			// then stays open with OK hidden
 			// and the inputs disabled, so nothing can be posted.
 			if (_GroupType == GroupType.Unknown)
 			{

@@ -568,7 +568,7 @@ public class frmRegions : SwineFormBase
     private void OnFrmRegionsLoad(object? e, EventArgs args)
     {
         ValidateUserType(_save);
-        // Only RegionalManager, Admin and Staff users may use this screen. Any other user type
+        // Only RegionalManager, CorpOwner and CorpManager users may use this screen. Any other user type
         // sees a message and the form is closed.
         if ((ThisUser.UserType != (short)FarmWebSvc.UserType.RegionalManager) && (ThisUser.UserType != (short)FarmWebSvc.UserType.CorpOwner) &&
             (ThisUser.UserType != (short)FarmWebSvc.UserType.CorpManager))

@@ -191,7 +191,7 @@ namespace Farm.Swine.Reports
                         _font = new Font("Book Antiqua", 10f, FontStyle.Underline);
                     }
                     DataGridViewRow currRow = dgvRates.Rows[_lineCounter];
-                    // A row with no colUserUserID value stops the page without setting
+                    // A row with no SowID value stops the page without setting
                     // HasMorePages, so printing ends there.
                     if (currRow == null || currRow.Cells["SowID"].Value == null)
                         return;

@@ -313,7 +313,7 @@ namespace Farm.Swine.Reports
                                         break;
                                     //~ setting values to X-axis
                                     case PeriodType.QuadWeeks:
-                                        // Monthly steps are 28 days, not calendar months.
+                                        // QuadWeeks steps are 28 days, not calendar months.
                                         day = day.AddDays(28.0);
                                         break;
                                     //~ setting values to X-axis

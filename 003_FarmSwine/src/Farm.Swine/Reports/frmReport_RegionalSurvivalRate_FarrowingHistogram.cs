@@ -297,8 +297,8 @@ namespace Farm.Swine.Reports
                                             date = date.AddDays(7);
                                             break;
 
-                                        // Date4 steps by 28 days, not by calendar months, while
-                                        // Date8, Date13 and Date26 step by 1, 3 and 6 calendar
+                                        // QuadWeeks steps by 28 days, not by calendar months, while
+                                        // Monthly, Quarterly and SemiAnnual step by 1, 3 and 6 calendar
                                         // months.
                                         case FarmWebSvc.PeriodType.QuadWeeks:
                                             date = date.AddDays(28);

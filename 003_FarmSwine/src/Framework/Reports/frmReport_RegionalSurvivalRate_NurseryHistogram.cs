@@ -228,7 +228,7 @@ namespace Farm.Swine.Reports
                                         dt = dt.AddDays(7);
                                         break;
                                     case FarmWebSvc.PeriodType.QuadWeeks:
-                                        // TWICE_A_MONTH advances 28 days here, while the axis
+                                        // QuadWeeks advances 28 days here, while the axis
                                         // setup above has no case for it and falls through to the
                                         // weekly interval.
                                         dt = dt.AddDays(28);

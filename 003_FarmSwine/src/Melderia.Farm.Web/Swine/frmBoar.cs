@@ -314,7 +314,7 @@ namespace Farm.Swine
 						_selectedBoar = newBreeder;
 						GetBoars();
 					}
-					// Setting the status to Terminated or Dead also removes the boar with today's
+					// Setting the status to Cull or Died also removes the boar with today's
 					// date. A false return only puts a message in the status bar; the update has
 					// already gone through.
 					if (newBreeder?.BreederStatus == (int)BreederStatus.Cull || newBreeder?.BreederStatus == (int)BreederStatus.Died)
@@ -622,7 +622,7 @@ namespace Farm.Swine
 			Cursor.Current = Cursors.WaitCursor;
 			try
 			{
-				// Barns of unknown type and barns whose status is false are left out. If the call
+				// Barns of no known type and deleted barns are left out. If the call
 				// fails, the empty catch leaves _barnList as it was, and it is still bound in the
 				// finally block.
 				_barnList = FWS.RetrieveAllBarns(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value).Where(b => b.BarnType < (byte)BarnType.Max && b.DeletedDate == null).ToList();
@@ -667,7 +667,7 @@ namespace Farm.Swine
 			Cursor.Current = Cursors.WaitCursor;
 			try
 			{
-				// Pens are ordered by PenSortOrder, not by number. The combo box and the thumbnail
+				// Pens are ordered by PenID. The combo box and the thumbnail
 				// list share this one list.
 				_penList = FWS.RetrieveAllPensForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, ((Room)cbxRoom.SelectedItem).RoomID).OrderBy(p => p.PenID).ToList();
 			}

@@ -486,7 +486,7 @@ namespace Farm.Swine.Dialogs
 
     private void RetrieveBarns()
     {
-        // Barn types are matched by offsetting the group type from GroupType.BarnUnknown; this
+        // Barn usages are matched by offsetting the group type from BarnUsage.Nursery; this
         // depends on the two enums keeping that numeric alignment.
         byte fedGroupType = Convert.ToByte(BarnUsage.Nursery + (byte)this.m_groupType);
         Cursor.Current = Cursors.WaitCursor;

@@ -568,8 +568,8 @@ namespace Farm.Swine
 		{
 			get
 			{
-				// The three IDs are joined with no separator, so barn 1 room 23 and barn 12 room 3
-				// give the same string. CompareTo also compares text, so "10" sorts before "9".
+				// In the brp://barn/room/pen form the Location(string) constructor reads.
+				// CompareTo compares text, so "10" sorts before "9".
 				return $"brp://{BarnID}/{RoomID}/{PenID}";
 			}
 		}

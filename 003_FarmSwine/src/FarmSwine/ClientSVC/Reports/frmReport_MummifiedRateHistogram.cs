@@ -165,7 +165,7 @@ namespace Farm.Swine.Reports
                     switch (CurrentPeriodType)
                     {
                         case PeriodType.Weekly: dateFrom = dateFrom.AddDays(7); break;
-                        // Biweekly steps 28 days, not 14.
+                        // QuadWeeks steps 28 days.
                         case PeriodType.QuadWeeks: dateFrom = dateFrom.AddDays(28); break;
                         case PeriodType.Monthly: dateFrom = dateFrom.AddMonths(1); break;
                         case PeriodType.Quarterly: dateFrom = dateFrom.AddMonths(3); break;

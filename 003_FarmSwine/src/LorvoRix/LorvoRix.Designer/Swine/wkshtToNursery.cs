@@ -1008,8 +1008,7 @@ namespace Farm.Swine
             try
             {
                 var l = lstLitterForWeaning.Where(x => x.BreederID_Sow == breederID);
-                // The latest litter is chosen by last-update time, falling back to birth date when
-                // that time is missing.
+                // The latest litter is chosen by birth date.
                 return (l == null) ? null : l.OrderBy(x => x.LitterBirthDate).LastOrDefault();
             }
             catch { }
