@@ -72,46 +72,38 @@ namespace Farm.Tests.Reports
 			return report.MdiParent.MdiChildren.Last();
 		}
 
-		// Runs the report's print preview handler and, once the preview shows, closes it (and the "No printers are
-		// installed" message that Mono's preview shows on a machine without a printer, where PrintDocument.Print
-		// cannot run); then raises the shown document's print events as Print does, onto bitmaps. Answers the number
-		// of pages, of blank ones, and what the report's handlers wrote to the console (the errors they catch).
-		static string Preview(Form report, string handler)
+		// Runs the report's print preview handler and, once the preview has drawn the pages (through the machine's
+		// printer: .ci/run adds a PDF printer; without one Mono's preview answers "No printers are installed" and
+		// draws none), closes it. Answers the number of pages, of blank ones, and what the report's handlers wrote
+		// to the console (the errors they catch).
+		internal static string Preview(Form report, string handler)
 		{
-			PrintDocument shown = null;
+			string drawn = "no pages";
 			var console = new System.IO.StringWriter();
 			System.IO.TextWriter output = Console.Out;
 			Console.SetOut(console);
 			using (var timer = new Timer { Interval = 200 })
 			{
+				int ticks = 0;
 				timer.Tick += (s, e) =>
 				{
 					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.Close();
 					PrintPreviewDialog dialog = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault(f => f.Visible);
 					if (dialog == null) return;
-					shown = dialog.Document;
-					dialog.Close();
+					var pages = (PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog.PrintPreviewControl);
+					if (pages != null)
+					{
+						// A page is blank when no pixel (of every seventh) is drawn on its white.
+						int blank = pages.Select(p => (System.Drawing.Bitmap)p.Image).Count(b => !Enumerable.Range(0, b.Width * b.Height / 7).Any(i => b.GetPixel(i * 7 % b.Width, i * 7 / b.Width).ToArgb() != System.Drawing.Color.White.ToArgb()));
+						drawn = pages.Length + " page " + (blank > 0 ? blank + " blank" : "");
+					}
+					if (pages != null || ++ticks > 25) dialog.Close();
 				};
 				timer.Start();
 				SwineUi.Raise(report, handler);
 			}
-			Action<string, EventArgs> raise = (name, e) => typeof(PrintDocument).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(shown, new object[] { e });
-			raise("OnBeginPrint", new PrintEventArgs());
-			int pages = 0, blank = 0;
-			PrintPageEventArgs page;
-			do
-			{
-				var bounds = new System.Drawing.Rectangle(0, 0, 850, 1100);
-				var bitmap = new System.Drawing.Bitmap(850, 1100);
-				page = new PrintPageEventArgs(System.Drawing.Graphics.FromImage(bitmap), bounds, bounds, null);
-				raise("OnPrintPage", page);
-				pages++;
-				if (!Enumerable.Range(0, 850 * 1100 / 7).Any(i => bitmap.GetPixel(i * 7 % 850, i * 7 / 850).A != 0)) blank++;
-			}
-			while (page.HasMorePages && pages < 20);
-			raise("OnEndPrint", new PrintEventArgs());
 			Console.SetOut(output);
-			return (pages + " page " + (blank > 0 ? blank + " blank " : "") + console).Trim();
+			return (drawn.Trim() + " " + console).Trim();
 		}
 
 		static string Value(Control report, string field) => ((Control)report.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(report)).Text;

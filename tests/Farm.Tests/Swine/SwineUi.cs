@@ -79,10 +79,12 @@ namespace Farm.Tests.Swine
 
 		public static T Get<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
-		// Runs a private handler as its control's event would.
+		// Runs a private handler (of the form's class or of a class it derives from) as its control's event would.
 		public static void Raise(object form, string handler)
 		{
-			form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+			Type type = form.GetType();
+			while (type.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) == null) type = type.BaseType;
+			type.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
 		}
 
 		public static DataGridViewRow[] Rows(Control form, string grid) => Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().ToArray();
