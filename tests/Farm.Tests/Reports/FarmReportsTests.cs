@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -72,40 +71,6 @@ namespace Farm.Tests.Reports
 			return report.MdiParent.MdiChildren.Last();
 		}
 
-		// Runs the report's print preview handler and, once the preview has drawn the pages (through the machine's
-		// printer: .ci/run adds a PDF printer; without one Mono's preview answers "No printers are installed" and
-		// draws none), closes it. Answers the number of pages, of blank ones, and what the report's handlers wrote
-		// to the console (the errors they catch).
-		internal static string Preview(Form report, string handler)
-		{
-			string drawn = "no pages";
-			var console = new System.IO.StringWriter();
-			System.IO.TextWriter output = Console.Out;
-			Console.SetOut(console);
-			using (var timer = new Timer { Interval = 200 })
-			{
-				int ticks = 0;
-				timer.Tick += (s, e) =>
-				{
-					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.Close();
-					PrintPreviewDialog dialog = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault(f => f.Visible);
-					if (dialog == null) return;
-					var pages = (PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog.PrintPreviewControl);
-					if (pages != null)
-					{
-						// A page is blank when no pixel (of every seventh) is drawn on its white.
-						int blank = pages.Select(p => (System.Drawing.Bitmap)p.Image).Count(b => !Enumerable.Range(0, b.Width * b.Height / 7).Any(i => b.GetPixel(i * 7 % b.Width, i * 7 / b.Width).ToArgb() != System.Drawing.Color.White.ToArgb()));
-						drawn = pages.Length + " page " + (blank > 0 ? blank + " blank" : "");
-					}
-					if (pages != null || ++ticks > 25) dialog.Close();
-				};
-				timer.Start();
-				SwineUi.Raise(report, handler);
-			}
-			Console.SetOut(output);
-			return (drawn.Trim() + " " + console).Trim();
-		}
-
 		static string Value(Control report, string field) => ((Control)report.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(report)).Text;
 
 		[Fact]
@@ -121,7 +86,7 @@ namespace Farm.Tests.Reports
 				Find<ComboBox>(r, "_boarList").SelectedIndex = 1;
 				// Boar B-2 served S-3 and S-5.
 				Assert.Equal(new[] { "B-2 10/21", "B-2 12/1" }, Rows(r, "_key", "MatingGender", "MatingDate"));
-				Assert.Equal("1 page", Preview(r, "_key_DoubleClick"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "_key_DoubleClick"));
 			});
 		}
 
@@ -133,7 +98,7 @@ namespace Farm.Tests.Reports
 				Period(r, Jan1, Mar31, "dtpDueDates", "dtpToDate");
 				// Served 12 November and 1 December, 114 days' gestation; in barn Gestation.
 				Assert.Equal(new[] { "S-4 3/5 11/12 Gestation", "S-5 3/24 12/1 Gestation" }, Rows(r, "dgvDueDates", "colHerdID", "idDueDate", "idServiceDate", "SowLocation"));
-				Assert.Equal("1 page", Preview(r, "ShowDueDatesPrintPreview"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "ShowDueDatesPrintPreview"));
 			});
 		}
 
@@ -145,7 +110,7 @@ namespace Farm.Tests.Reports
 				Period(r, Jan1, Mar31, "dgStartDate", "dgEndDate");
 				// Sow, born, alive, stillborn, mummified, deaths, weaned.
 				Assert.Equal(new[] { "S-1 1/12 10 1 1 1 9", "S-2 2/11 8 2 0 2 6", "S-3 2/12 12 0 1 0 " }, Rows(r, "dgInfo", "cTagNo", "cF6Date", "cBTNetBorn", "cBTSoloStillborn", "cBTSoloMummified", "cBTDeath", "NumberWeaned"));
-				Assert.Equal("1 page", Preview(r, "pbtnPreview_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "pbtnPreview_Click"));
 			});
 		}
 
@@ -158,10 +123,10 @@ namespace Farm.Tests.Reports
 				// Born in all (alive, stillborn, mummified) and stillborn; 3 of 35.
 				Assert.Equal(new[] { "S-1 12 1 1/12", "S-2 10 2 2/11", "S-3 13 0 2/12" }, Rows(r, "dgvRates", "BreederNumber", "TotalNumberBorn", "NumberStillborn", "BirthDate"));
 				Assert.Equal("8.5714", Find<Label>(r, "lblRateData").Text);
-				Assert.Equal("1 page", Preview(r, "smPrint_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "smPrint_Click"));
 				Form chart = Histogram(r, "smHistograms_Click");
 				Period(chart, Jan1, Mar31);
-				Assert.Equal("1 page", Preview(chart, "smPrint_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(chart, "smPrint_Click"));
 			});
 		}
 
@@ -176,11 +141,11 @@ namespace Farm.Tests.Reports
 				Assert.Equal("5.7143", Value(r, "lblMummifiedRate"));
 				// Its printout names the grid's cells by hidden strings (j.du), which no column matches: the page
 				// holds the title and heading, and the handler writes the lookup's error.
-				Assert.StartsWith("1 page Column name ", Preview(r, "printPreviewMenuItem_Click"));
+				Assert.StartsWith("1 page Column name ", SwineUi.Preview(r, "printPreviewMenuItem_Click"));
 				Form chart = Histogram(r, "histogramMenuItem_Click");
 				Period(chart, Jan1, Mar31);
 				Assert.Equal(new[] { d.Home.FarmName + ": 8.3333 4.3478" }, Series(chart));
-				Assert.Equal("1 page", Preview(chart, "printPreviewMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(chart, "printPreviewMenuItem_Click"));
 			});
 		}
 
@@ -193,7 +158,7 @@ namespace Farm.Tests.Reports
 				Period(chart, Jan1, Mar31);
 				// Home: February 2 litters and S-4 not farrowing when due; a month with neither is drawn at 100.
 				Assert.Equal(new[] { d.Home.FarmName + ": 100 66.667 100", d.Two.FarmName + ": 100 100 100" }, Series(chart));
-				Assert.Equal("1 page", Preview(chart, "printToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(chart, "printToolStripMenuItem_Click"));
 			});
 		}
 
@@ -206,14 +171,14 @@ namespace Farm.Tests.Reports
 				// North: Home 4 of 100 died, Two 1 of 50; South: Three 2 of 40.
 				Assert.Equal(new[] { d.Home.FarmName + " 96.00", d.Two.FarmName + " 98.00" }, Rows(r, "dgvRates", 0, 1));
 				Assert.Equal("97.000", Find<NumericUpDown>(r, "nudAvgRate").Text);
-				Assert.Equal("1 page", Preview(r, "pageSetupToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "pageSetupToolStripMenuItem_Click"));
 				Find<ComboBox>(r, "cbxRegions").SelectedIndex = 1;
 				Find<Button>(r, "btnCreateReport").PerformClick();
 				Assert.Equal(new[] { d.Three.FarmName + " 95.00" }, Rows(r, "dgvRates", 0, 1));
 				Form chart = Histogram(r, "viewChartToolStripMenuItem_Click");
 				Period(chart, Jan1, Mar31);
 				Assert.Equal(new[] { d.Home.FarmName + ": 96 100 100", d.Two.FarmName + ": 100 98 100" }, Series(chart));
-				Assert.Equal("1 page", Preview(chart, "printToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(chart, "printToolStripMenuItem_Click"));
 			});
 		}
 
@@ -226,11 +191,11 @@ namespace Farm.Tests.Reports
 				// Home: 2 of 80 and 6 of 96 died (8 of 176); Two: 4 of 80. The histogram has a point for each group.
 				Assert.Equal(new[] { d.Home.FarmName + " 95.455", d.Two.FarmName + " 95.00" }, Rows(r, "dgvRates", 0, 1));
 				Assert.Equal("95.228", Find<NumericUpDown>(r, "numericUpDown1").Text);
-				Assert.Equal("1 page", Preview(r, "printToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "printToolStripMenuItem_Click"));
 				Form chart = Histogram(r, "histogramToolStripMenuItem_Click");
 				Period(chart, Jan1, Mar31);
 				Assert.Equal(new[] { d.Home.FarmName + ": 97.5 93.75", d.Two.FarmName + ": 95" }, Series(chart));
-				Assert.Equal("1 page", Preview(chart, "btnPrint_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(chart, "btnPrint_Click"));
 			});
 		}
 
@@ -243,11 +208,11 @@ namespace Farm.Tests.Reports
 				// Home: 10 of 200 and 3 of 90 died (13 of 290); Two: 2 of 100.
 				Assert.Equal(new[] { d.Home.FarmName + " 95.517", d.Two.FarmName + " 98.00" }, Rows(r, "dgvRates", 0, 1));
 				Assert.Equal("96.759", Find<NumericUpDown>(r, "nudAvg").Text);
-				Assert.Equal("1 page", Preview(r, "mnuPrint_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "mnuPrint_Click"));
 				Form chart = Histogram(r, "mnuHistogram_Click");
 				Period(chart, Jan1, Mar31);
 				Assert.Equal(new[] { d.Home.FarmName + ": 95 96.667", d.Two.FarmName + ": 98" }, Series(chart));
-				Assert.Equal("1 page", Preview(chart, "printToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(chart, "printToolStripMenuItem_Click"));
 			});
 		}
 
@@ -260,11 +225,11 @@ namespace Farm.Tests.Reports
 				// Home: 3 litters, S-4 not farrowing; Two: 2 litters; Three, without litters, left out.
 				Assert.Equal(new[] { d.Home.FarmName + " 75.00", d.Two.FarmName + " 100" }, Rows(r, "dgvRates", 0, 1));
 				Assert.Equal("87.500", Find<NumericUpDown>(r, "avgRate").Text);
-				Assert.Equal("1 page", Preview(r, "printToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "printToolStripMenuItem_Click"));
 				Form chart = Histogram(r, "frmReport_CorpFarrowingRateHistogramToolStripMenuItem_Click");
 				Period(chart, Jan1, Mar31);
 				Assert.Equal(new[] { d.Home.FarmName + ": 100 66.667 100", d.Two.FarmName + ": 100 100 100" }, Series(chart));
-				Assert.Equal("1 page", Preview(chart, "printToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(chart, "printToolStripMenuItem_Click"));
 			});
 		}
 
@@ -276,7 +241,7 @@ namespace Farm.Tests.Reports
 				Period(r, Jan1, Mar31);
 				Assert.Equal(new[] { d.Home.FarmName + " 96.00", d.Three.FarmName + " 95.00", d.Two.FarmName + " 98.00" }, Rows(r, "dgvRates", 0, 1));
 				Assert.Equal("96.333", Find<NumericUpDown>(r, "udbAverage").Text);
-				Assert.Equal("1 page", Preview(r, "printPreviewReport_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "printPreviewReport_Click"));
 			});
 			Open(new frmReport_CorpSurvivalRate_Finisher(), r =>
 			{
@@ -284,7 +249,7 @@ namespace Farm.Tests.Reports
 				// Three, without finisher groups, left out.
 				Assert.Equal(new[] { d.Home.FarmName + " 95.517", d.Two.FarmName + " 98.00" }, Rows(r, "dgvRates", 0, 1));
 				Assert.Equal("96.759", Find<NumericUpDown>(r, "nudRateAvg").Text);
-				Assert.Equal("1 page", Preview(r, "historyToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "historyToolStripMenuItem_Click"));
 			});
 		}
 
@@ -296,7 +261,7 @@ namespace Farm.Tests.Reports
 				Find<RadioButton>(r, "radioButtonSow").Checked = true;
 				// Mean born alive of each sow's litters; S-4 and S-5 have none.
 				Assert.Equal(new[] { "1 S-3 12", "2 S-1 10", "3 S-2 8", "4 S-4 0", "5 S-5 0" }, Rows(r, "dgResultsGenetics", "BreederRank", "BreederNumber", "BreederIndexScore"));
-				Assert.Equal("1 page", Preview(r, "buttonPrint_Click1"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "buttonPrint_Click1"));
 			});
 		}
 
@@ -308,7 +273,7 @@ namespace Farm.Tests.Reports
 				// Nursery group NA1 moved on, grower GA0 78 of 80 alive, finisher FA2 87 of 90 (FA1 shipped); S-3's
 				// litter still suckling: 1 sow, 12 pigs.
 				Assert.Equal(new[] { "5", "2", "0", "78", "87", "165", "1", "12" }, new[] { "numCurrentSows", "numCurrentBoars", "numNuseryAnimalCount", "numGrowerAnimalCount", "numFinisherAnimalCount", "numAnimalInventory", "numFarrowedWeek", "numFarrowedYear" }.Select(n => Find<NumericUpDown>(r, n).Text));
-				Assert.Equal("1 page", Preview(r, "printFarmStatusToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(r, "printFarmStatusToolStripMenuItem_Click"));
 			});
 		}
 
@@ -345,11 +310,11 @@ namespace Farm.Tests.Reports
 			Action<Form, string, string, string> previews = (report, print, histogram, chartPrint) =>
 			{
 				Period(report, Jan1, Mar31);
-				Assert.Equal("1 page", Preview(report, print));
+				Assert.Equal("1 page", SwineUi.Preview(report, print));
 				Form chart = Histogram(report, histogram);
 				Period(chart, Jan1, Mar31);
 				Assert.NotEmpty(Series(chart));
-				Assert.Equal("1 page", Preview(chart, chartPrint));
+				Assert.Equal("1 page", SwineUi.Preview(chart, chartPrint));
 			};
 			Open(new frmReport_RegionalSurvivalRate_Farrowing(), r => previews(r, "printToolStripMenuItem_Click", "graphToolStripMenuItem_Click", "printToolStripMenuItem_Click"));
 			Open(new frmReport_CorpSurvivalRate_Farrowing(), r => previews(r, "historyToolStripMenuItem_Click", "histogramToolStripMenuItem_Click", "printHistoryToolStripMenuItem_Click"));

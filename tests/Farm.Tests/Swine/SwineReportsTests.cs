@@ -40,7 +40,7 @@ namespace Farm.Tests.Swine
 				Assert.Equal(new[] { "NG-1", "NG-2" }, Rows(form, "dgvRates").Select(r => (string)r.Cells["colName"].Value));
 				Assert.Equal("400", SwineUi.Get<Label>(form, "lblTotalPigsData").Text);
 				Assert.Equal(57.5m, decimal.Parse(SwineUi.Get<Label>(form, "lblAvgWeightData").Text));
-				Assert.Equal("1 page", Reports.FarmReportsTests.Preview(form, "smPrint_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(form, "smPrint_Click"));
 			});
 		}
 
@@ -80,7 +80,7 @@ namespace Farm.Tests.Swine
 				DataGridViewRow row = Rows(form, "dgvRates").Single();
 				Assert.Equal(a.Farm.FarmName, row.Cells[0].Value);
 				Assert.Equal(98.000m, row.Cells[1].Value);
-				Assert.Equal("1 page", Reports.FarmReportsTests.Preview(form, "historyToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(form, "historyToolStripMenuItem_Click"));
 			});
 		}
 
@@ -101,7 +101,7 @@ namespace Farm.Tests.Swine
 				Series series = SwineUi.Get<Chart>(form, "chartRate").Series.Single();
 				Assert.Equal(a.Farm.FarmName, series.Name);
 				Assert.Equal(95.0, series.Points.Single().YValues[0]);
-				Assert.Equal("1 page", Reports.FarmReportsTests.Preview(form, "printHistoryToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(form, "printHistoryToolStripMenuItem_Click"));
 			});
 		}
 	
@@ -129,7 +129,7 @@ namespace Farm.Tests.Swine
 				Assert.Equal(new { Parity = 1, Sows = 2, Litters = 2, Percent = 66.7m }, rows[0]);
 				Assert.Equal(new { Parity = 2, Sows = 1, Litters = 1, Percent = 33.3m }, rows[1]);
 				Assert.Equal(new[] { 2.0, 1.0 }, SwineUi.Get<Chart>(form, "chartParity").Series[0].Points.Select(p => p.YValues[0]));
-				Assert.Equal("1 page", Reports.FarmReportsTests.Preview(form, "printToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(form, "printToolStripMenuItem_Click"));
 			});
 		}
 
@@ -151,7 +151,7 @@ namespace Farm.Tests.Swine
 				Assert.Equal("S-5", row.Cells["colBreederNumber"].Value);
 				Assert.Equal("Atrophic Rhinitis 1", row.Cells["colVaccine"].Value);
 				Assert.Equal(DateTime.Today.AddDays(-3), row.Cells["colDateGiven"].Value);
-				Assert.Equal("1 page", Reports.FarmReportsTests.Preview(form, "smPrint_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(form, "smPrint_Click"));
 			});
 		}
 	
@@ -187,7 +187,7 @@ namespace Farm.Tests.Swine
 				Assert.Equal(a.Farm.FarmName, row.Cells[0].Value);
 				Assert.Equal(75.000m, row.Cells[1].Value);
 				Assert.Equal(75.000m, SwineUi.Get<NumericUpDown>(form, "agtRegionalAverage").Value);
-				Assert.Equal("1 page", Reports.FarmReportsTests.Preview(form, "printToolStripMenuItem_Click"));
+				Assert.Equal("1 page", SwineUi.Preview(form, "printToolStripMenuItem_Click"));
 			});
 		}
 	}

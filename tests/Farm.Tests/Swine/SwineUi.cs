@@ -82,9 +82,43 @@ namespace Farm.Tests.Swine
 		// Runs a private handler (of the form's class or of a class it derives from) as its control's event would.
 		public static void Raise(object form, string handler)
 		{
-			Type type = form.GetType();
-			while (type.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) == null) type = type.BaseType;
-			type.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+			System.Reflection.MethodInfo method;
+			for (Type type = form.GetType(); (method = type.GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)) == null; type = type.BaseType) { }
+			method.Invoke(form, new object[] { null, EventArgs.Empty });
+		}
+
+		// Runs the report's print preview handler and, once the preview has drawn the pages (through the machine's
+		// printer: .ci/run adds a PDF printer; without one Mono's preview answers "No printers are installed" and
+		// draws none), closes it. Answers the number of pages, of blank ones, and what the report's handlers wrote
+		// to the console (the errors they catch).
+		public static string Preview(Form report, string handler)
+		{
+			string drawn = "no pages";
+			var console = new System.IO.StringWriter();
+			System.IO.TextWriter output = Console.Out;
+			Console.SetOut(console);
+			using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				int ticks = 0;
+				timer.Tick += (s, e) =>
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.Close();
+					PrintPreviewDialog dialog = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault(f => f.Visible);
+					if (dialog == null) return;
+					var pages = (System.Drawing.Printing.PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog.PrintPreviewControl);
+					if (pages != null)
+					{
+						// A page is blank when no pixel (of every seventh) is drawn on its white.
+						int blank = pages.Select(p => (System.Drawing.Bitmap)p.Image).Count(b => !Enumerable.Range(0, b.Width * b.Height / 7).Any(i => b.GetPixel(i * 7 % b.Width, i * 7 / b.Width).ToArgb() != System.Drawing.Color.White.ToArgb()));
+						drawn = pages.Length + " page " + (blank > 0 ? blank + " blank" : "");
+					}
+					if (pages != null || ++ticks > 25) dialog.Close();
+				};
+				timer.Start();
+				Raise(report, handler);
+			}
+			Console.SetOut(output);
+			return (drawn.Trim() + " " + console).Trim();
 		}
 
 		public static DataGridViewRow[] Rows(Control form, string grid) => Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().ToArray();
