@@ -9,6 +9,11 @@ namespace Farm.Data
         Nursery,
         Grower,
         Finisher,
-        Market
+        Market,
+        Inventory,
+        Delivered = Inventory,
+        Disposal = Inventory,
+        Sold = Inventory,
+        Slaughter = Inventory
     }
 }

@@ -2236,7 +2236,10 @@ namespace FarmWebSvc {
         Finisher,
         
         /// <remarks/>
-        Market
+        Market,
+        
+        /// <remarks/>
+        Inventory
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1055.0")]

@@ -33,7 +33,7 @@ namespace Farm.Tests
 
 			Assert.Equal("brp://7/8/9", NurseryGroupData.UpdateNurseryGroupLocation(Ticket, FarmGuid, "N1", BrooderGroupData.BARN_USAGE_GROWER_FINISHER, 7, 8, 9, 25m, today));
 			Assert.Equal((short)98, GrowerGroupData.RetrieveGrowerGroupByName(Ticket, FarmGuid, "N1").InitialCount);
-			NurseryGroupData.UpdateNurseryGroup(Ticket, FarmGuid, n2.NurseryGroupID, 0, 0, 1, 49, 30m, today, Destination.Market);
+			NurseryGroupData.UpdateNurseryGroup(Ticket, FarmGuid, n2.NurseryGroupID, 0, 0, 1, 49, 30m, today, Destination.Disposal);
 			GroupSummary shipped = NurseryGroupData.RetrieveNurseryGroupShippingSummary(Ticket, FarmGuid, today);
 			Assert.Equal((147m, 147m, 147m), (shipped.DisbursedThisWeek, shipped.DisbursedThisMonth, shipped.DisbursedThisYear));
 			Assert.Equal(3, NurseryGroupData.RetrieveReport_NurseryGroups(Ticket, FarmGuid, today, today).Count);
@@ -55,7 +55,7 @@ namespace Farm.Tests
 			Assert.Equal(98.333m, GrowerGroupData.RetrieveReport_SurvivalRate_Grower(Ticket, FarmGuid, today, today, PeriodType.Weekly).Last());
 			Assert.Equal("brp://4/5/6", GrowerGroupData.UpdateGrowerGroupLocation(Ticket, FarmGuid, "G1", (byte)BarnUsageType.Finisher, 4, 5, 6, 80m, today));
 			Assert.Equal((short)58, FinisherGroupData.RetrieveFinisherGroupByName(Ticket, FarmGuid, "G1").InitialCount);
-			GrowerGroupData.UpdateGrowerGroup(Ticket, FarmGuid, g2.GrowerGroupID, 0, 0, 0, 40, 90m, today, Destination.Market);
+			GrowerGroupData.UpdateGrowerGroup(Ticket, FarmGuid, g2.GrowerGroupID, 0, 0, 0, 40, 90m, today, Destination.Delivered);
 			Assert.Equal("G2", GrowerGroupData.RetrieveReport_ShippedGrowerGroups(Ticket, FarmGuid, today, today).Single().Name);
 			GroupSummary sum = GrowerGroupData.RetrieveGrowerGroupSummary(Ticket, FarmGuid, today);
 			Assert.Equal((40m, 40m, 20, "Grower (20)"), (sum.ReceivedThisYear, sum.DisbursedThisYear, sum.Inventory, sum.Text));
@@ -73,7 +73,7 @@ namespace Farm.Tests
 			Assert.Equal(2, FinisherGroupData.RetrieveReport_FinisherGroups(Ticket, FarmGuid, today, today).Count);
 			Assert.Equal(98.039m, FinisherGroupData.RetrieveReport_SurvivalRate_Finisher(Ticket, FarmGuid, today, today, PeriodType.Weekly).Last());
 			Assert.Equal("brp://1/6/1", FinisherGroupData.UpdateFinisherGroupLocation(Ticket, FarmGuid, "F1", 6, 1, 6, 1, null, null));
-			FinisherGroupData.UpdateFinisherGroup(Ticket, FarmGuid, f2.FinisherGroupID, 0, 0, 0, 20, 120m, today, Destination.Unknown);
+			FinisherGroupData.UpdateFinisherGroup(Ticket, FarmGuid, f2.FinisherGroupID, 0, 0, 0, 20, 120m, today, Destination.Slaughter);
 			Assert.Equal("F1", FinisherGroupData.RetrieveFinisherGroupsForFarm(Ticket, FarmGuid).Single().Name);
 			Assert.Equal("F2", FinisherGroupData.RetrieveReport_ShippedFinisherGroups(Ticket, FarmGuid, today, today).Single().Name);
 			GroupSummary shipped = FinisherGroupData.RetrieveFinisherGroupShippingSummary(Ticket, FarmGuid, today);

@@ -143,7 +143,7 @@ namespace Farm.Swine
 
         /// <summary>
         /// Each checked group is closed on the work date with the pigs shipped and their average
-        /// weight, its destination the market.
+        /// weight, its destination Inventory (shipped off the farm), as the ship dialog ends a group.
         /// </summary>
         private void ShipGroupsToMarket(object sender, System.EventArgs e)
         {
@@ -168,21 +168,21 @@ namespace Farm.Swine
                         var group = (FarmWebSvc.FinisherGroup)dr.Tag;
                         updated = FWS.UpdateFinisherGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, group.FinisherGroupID,
                                                           group.SortedIn ?? 0, group.SortedOut ?? 0, group.Deaths ?? 0,
-                                                          shipped, weight, dtpWorkDate.Value.Date, Destination.Market);
+                                                          shipped, weight, dtpWorkDate.Value.Date, Destination.Inventory);
                     }
                     else if (dr.Tag is FarmWebSvc.GrowerGroup)
                     {
                         var group = (FarmWebSvc.GrowerGroup)dr.Tag;
                         updated = FWS.UpdateGrowerGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, group.GrowerGroupID,
                                                         group.SortedIn ?? 0, group.SortedOut ?? 0, group.Deaths ?? 0,
-                                                        shipped, weight, dtpWorkDate.Value.Date, Destination.Market);
+                                                        shipped, weight, dtpWorkDate.Value.Date, Destination.Inventory);
                     }
                     else
                     {
                         var group = (FarmWebSvc.NurseryGroup)dr.Tag;
                         updated = FWS.UpdateNurseryGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, group.NurseryGroupID,
                                                          group.SortedIn ?? 0, group.SortedOut ?? 0, group.Deaths ?? 0,
-                                                         shipped, weight, dtpWorkDate.Value.Date, Destination.Market);
+                                                         shipped, weight, dtpWorkDate.Value.Date, Destination.Inventory);
                     }
 
                     if (updated != null)
@@ -285,7 +285,7 @@ namespace Farm.Swine
 
         /// <summary>
         /// Lists the open groups of the chosen room (nursery, grower or finisher groups, as the barn
-        /// is used), each with the pigs left in it, all of them to ship by default.
+        /// is used), each with the pigs left in it, shipped when checked.
         /// </summary>
         private void PopulateGroupsInRoom()
         {

@@ -74,7 +74,7 @@ namespace Farm.Tests.Reports
 			Fws.UpdateGrowerDirtyRow(t, h, Fws.CreateGrowerGroup(t, h, "GA0", "", 80, 50m, new DateTime(2024, 1, 8)).GrowerGroupID, 0, 0, 2);
 			Fws.UpdateFinisherDirtyRow(t, h, Fws.CreateFinisherGroup(t, h, "FA2", "", 90, 120m, new DateTime(2024, 3, 20)).FinisherGroupID, 0, 0, 3);
 			long f = Fws.CreateFinisherGroup(t, h, "FA1", "", 200, 120m, new DateTime(2024, 1, 10)).FinisherGroupID;
-			Fws.UpdateFinisherGroup(t, h, f, 0, 0, 10, 190, 275m, new DateTime(2024, 3, 25), Destination.Market);
+			Fws.UpdateFinisherGroup(t, h, f, 0, 0, 10, 190, 275m, new DateTime(2024, 3, 25), Destination.Inventory);
 			Fws.UpdateNurseryDirtyRow(t, w, Fws.CreateNurseryGroup(t, w, "NB1", "", 50, 12m, new DateTime(2024, 2, 5)).NurseryGroupID, 0, 0, 1);
 			Fws.UpdateGrowerDirtyRow(t, w, Fws.CreateGrowerGroup(t, w, "GB1", "", 80, 50m, new DateTime(2024, 1, 8)).GrowerGroupID, 0, 0, 4);
 			Fws.UpdateFinisherDirtyRow(t, w, Fws.CreateFinisherGroup(t, w, "FB1", "", 100, 120m, new DateTime(2024, 3, 1)).FinisherGroupID, 0, 0, 2);

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using Farm.Swine;
 using Farm.Swine.Reports;
 using FarmWebSvc;
 using Xunit;
@@ -21,45 +22,59 @@ namespace Farm.Tests.Swine
 			SwineUi.Get<DateTimePicker>(form, "dtpFrom").Value = DateTime.Today.AddDays(-7);
 		}
 
+		// Groups shipped with the To Market worksheet and with the ship dialog (given its group as the daily
+		// sheets give it) are listed with their pigs and weights by the shipped pigs report of their stage; a
+		// nursery group moved on with To Grower is listed by none.
 		[Fact]
-		public void FeederPigsShippedListsTheShippedNurseryGroupsWithTotals()
+		public void PigsShippedReportsListTheGroupsShippedFromEachStage()
 		{
 			var a = new SwineFarm();
 			Guid t = a.T, f = a.F;
-			Room room = a.BarnWithRoom("Nursery 1", BarnUsage.Nursery);
-			foreach (var g in new[] { Tuple.Create("NG-1", (short)100, 50m), Tuple.Create("NG-2", (short)300, 60m) })
-			{
-				NurseryGroup group = a.Fws.CreateNurseryGroup(t, f, g.Item1, SwineFarm.Location(room), g.Item2, 12m, DateTime.Today.AddDays(-50));
-				a.Fws.UpdateNurseryGroup(t, f, group.NurseryGroupID, 0, 0, 0, g.Item2, g.Item3, DateTime.Today.AddDays(-1), Destination.Market);
-			}
+			DateTime start = DateTime.Today.AddDays(-60);
+			Room nursery = a.BarnWithRoom("Nursery 1", BarnUsage.Nursery), finisher = a.BarnWithRoom("Finisher 1", BarnUsage.Finisher);
+			a.Fws.CreateNurseryGroup(t, f, "NG-1", SwineFarm.Location(nursery), 100, 12m, start);
+			NurseryGroup ng2 = a.Fws.CreateNurseryGroup(t, f, "NG-2", SwineFarm.Location(nursery), 300, 12m, start);
+			a.Fws.CreateNurseryGroup(t, f, "NG-3", SwineFarm.Location(nursery), 80, 12m, start);
+			GrowerGroup gg1 = a.Fws.CreateGrowerGroup(t, f, "GG-1", SwineFarm.Location(a.BarnWithRoom("Grower 1", BarnUsage.Grower)), 196, 50m, start);
+			a.Fws.CreateFinisherGroup(t, f, "FG-1", SwineFarm.Location(finisher), 190, 180m, start);
+			FinisherGroup fg2 = a.Fws.CreateFinisherGroup(t, f, "FG-2", SwineFarm.Location(finisher), 145, 180m, start);
 			SwineUi.Run(() =>
 			{
-				var form = SwineUi.Open(new frmReport_FeederPigsShipped(), a);
-				ShowLastWeek(form);
+				var toMarket = SwineUi.Open(new wkshtToMarket { CurrentFarm = a.Farm }, a);
+				foreach (var (barn, group, weight) in new[] { ("Nursery 1", "NG-1", 50m), ("Finisher 1", "FG-1", 275m) })
+				{
+					var barns = SwineUi.Get<ComboBox>(toMarket, "cboBarn");
+					barns.SelectedIndex = barns.Items.Cast<Barn>().ToList().FindIndex(b => b.BarnName == barn);
+					DataGridViewRow row = Rows(toMarket, "dgvDetails").Single(r => (string)r.Cells["colGroupName"].Value == group);
+					row.Cells["colShip"].Value = true;
+					row.Cells["colWeightInPounds"].Value = weight;
+					SwineUi.Raise(toMarket, "ShipGroupsToMarket");
+				}
+				foreach (var (dialog, weight) in new[] {
+					(new Farm.Swine.Dialogs.dlgShipGroups { TheSourceNurseryGroup = ng2, TheSourceNurseryGroups = new[] { ng2 }.ToList() }, 60m),
+					(new Farm.Swine.Dialogs.dlgShipGroups { TheSourceGrowerGroup = gg1, TheSourceGrowerGroups = new[] { gg1 }.ToList() }, 180m),
+					(new Farm.Swine.Dialogs.dlgShipGroups { TheSourceFinisherGroup = fg2, TheSourceFinisherGroups = new[] { fg2 }.ToList() }, 280m) })
+				{
+					SwineUi.Get<NumericUpDown>(SwineUi.Dialog(dialog, a, toMarket), "nudAvgWeight").Value = weight;
+					SwineUi.Raise(dialog, "cmdOK_Click");
+				}
+				var toGrower = SwineUi.Open(new wkshtToGrower { CurrentFarm = a.Farm }, a);
+				Rows(toGrower, "dgvDetails").Single().Cells["colMove"].Value = true;
+				SwineUi.Raise(toGrower, "MoveGroupsToGrower");
+				Assert.Equal("NG-3", a.Fws.RetrieveGrowerGroupByName(t, f, "NG-3").Name);
 
-				Assert.Equal(new[] { "NG-1", "NG-2" }, Rows(form, "dgvRates").Select(r => (string)r.Cells["colName"].Value));
-				Assert.Equal("400", SwineUi.Get<Label>(form, "lblTotalPigsData").Text);
-				Assert.Equal(57.5m, decimal.Parse(SwineUi.Get<Label>(form, "lblAvgWeightData").Text));
+				Form form = null;
+				foreach (var (report, names, total, average) in new (frmReport_PigsShipped, string[], string, decimal)[] {
+					(new frmReport_FeederPigsShipped(), new[] { "NG-1", "NG-2" }, "400", 57.5m),
+					(new frmReport_GrowerPigsShipped(), new[] { "GG-1" }, "196", 180m),
+					(new frmReport_FinishedPigsShipped(), new[] { "FG-1", "FG-2" }, "335", 277.16m) })
+				{
+					ShowLastWeek(form = SwineUi.Open(report, a));
+					Assert.Equal(names, Rows(form, "dgvRates").Select(r => (string)r.Cells["colName"].Value));
+					Assert.Equal(total, SwineUi.Get<Label>(form, "lblTotalPigsData").Text);
+					Assert.Equal(average, decimal.Parse(SwineUi.Get<Label>(form, "lblAvgWeightData").Text));
+				}
 				Assert.Equal("1 page", SwineUi.Preview(form, "smPrint_Click"));
-			});
-		}
-
-		[Fact]
-		public void GrowerPigsShippedListsTheShippedGrowerGroups()
-		{
-			var a = new SwineFarm();
-			Guid t = a.T, f = a.F;
-			Room room = a.BarnWithRoom("Grower 1", BarnUsage.Grower);
-			GrowerGroup group = a.Fws.CreateGrowerGroup(t, f, "GG-1", SwineFarm.Location(room), 200, 50m, DateTime.Today.AddDays(-60));
-			a.Fws.UpdateGrowerGroup(t, f, group.GrowerGroupID, 0, 0, 4, 196, 180m, DateTime.Today.AddDays(-2), Destination.Market);
-			SwineUi.Run(() =>
-			{
-				var form = SwineUi.Open(new frmReport_GrowerPigsShipped(), a);
-				ShowLastWeek(form);
-
-				DataGridViewRow row = Rows(form, "dgvRates").Single();
-				Assert.Equal("GG-1", row.Cells["colName"].Value);
-				Assert.Equal("196", SwineUi.Get<Label>(form, "lblTotalPigsData").Text);
 			});
 		}
 

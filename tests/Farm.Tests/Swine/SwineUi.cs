@@ -77,6 +77,20 @@ namespace Farm.Tests.Swine
 			return form;
 		}
 
+		// The daily sheets hand their groups to the group dialogs from grid columns whose names are hidden
+		// strings (j.du, Hex2Str), so each dialog is given the group as a sheet builds it, with the sheet as
+		// its owner.
+		public static T Dialog<T>(T dialog, SwineFarm a, Form sheet) where T : SwineFormBase
+		{
+			dialog.FWS = a.Fws;
+			dialog.Ticket = a.Ticket;
+			dialog.ThisUser = a.User;
+			dialog.Owner = sheet;
+			dialog.Show();
+			Application.DoEvents();
+			return dialog;
+		}
+
 		public static T Get<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
 		// Runs a private handler (of the form's class or of a class it derives from) as its control's event would.

@@ -120,20 +120,6 @@ namespace Farm.Tests.Swine
 		// control is found by its field.
 		static T Field<T>(Form form, string field) => (T)form.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
 
-		// The grower-finisher daily sheet hands its groups to these dialogs from grid columns whose names
-		// are hidden strings (j.du), so each dialog is given the group as that sheet builds it, with the
-		// sheet as its owner.
-		static T Dialog<T>(T dialog, SwineFarm a, Form sheet) where T : SwineFormBase
-		{
-			dialog.FWS = a.Fws;
-			dialog.Ticket = a.Ticket;
-			dialog.ThisUser = a.User;
-			dialog.Owner = sheet;
-			dialog.Show();
-			Application.DoEvents();
-			return dialog;
-		}
-
 		[Fact]
 		public void GrowerGroupsSplitMovedCombinedAndShipped()
 		{
@@ -151,7 +137,7 @@ namespace Farm.Tests.Swine
 				var sheet = Open(new wkshtGrowerFinisherDaily(), a);
 				Assert.Equal(200, Field<NumericUpDown>(sheet, "nudTotalHead").Value);
 
-				var split = Dialog(new dlgGroupSplit { TheGrowerGroup = group("GG-1"), ExistingGroupNames = new[] { "GG-1", "GG-2" }.ToList() }, a, sheet);
+				var split = SwineUi.Dialog(new dlgGroupSplit { TheGrowerGroup = group("GG-1"), ExistingGroupNames = new[] { "GG-1", "GG-2" }.ToList() }, a, sheet);
 				SwineUi.Get<CheckBox>(split, "cbMultiNumber").Checked = true;
 				SwineUi.Get<NumericUpDown>(split, "nudMembers").Value = 50;
 				SwineUi.Raise(split, "btnGo_Click");
@@ -160,23 +146,23 @@ namespace Farm.Tests.Swine
 				Assert.True(groups.Length > 2);
 				Assert.Equal(200, groups.Sum(g => g.InitialCount + (g.SortedIn ?? 0) - (g.SortedOut ?? 0)));
 
-				var move = Dialog(new dlgMoveGroups { TheSourceGrowerGroup = group("GG-2"), GroupNames = new string[0] }, a, sheet);
+				var move = SwineUi.Dialog(new dlgMoveGroups { TheSourceGrowerGroup = group("GG-2"), GroupNames = new string[0] }, a, sheet);
 				SwineUi.Raise(move, "OnOkay");
 				Assert.Equal(DialogResult.None, move.DialogResult); // no group named: nothing moved
-				move = Dialog(new dlgMoveGroups { TheSourceGrowerGroup = group("GG-2"), GroupNames = new[] { "GG-2" } }, a, sheet);
+				move = SwineUi.Dialog(new dlgMoveGroups { TheSourceGrowerGroup = group("GG-2"), GroupNames = new[] { "GG-2" } }, a, sheet);
 				SwineUi.Get<ComboBox>(move, "destination_barnCB").SelectedIndex = SwineUi.Get<ComboBox>(move, "destination_barnCB").Items.Cast<Barn>().ToList().FindIndex(b => b.BarnID == other.BarnID);
 				SwineUi.Raise(move, "OnOkay");
 				Assert.Equal("GG-2", a.Fws.RetrieveGrowerGroupsForRoom(a.T, a.F, SwineFarm.Location(other)).Single().Name);
 
 				GrowerGroup source = counted(groups.First(g => g.Name != "GG-1" && g.Name != "GG-2"));
 				short? moved = source.EndingCount;
-				var combine = Dialog(new dlgCombineGroups { TheSourceGrowerGroup = source, TheDestGrowerGroup = group("GG-1") }, a, sheet);
+				var combine = SwineUi.Dialog(new dlgCombineGroups { TheSourceGrowerGroup = source, TheDestGrowerGroup = group("GG-1") }, a, sheet);
 				SwineUi.Raise(combine, "npbOK_Click");
 				Assert.Null(a.Fws.RetrieveGrowerGroupByName(a.T, a.F, source.Name)); // closed
 				Assert.Equal(moved, group("GG-1").SortedIn);
 
 				GrowerGroup[] left = a.Fws.RetrieveGrowerGroupsForRoom(a.T, a.F, here);
-				var ship = Dialog(new dlgShipGroups { TheSourceGrowerGroup = left[0], TheSourceGrowerGroups = left.ToList() }, a, sheet);
+				var ship = SwineUi.Dialog(new dlgShipGroups { TheSourceGrowerGroup = left[0], TheSourceGrowerGroups = left.ToList() }, a, sheet);
 				SwineUi.Raise(ship, "cmdOK_Click");
 				Assert.Equal(left.Length, a.Fws.RetrieveReport_ShippedGrowerGroups(a.T, a.F, DateTime.Today, DateTime.Today).Length);
 			});

@@ -244,7 +244,7 @@ namespace Farm.Data
                     LoginTicket loginTicket = context.LoginTickets.Where((t) => t.TicketUniqueID == ticketGuid).First();
 
                     return (from gg in context.GrowerGroups
-                            where gg.FarmUniqueID == farmUniqueID && gg.EndingCount > 0 && gg.Destination == (int)Destination.Market && gg.EndingDate >= dtFrom.Date && gg.EndingDate <= dtTo.Date
+                            where gg.FarmUniqueID == farmUniqueID && gg.EndingCount > 0 && gg.Destination == (int)Destination.Delivered && gg.EndingDate >= dtFrom.Date && gg.EndingDate <= dtTo.Date
                             orderby gg.GrowerGroupID
                             select gg).ToList();
                 }
@@ -381,7 +381,7 @@ namespace Farm.Data
                         growerGroup.EndingCount = (short)0;
                         growerGroup.EndingAverageWeight = 0;
                         growerGroup.EndingDate = DateTime.Today;
-                        growerGroup.Destination = (int)Destination.Market;
+                        growerGroup.Destination = (int)Destination.Delivered;
                         growerGroup.DeletedDate = DateTime.Today;
                     }
                     growerGroup.SortedIn = sortedIn;
@@ -540,7 +540,7 @@ namespace Farm.Data
                         growerGroup.EndingCount = (short)0;
                         growerGroup.EndingAverageWeight = 0;
                         growerGroup.EndingDate = DateTime.Today;
-                        growerGroup.Destination = (int)Destination.Market;
+                        growerGroup.Destination = (int)Destination.Delivered;
                         growerGroup.DeletedDate = dt.Date;
                         context.SubmitChanges();
                         return true;
@@ -591,7 +591,7 @@ namespace Farm.Data
                     LoginTicket loginTicket = context.LoginTickets.Where((t) => t.TicketUniqueID == ticketGuid).First();
 
                     return (from gg in context.GrowerGroups
-                            where gg.FarmUniqueID == farmUniqueID && gg.EndingCount > 0 && gg.EndingDate.Value.Year == year && (gg.Destination == (int)Destination.Market || gg.Destination == (int)Destination.Market)
+                            where gg.FarmUniqueID == farmUniqueID && gg.EndingCount > 0 && gg.EndingDate.Value.Year == year && (gg.Destination == (int)Destination.Delivered || gg.Destination == (int)Destination.Sold)
                             orderby gg.GrowerGroupID
                             select gg).ToList();
                 }

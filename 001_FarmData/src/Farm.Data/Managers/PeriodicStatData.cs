@@ -551,7 +551,7 @@ namespace Farm.Data
                     FinisherGroup[] finisherGroups = (from fg in dc.FinisherGroups
                                                       where fg.FarmUniqueID == farmUniqueID
                                                           && fg.EndingDate >= dtPeriodBegin && fg.EndingDate <= dtPeriodEnd
-                                                          && fg.Destination == (int)Destination.Market
+                                                          && fg.Destination == (int)Destination.Slaughter
                                                           && fg.DeletedDate == null
                                                       select fg).ToArray();
 

@@ -515,7 +515,7 @@ namespace Farm.Data
                                                                    ng.EndingCount > 0 &&
                                                                    ng.EndingDate >= dtFrom.Date &&
                                                                    ng.EndingDate <= dtTo.Date &&
-                                                                   ng.Destination == (byte)Destination.Market &&
+                                                                   ng.Destination == (byte)Destination.Disposal &&
                                                                    ng.DeletedDate == null)
                                         .OrderBy(ng => ng.NurseryGroupID).ToList();
 
@@ -998,7 +998,7 @@ namespace Farm.Data
           return ctx.NurseryGroups.Where(ng => ng.FarmUniqueID == farmUniqueID &&
                                                 ng.EndingCount > 0 &&
                                                (ng.EndingDate.Value.Year == year) &&
-                                               (ng.Destination == (byte)Destination.Market ||
+                                               (ng.Destination == (byte)Destination.Disposal ||
                                                 ng.Destination == (byte)Destination.Grower ||
                                                 ng.Destination == (byte)Destination.Finisher) &&
                                                 ng.DeletedDate == null)

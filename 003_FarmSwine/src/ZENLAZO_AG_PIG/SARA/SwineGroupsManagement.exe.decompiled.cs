@@ -268,7 +268,7 @@ namespace Farm.Swine.Dialogs
 						short? numberOfPigs = (short)(nurseryGroup.InitialCount + sortedIn - (sortedOut + deaths));
 						// A null reply counts as failure and becomes an ApplicationException,
 						// which the catch below turns into an Abort result.
-						if (FWS.UpdateNurseryGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, nurseryGroup.NurseryGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Market) == null)
+						if (FWS.UpdateNurseryGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, nurseryGroup.NurseryGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Inventory) == null)
 						{
 							throw new ApplicationException("Error shipping nursery group " + nurseryGroup.Name + ".  Update failed.");
 						}
@@ -281,7 +281,7 @@ namespace Farm.Swine.Dialogs
 						short sortedOut = growerGroup.SortedOut ?? 0;
 						short deaths = growerGroup.Deaths ?? 0;
 						short? numberOfPigs = (short)(growerGroup.InitialCount + sortedIn - (sortedOut + deaths));
-						if (FWS.UpdateGrowerGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, growerGroup.GrowerGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Market) == null)
+						if (FWS.UpdateGrowerGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, growerGroup.GrowerGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Inventory) == null)
 						{
 							throw new ApplicationException("Error shipping grower group " + growerGroup.Name + ".  Update failed.");
 						}
@@ -294,7 +294,7 @@ namespace Farm.Swine.Dialogs
 						short sortedOut = finisherGroup.SortedOut ?? 0;
 						short deaths = finisherGroup.Deaths ?? 0;
 						short? numberOfPigs = (short)(finisherGroup.InitialCount + sortedIn - (sortedOut + deaths));
-						if (FWS.UpdateFinisherGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, finisherGroup.FinisherGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Market) == null)
+						if (FWS.UpdateFinisherGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, finisherGroup.FinisherGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Inventory) == null)
 						{
 							throw new ApplicationException("Error shipping finisher group " + finisherGroup.Name + ".  Update failed.");
 						}
