@@ -40,9 +40,14 @@ namespace Farm.SqlServerStandIn
 			}
 		}
 
+		// SQLite gives text back up to its first NUL character, so a string is bound the same way: a row's text is
+		// then written, read and compared alike (LINQ to SQL checks a row it updates with the values it read).
 		void Rewrite()
 		{
 			inner.CommandText = TSqlRewriter.Rewrite(CommandText);
+			foreach (SqliteParameter p in inner.Parameters)
+				if (p.Value is string text && text.IndexOf('\0') >= 0)
+					p.Value = text.Substring(0, text.IndexOf('\0'));
 		}
 
 		public override void Cancel()

@@ -41,5 +41,23 @@ namespace Farm.Tests
 			Assert.Null(UserData.RetrieveUser("hand"));
 			Assert.Equal("manager", UserData.RetrieveAllUsers(Ticket).Single().UserName);
 		}
+
+		// Users.Hash keeps the SHA-256 bytes as text, which for about one password in eight holds a zero
+		// character; such a user's row, once read, is updated and deleted like any other.
+		[Fact]
+		public void UserWhoseHashHoldsAZeroCharacterIsUpdatedAndDeleted()
+		{
+			string[] secrets = Enumerable.Range(0, 1000).Select(i => CorporateData.EncryptString("pass" + i)).Where(s => CorporateData.ComputeHash(s).Contains('\0')).Take(2).ToArray();
+			Guid hand = UserData.CreateUser(Ticket, "hand", secrets[0], FarmGuid, Corp, UserType.FarmReadOnly, "h@farm.example", "Hand");
+
+			Assert.True(UserData.LockoutUser(hand, 42));
+			Assert.InRange(UserData.LockoutTimeRemaining(hand), 59, 60);
+			UserData.UpdateUserType(Ticket, UserData.RetrieveUser(hand).UserID, UserType.FarmManager);
+			Assert.Equal((short)UserType.FarmManager, UserData.RetrieveUser(hand).UserType);
+			UserData.UpdatePassword(Ticket, "hand", secrets[0], secrets[1], false);
+			Assert.Equal(hand, UserData.RetrieveUser(Ticket, "hand", secrets[1]).UserUniqueID);
+			Assert.True(UserData.DeleteUser(Ticket, "hand", secrets[1], DateTime.Today));
+			Assert.Null(UserData.RetrieveUser("hand"));
+		}
 	}
 }

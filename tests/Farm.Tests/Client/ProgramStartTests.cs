@@ -182,20 +182,33 @@ namespace Farm.Tests.Client
 			Assert.True(a.Fws.CheckUndeliveredMessagesForUser(a.T, me));
 		}
 
+		// A user whose password's hash (Users.Hash) holds a zero character, as about one in eight does, signs in
+		// and changes the password from the main window's Change Password.
 		[Fact]
 		public void PasswordIsChanged()
 		{
 			var a = new SwineFarm();
+			string name = a.User.UserName + "p";
+			string password = Enumerable.Range(0, 1000).Select(i => "Sow-Barn-" + i + "x").First(p => Farm.Data.CorporateData.ComputeHash(a.Fws.EncryptString(p)).Contains('\0'));
+			a.Fws.CreateUser(Guid.Empty, name, a.Fws.EncryptString(password), a.F, a.Corp.CorpUniqueID, UserType.UnValidated, name + "@mail.example", "Cy Ray");
 			Ui.Run(() =>
 			{
-				var form = Ui.Open<frmChangePassword>(new frmChangePassword(), a);
-				Ui.Set(form, "txtOldPassword", "Sow-Barn-2024x");
-				Ui.Set(form, "txtNewPassword", "New-Pass-2025y");
-				Ui.Set(form, "txtConfirmPassword", "New-Pass-2025y");
-				Ui.Click(form, "btnOk");
-				Assert.Equal(DialogResult.OK, form.DialogResult);
+				frmFarmLogin login = StartProgram(out FarmEntryScreen main);
+				SignIn(login, name, password);
+				Assert.True(login.IsDisposed);
+				using (new Modals().Answer<frmChangePassword>(form =>
+				{
+					Ui.Set(form, "txtOldPassword", password);
+					Ui.Set(form, "txtNewPassword", "New-Pass-2025y");
+					Ui.Set(form, "txtConfirmPassword", "New-Pass-2025y");
+					Ui.Click(form, "btnOk");
+					if (form.DialogResult != DialogResult.OK) form.Close();
+				}))
+				{
+					Ui.Raise(main, "changePasswordToolStripMenuItem_Click");
+				}
 			});
-			Assert.Equal(a.Fws.EncryptString("New-Pass-2025y"), a.Fws.RetrieveUserByUserName(a.User.UserName).Password);
+			Assert.Equal(a.Fws.EncryptString("New-Pass-2025y"), a.Fws.RetrieveUserByUserName(name).Password);
 		}
 
 		[Fact]
