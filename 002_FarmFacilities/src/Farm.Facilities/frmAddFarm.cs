@@ -88,8 +88,9 @@ namespace Farm.Facilities
                   return;
               }
 
-              // The mailing street, city, state and zip are joined with spaces into one string.
-              var mailAddress = string.Format("{0} {1} {2} {3}", tbRegion.Text, tbCity.Text, tbState.Text, tbPostalCode.Text);
+              // The mailing street, city, state and zip are joined as "street, city, state zip", as frmNewCoFarm and
+              // Edit Farm write a farm's address.
+              var mailAddress = string.Format("{0}, {1}, {2} {3}", tbRegion.Text, tbCity.Text, tbState.Text, tbPostalCode.Text);
               // Any string over 100 characters is cut to its first 99.
               if (mailAddress.Length > 100)
               {

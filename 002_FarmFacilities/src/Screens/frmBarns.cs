@@ -97,6 +97,8 @@ namespace Farm.Facilities
 					int i = dgvBarns.Rows.Add(barn.BarnName, UsageNames[barn.BarnUsage], TypeNames[barn.BarnType], barn.BarnLength, barn.BarnWidth, barn.BarnComments);
 					dgvBarns.Rows[i].Tag = barn;
 				}
+				// SelectionChanged came while the rows were reloaded, before their tags: the fields now show the highlighted row.
+				dgvBarns_SelectionChanged(dgvBarns, EventArgs.Empty);
 			}
 			finally
 			{

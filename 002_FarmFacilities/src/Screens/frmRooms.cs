@@ -127,6 +127,8 @@ namespace Farm.Facilities
 					int i = dgvRooms.Rows.Add(room.RoomName, TypeNames[room.RoomType], OrientationNames[room.RoomOrientation], room.RoomLength, room.RoomWidth, room.RoomComments);
 					dgvRooms.Rows[i].Tag = room;
 				}
+				// SelectionChanged came while the rows were reloaded, before their tags: the fields now show the highlighted row.
+				dgvRooms_SelectionChanged(dgvRooms, EventArgs.Empty);
 			}
 			finally
 			{

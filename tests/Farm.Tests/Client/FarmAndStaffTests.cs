@@ -83,9 +83,17 @@ namespace Farm.Tests.Client
 					Assert.Equal(name == "" ? "Need a Farm Name" : "Created", Ui.Get<StatusStrip>(form, "statusStrip1").Items[0].Text);
 					form.Close();
 				}
+				// Edit Farm opens an added farm with its street and postal code, and saving it keeps its address.
+				var edit = MainWindow.Open<frmFarm>(main, "changeFarmNameToolStripMenuItem");
+				ComboBox list = Ui.Get<ComboBox>(edit, "cboFarmList");
+				list.SelectedItem = list.Items.Cast<FarmWebSvc.Farm>().Single(f => f.FarmName == "East farm");
+				Func<string, string> field = f => ((TextBox)typeof(frmFarm).GetField(f, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(edit)).Text;
+				Assert.Equal(("4 Farm Rd", "50010"), (field("txt_FarmAddress"), field("txt_Postal")));
+				Ui.Click(edit, "btnSave");
 			});
 			FarmWebSvc.Farm[] farms = a.Fws.RetrieveAllFarms(a.T, a.Corp.CorpUniqueID);
 			Assert.Equal(new[] { "East farm", a.Farm.FarmName, "West farm" }, farms.Select(f => f.FarmName).OrderBy(n => n));
+			Assert.All(farms.Where(f => f.FarmName != a.Farm.FarmName), f => Assert.Equal("4 Farm Rd, Ames, IA 50010", f.FarmAddress));
 			Assert.Equal(2, a.Fws.RetrieveAllFarmsForRegion(a.T, a.Corp.CorpUniqueID, region.RegionID).Length);
 		}
 

@@ -114,19 +114,26 @@ namespace Farm.Tests.Client
 			Ui.Run(() =>
 			{
 				var form = Ui.Open<frmBarns>(new frmBarns(a.Fws, a.Farm, a.Ticket, a.User), a);
-				Ui.Set(form, "txtBarnName", "Barn A");
-				Ui.Get<ComboBox>(form, "cboUsage").SelectedIndex = (int)BarnUsage.Farrowing;
-				Ui.Click(form, "btnAdd");
-				Barn barn = a.Fws.RetrieveAllBarns(a.T, a.F).Single();
-				Assert.Equal(("Barn A", (byte)BarnUsage.Farrowing), (barn.BarnName, barn.BarnUsage));
-
-				Ui.Set(form, "txtBarnName", "Barn B");
+				foreach (var (name, usage) in new[] { ("Barn B", BarnUsage.Farrowing), ("Barn A", BarnUsage.Nursery) })
+				{
+					Ui.Set(form, "txtBarnName", name);
+					Ui.Get<ComboBox>(form, "cboUsage").SelectedIndex = (int)usage;
+					Ui.Click(form, "btnAdd");
+				}
+				// the list reloads with Barn A, the first by name, highlighted, and the fields show it
+				Assert.Equal(("Barn A", (int)BarnUsage.Nursery), (Ui.Get<TextBox>(form, "txtBarnName").Text, Ui.Get<ComboBox>(form, "cboUsage").SelectedIndex));
+				Ui.Set(form, "txtComments", "east side");
 				Ui.Click(form, "btnSave");
-				Assert.Equal("Barn B", a.Fws.RetrieveAllBarns(a.T, a.F).Single().BarnName);
+				Assert.Equal(new[] { ("Barn A", (byte)BarnUsage.Nursery, "east side"), ("Barn B", (byte)BarnUsage.Farrowing, "") },
+					a.Fws.RetrieveAllBarns(a.T, a.F).Select(b => (b.BarnName, b.BarnUsage, b.BarnComments)));
+
+				Ui.Set(form, "txtBarnName", "Barn C");
+				Ui.Click(form, "btnSave");
+				Assert.Equal(new[] { "Barn B", "Barn C" }, a.Fws.RetrieveAllBarns(a.T, a.F).Select(b => b.BarnName));
 
 				Ui.Click(form, "btnDelete");
 				Ui.Pump(() => Ui.Status(form).Contains("deleted"));
-				Assert.Empty(a.Fws.RetrieveAllBarns(a.T, a.F));
+				Assert.Equal("Barn C", a.Fws.RetrieveAllBarns(a.T, a.F).Single().BarnName);
 			});
 		}
 
@@ -138,11 +145,13 @@ namespace Farm.Tests.Client
 			Ui.Run(() =>
 			{
 				var form = Ui.Open<frmRooms>(new frmRooms(), a);
-				Ui.Set(form, "txtRoomName", "Room 2");
+				Ui.Set(form, "txtRoomName", "A Room 2");
 				Ui.Get<ComboBox>(form, "cboType").SelectedIndex = (int)RoomType.Crates;
 				Ui.Click(form, "btnAdd");
+				// the list reloads with the new room, the first by name, highlighted, and the fields show it
+				Assert.Equal(("A Room 2", (int)RoomType.Crates), (Ui.Get<TextBox>(form, "txtRoomName").Text, Ui.Get<ComboBox>(form, "cboType").SelectedIndex));
 			});
-			Room room = a.Fws.RetrieveAllRoomsForABarn(a.T, a.F, existing.BarnID).Single(r => r.RoomName == "Room 2");
+			Room room = a.Fws.RetrieveAllRoomsForABarn(a.T, a.F, existing.BarnID).Single(r => r.RoomName == "A Room 2");
 			Assert.Equal((byte)RoomType.Crates, room.RoomType);
 		}
 

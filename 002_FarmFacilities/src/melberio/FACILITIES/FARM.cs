@@ -119,8 +119,8 @@ namespace Farm.Facilities
 		      }
 
 
-		      // TrimEnd removes whitespace only, so the trailing comma stays.
-		      txt_Province.Text = sb.ToString().TrimEnd();
+		      // The trailing comma goes, so Save (which puts its own after the province) keeps the address.
+		      txt_Province.Text = sb.ToString().TrimEnd(',');
 
 		     
 
