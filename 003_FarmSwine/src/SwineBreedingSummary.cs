@@ -638,10 +638,9 @@ namespace Farm.Swine
                         long littersowid = this.m_AllSows.Where(o => o.BreederNumber == row.Cells["SwineID"]
                             .Value.ToString()).First().BreederID;
 
-                        // An empty or null age range converts to 0, which is stored as 100. A
-                        // value like "party" does not convert, so the row goes to the catch and is
-                        // skipped.
-                        byte age_range = Convert.ToByte(row.Cells["ListLocation"].Value);
+                        // An empty or null age range, or the "party" that a blank age becomes,
+                        // converts to 0, which is stored as 100.
+                        byte.TryParse(Convert.ToString(row.Cells["ListLocation"].Value), out byte age_range);
                         if (age_range == 0)
                         {
                             age_range = 100;
@@ -1074,8 +1073,8 @@ namespace Farm.Swine
                     finally { Cursor.Current = Cursors.Default; }
                 }
 
-                // Every drop from a list sets the age range to "party". Save cannot convert that
-                // text to a number.
+                // Every drop from a list sets the age range to "party", which Save takes as a
+                // blank age.
                 this.dgvMain.Rows[this.dgvMain.HitTest(cp.X, cp.Y).RowIndex].Cells["ListLocation"].Value = "party";
                 // The drag state is cleared so a later grid-to-grid drag is not mistaken for a
                 // list drop.

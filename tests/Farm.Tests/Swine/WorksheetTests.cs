@@ -27,16 +27,28 @@ namespace Farm.Tests.Swine
 			var seed = new BreederSeed();
 			seed.Add(a, BreederGender.Male, "B-1", BreederStatus.Adtive, string.Empty);
 			seed.Add(a, BreederGender.Male, "B-2", BreederStatus.Adtive, string.Empty);
+			a.Fws.CreatePen(a.T, a.F, "P1", a.BarnWithRoom("Boar barn", BarnUsage.Breeding).RoomID, 0, 8, 6, string.Empty);
 			SwineUi.Run(() =>
 			{
 				var form = Open(new frmBoar(), a);
 				var boars = SwineUi.Get<ComboBox>(form, "cbxBoarNumber");
 				Assert.Equal(new[] { "B-1", "B-2" }, boars.Items.Cast<Breeder>().Select(b => b.BreederNumber).OrderBy(n => n));
 				boars.SelectedItem = boars.Items.Cast<Breeder>().Single(b => b.BreederNumber == "B-2");
+				Assert.Equal(new[] { "Active", "Yorkshire", "Boar barn", "Boar barn R1", "P1" }, new[] { "cbxStatus", "cbxBreed", "cbxBarn", "cbxRoom", "cbxPen" }.Select(n => SwineUi.Get<ComboBox>(form, n)).Select(c => c.GetItemText(c.SelectedItem)));
 				SwineUi.Get<TextBox>(form, "txtComment").Text = "good feet";
 				SwineUi.Raise(form, "cmdSave_Click");
 				Assert.Equal("good feet", a.Fws.RetrieveBreederByNumberAndGender(a.T, a.F, "B-2", BreederGender.Male).BreederComments);
+
+				// a boar deleted (his summary not printed) leaves the list
+				using (var no = new Timer { Interval = 100 })
+				{
+					no.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(box => box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "No").PerformClick());
+					no.Start();
+					SwineUi.Raise(form, "cmdDelete_Click");
+				}
+				Assert.Equal(new[] { "B-1" }, boars.Items.Cast<object>().Select(boars.GetItemText));
 			});
+			Assert.Equal("B-1", a.Fws.RetrieveBreeders(a.T, a.F, BreederGender.Male).Single().BreederNumber);
 		}
 
 		[Fact]
@@ -58,14 +70,17 @@ namespace Farm.Tests.Swine
 					var sheet = Open(new wkshtBreeding(), a);
 					var grid = SwineUi.Get<DataGridView>(sheet, "dgvMain");
 					Assert.Equal(new[] { "S-1", "S-2" }, SwineUi.Get<ListView>(sheet, "lvwFirstService").Items.Cast<ListViewItem>().Select(i => i.Text));
-					// a list type the sheet does not know is refused when the cell is left
-					grid.CurrentCell = grid.Rows[0].Cells["ListType"];
-					grid.BeginEdit(false);
-					grid.EditingControl.Text = "fourth";
-					grid.CurrentCell = grid.Rows[1].Cells["ListType"];
-					Application.DoEvents();
-					Assert.Contains(modals.Messages, m => m.StartsWith("Breeding worksheet only allows"));
-					grid.CancelEdit();
+					// an ear tag and a list type that the sheet does not know are refused when the cell is left
+					foreach (var (column, text, message) in new[] { ("SwineID", "S-9", "Unable to locate ear tag number [S-9]"), ("ListType", "fourth", "Breeding worksheet only allows") })
+					{
+						grid.CurrentCell = grid.Rows[0].Cells[column];
+						grid.BeginEdit(false);
+						grid.EditingControl.Text = text;
+						grid.CurrentCell = grid.Rows[1].Cells[column];
+						Application.DoEvents();
+						Assert.Contains(modals.Messages, m => m.StartsWith(message));
+						grid.CancelEdit();
+					}
 					for (int i = 0; i < 2; i++)
 					{
 						grid.Rows[i].Cells["SwineID"].Value = sows[i].BreederNumber;
@@ -244,20 +259,27 @@ namespace Farm.Tests.Swine
 					var sheet = Open(new wkshtFarrowingDaily(), a);
 					DataGridViewRow[] rows = SwineUi.Rows(sheet, "grdSowData");
 					Assert.Equal(new[] { "S-1", "S-2" }, rows.Select(r => (string)r.Cells["BreederNumber"].Value));
+					// each figure in one column, under the sheet's own header
+					Assert.Equal(new[] { "Sow#", "Unas", "Born", "Died", "Stln", "Body", "Cull", "Weaned", "Notes", "BW (lbs.)", "LitterBirthDate" },
+						SwineUi.Get<DataGridView>(sheet, "grdSowData").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
 					// more pigs culled than the row holds is refused
-					rows[0].Cells["Piglets_Culled"].Value = 5;
+					rows[0].Cells["Piglets_Culled"].Value = (byte)5;
 					Assert.Contains(modals.Messages, m => m.StartsWith("The created row has negative pigs"));
 					Assert.Null(rows[0].Cells["Piglets_Culled"].Value);
 					byte born = 11;
 					foreach (DataGridViewRow row in rows)
 					{
 						row.Cells["LitterBirthDate"].Value = DateTime.Today;
-						row.Cells["LitterBornLive"].Value = born++;
+						row.Cells["Live_Piglets"].Value = born++;
 					}
+					foreach (string column in new[] { "Piglets_Stillborn", "Piglets_Mummified", "Piglets_Culled" })
+						rows[0].Cells[column].Value = (byte)1;
 					SwineUi.Get<Button>(sheet, "btnSave").PerformClick();
 				}
 			});
-			Assert.Equal(new byte[] { 11, 12 }, sows.Select(s => a.Fws.RetrieveLittersForSow(a.T, s.BreederID).Single().LitterBornAlive));
+			Litter[] litters = sows.Select(s => a.Fws.RetrieveLittersForSow(a.T, s.BreederID).Single()).ToArray();
+			Assert.Equal(new byte[] { 11, 12 }, litters.Select(l => l.LitterBornAlive));
+			Assert.Equal(((byte?)1, (byte?)1, (byte?)1), (litters[0].LitterStillborn, litters[0].LitterMummified, litters[0].LitterDeaths));
 		}
 	}
 }

@@ -205,7 +205,8 @@ namespace Farm.Swine
 			}
 			FWS.DeleteBreeder(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, _selectedBoar.BreederID, dtpBreederRemovalDate.Value);
 			_boars.Remove(_selectedBoar);
-			cbxBoarNumber.DataSource = _boars;
+			// A new list, so the box lists the boars again (the same list set anew is not reread).
+			cbxBoarNumber.DataSource = _boars.ToList();
 			cbxBoarNumber.Refresh();
 		}
 
@@ -579,7 +580,7 @@ namespace Farm.Swine
 			{
 				_lstBreeds = FWS.GetListForByteDomainSortByValue((byte)(ListDomain.Breeds)).ToList();
 				cbxBreed.DataSource = _lstBreeds;
-				cbxBreed.DisplayMember = "Value";
+				cbxBreed.DisplayMember = "Name";
 			}
 			catch (Exception ex)
 			{
@@ -614,7 +615,7 @@ namespace Farm.Swine
 				}
 			}
 			cbxStatus.DataSource = _lstStatus;
-			cbxStatus.DisplayMember = "Value";
+			cbxStatus.DisplayMember = "Name";
 		}
 
 		private void GetBarns()
@@ -633,7 +634,7 @@ namespace Farm.Swine
 			finally
 			{
 				cbxBarn.DataSource = _barnList;
-				cbxBarn.DisplayMember = "BarnNumber";
+				cbxBarn.DisplayMember = "BarnName";
 				Cursor.Current = Cursors.Default;
 			}
 		}
@@ -655,7 +656,7 @@ namespace Farm.Swine
 			}
 
 			cbxRoom.DataSource = _roomList;
-			cbxRoom.DisplayMember = "RoomNumber";
+			cbxRoom.DisplayMember = "RoomName";
 		}
 
 		private void GetPens()
@@ -676,9 +677,9 @@ namespace Farm.Swine
 				Cursor.Current = Cursors.Default;
 			}
 			cbxPen.DataSource = _penList;
-			cbxPen.DisplayMember = "PenNumber";
+			cbxPen.DisplayMember = "PenName";
 			lbxPenThumbNails.DataSource = _penList;
-			lbxPenThumbNails.DisplayMember = "PenNumber";
+			lbxPenThumbNails.DisplayMember = "PenName";
 		}
 
 		private void SelectStatus(byte stat)

@@ -246,7 +246,7 @@ namespace Farm.Swine
             // 
             // colUnassignedPigs
             // 
-            this.colUnassignedPigs.DataPropertyName = "Unassigned_Pigs";
+            this.colUnassignedPigs.DataPropertyName = "LitterSortedIn";
             this.colUnassignedPigs.HeaderText = "Unas";
             this.colUnassignedPigs.MaxInputLength = 3;
             this.colUnassignedPigs.Name = "Unassigned_Pigs";
@@ -256,7 +256,7 @@ namespace Farm.Swine
             // 
             // colLivePiglets
             // 
-            this.colLivePiglets.DataPropertyName = "Live_Piglets";
+            this.colLivePiglets.DataPropertyName = "LitterBornLive";
             this.colLivePiglets.HeaderText = "Born";
             this.colLivePiglets.MaxInputLength = 3;
             this.colLivePiglets.Name = "Live_Piglets";
@@ -265,7 +265,7 @@ namespace Farm.Swine
             // 
             // colPigletsStillborn
             // 
-            this.colPigletsStillborn.DataPropertyName = "Piglets_Stillborn";
+            this.colPigletsStillborn.DataPropertyName = "LitterStillborn";
             this.colPigletsStillborn.HeaderText = "Died";
             this.colPigletsStillborn.MaxInputLength = 3;
             this.colPigletsStillborn.Name = "Piglets_Stillborn";
@@ -274,7 +274,7 @@ namespace Farm.Swine
             // 
             // colPigletsMummified
             // 
-            this.colPigletsMummified.DataPropertyName = "Piglets_Mummified";
+            this.colPigletsMummified.DataPropertyName = "LitterMummified";
             this.colPigletsMummified.HeaderText = "Stln";
             this.colPigletsMummified.MaxInputLength = 3;
             this.colPigletsMummified.Name = "Piglets_Mummified";
@@ -283,7 +283,7 @@ namespace Farm.Swine
             // 
             // colPigletsCulled
             // 
-            this.colPigletsCulled.DataPropertyName = "Piglets_Culled";
+            this.colPigletsCulled.DataPropertyName = "LitterDeaths";
             this.colPigletsCulled.HeaderText = "Body";
             this.colPigletsCulled.MaxInputLength = 3;
             this.colPigletsCulled.Name = "Piglets_Culled";
@@ -292,7 +292,7 @@ namespace Farm.Swine
             // 
             // colPigletsSnuffed
             // 
-            this.colPigletsSnuffed.DataPropertyName = "Piglets_Snuffed";
+            this.colPigletsSnuffed.DataPropertyName = "LitterSortedOut";
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle3.ForeColor = System.Drawing.Color.Red;
             this.colPigletsSnuffed.DefaultCellStyle = dataGridViewCellStyle3;
@@ -332,7 +332,7 @@ namespace Farm.Swine
             // 
             // colPigletBirthWeight
             // 
-            this.colPigletBirthWeight.DataPropertyName = "Group_Piglet_Birth_Weight";
+            this.colPigletBirthWeight.DataPropertyName = "LitterBirthWeight";
             dataGridViewCellStyle5.Format = "N2";
             dataGridViewCellStyle5.NullValue = "0.00";
             this.colPigletBirthWeight.DefaultCellStyle = dataGridViewCellStyle5;
@@ -360,7 +360,7 @@ namespace Farm.Swine
             // 
             // colLitterID
             // 
-            this.colLitterID.DataPropertyName = "Litter_ID";
+            this.colLitterID.DataPropertyName = "LitterID";
             this.colLitterID.HeaderText = "Litter_ID";
             this.colLitterID.Name = "Litter_ID";
             this.colLitterID.Visible = false;

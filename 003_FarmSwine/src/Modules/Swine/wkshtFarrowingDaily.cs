@@ -1099,30 +1099,30 @@ namespace Farm.Swine
         /// </summary>
         private void FormatGrid()
         {
-            // Columns are hidden and labelled by position, so the order of the grid's columns must
-            // not change.
-            grdSowData.Columns[0].Visible = false; //Hidden
-            grdSowData.Columns[1].Visible = false; //Hidden
-            grdSowData.Columns[2].Visible = false; //Hidden
-            grdSowData.Columns[3].Visible = false; //Hidden
-            grdSowData.Columns[12].Visible = false; //Hidden
+            // Columns are hidden and labelled by name: the designed ones, and three that the grid adds
+            // for LongLitter's members that no designed column shows (its birth date stays in view).
+            grdSowData.Columns["PenID"].Visible = false; //Hidden
+            grdSowData.Columns["LitterLocation"].Visible = false; //Hidden
+            grdSowData.Columns["MatingDueDate"].Visible = false; //Hidden
+            grdSowData.Columns["PenName"].Visible = false; //Hidden
+            grdSowData.Columns["Pen"].Visible = false; //Hidden
 
-            grdSowData.Columns[4].HeaderText = "Sow#";
-            grdSowData.Columns[5].HeaderText = "Unas";
-            grdSowData.Columns[5].Width = 50;
-            grdSowData.Columns[6].HeaderText = "Born";
-            grdSowData.Columns[6].Width = 50;
-            grdSowData.Columns[7].HeaderText = "Died";
-            grdSowData.Columns[7].Width = 50;
-            grdSowData.Columns[8].HeaderText = "Stln";
-            grdSowData.Columns[8].Width = 50;
-            grdSowData.Columns[9].HeaderText = "Body";
-            grdSowData.Columns[9].Width = 50;
-            grdSowData.Columns[10].HeaderText = "Cull";
-            grdSowData.Columns[10].Width = 50;
-            grdSowData.Columns[11].HeaderText = "Weaned";
-            grdSowData.Columns[13].HeaderText = "BW (lbs.)";
-            grdSowData.Columns[14].HeaderText = "Notes";
+            grdSowData.Columns["BreederNumber"].HeaderText = "Sow#";
+            grdSowData.Columns["Unassigned_Pigs"].HeaderText = "Unas";
+            grdSowData.Columns["Unassigned_Pigs"].Width = 50;
+            grdSowData.Columns["Live_Piglets"].HeaderText = "Born";
+            grdSowData.Columns["Live_Piglets"].Width = 50;
+            grdSowData.Columns["Piglets_Stillborn"].HeaderText = "Died";
+            grdSowData.Columns["Piglets_Stillborn"].Width = 50;
+            grdSowData.Columns["Piglets_Mummified"].HeaderText = "Stln";
+            grdSowData.Columns["Piglets_Mummified"].Width = 50;
+            grdSowData.Columns["Piglets_Culled"].HeaderText = "Body";
+            grdSowData.Columns["Piglets_Culled"].Width = 50;
+            grdSowData.Columns["Piglets_Snuffed"].HeaderText = "Cull";
+            grdSowData.Columns["Piglets_Snuffed"].Width = 50;
+            grdSowData.Columns["Wean_Date"].HeaderText = "Weaned";
+            grdSowData.Columns["Piglet_Birth_Weight"].HeaderText = "BW (lbs.)";
+            grdSowData.Columns["Group_Performance"].HeaderText = "Notes";
         }
 
         /// <summary>
