@@ -70,12 +70,13 @@ namespace Farm.Tests.Client
 			Ui.Run(() =>
 			{
 				FarmEntryScreen main = MainWindow.SignIn(a, UserType.CorpOwner);
-				foreach (string name in new[] { "", "East farm", "West farm" })
+				var farmsAdded = new[] { ("", "Ames"), ("East farm", "Ames"), ("West farm", "Des Moines") };
+				foreach ((string name, string city) in farmsAdded)
 				{
 					var form = MainWindow.Open<frmAddFarm>(main, "addFarmToolStripMenuItem");
 					Ui.Set(form, "tbFarmName", name);
 					Ui.Set(form, "tbRegion", "4 Farm Rd");
-					Ui.Set(form, "tbCity", "Ames");
+					Ui.Set(form, "tbCity", city);
 					Ui.Set(form, "tbState", "IA");
 					Ui.Set(form, "tbPostalCode", "50010");
 					Ui.Get<ComboBox>(form, "cbRegion").SelectedIndex = 0;
@@ -83,17 +84,21 @@ namespace Farm.Tests.Client
 					Assert.Equal(name == "" ? "Need a Farm Name" : "Created", Ui.Get<StatusStrip>(form, "statusStrip1").Items[0].Text);
 					form.Close();
 				}
-				// Edit Farm opens an added farm with its street and postal code, and saving it keeps its address.
+				// Edit Farm opens each added farm with its street, whole city and postal code, and saving it keeps its address.
 				var edit = MainWindow.Open<frmFarm>(main, "changeFarmNameToolStripMenuItem");
 				ComboBox list = Ui.Get<ComboBox>(edit, "cboFarmList");
-				list.SelectedItem = list.Items.Cast<FarmWebSvc.Farm>().Single(f => f.FarmName == "East farm");
 				Func<string, string> field = f => ((TextBox)typeof(frmFarm).GetField(f, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(edit)).Text;
-				Assert.Equal(("4 Farm Rd", "50010"), (field("txt_FarmAddress"), field("txt_Postal")));
-				Ui.Click(edit, "btnSave");
+				foreach ((string name, string city) in farmsAdded.Skip(1))
+				{
+					list.SelectedItem = list.Items.Cast<FarmWebSvc.Farm>().Single(f => f.FarmName == name);
+					Assert.Equal(("4 Farm Rd", city, "50010"), (field("txt_FarmAddress"), field("txt_Province"), field("txt_Postal")));
+					Ui.Click(edit, "btnSave");
+				}
 			});
 			FarmWebSvc.Farm[] farms = a.Fws.RetrieveAllFarms(a.T, a.Corp.CorpUniqueID);
 			Assert.Equal(new[] { "East farm", a.Farm.FarmName, "West farm" }, farms.Select(f => f.FarmName).OrderBy(n => n));
-			Assert.All(farms.Where(f => f.FarmName != a.Farm.FarmName), f => Assert.Equal("4 Farm Rd, Ames, IA 50010", f.FarmAddress));
+			Assert.Equal("4 Farm Rd, Ames, IA 50010", farms.Single(f => f.FarmName == "East farm").FarmAddress);
+			Assert.Equal("4 Farm Rd, Des Moines, IA 50010", farms.Single(f => f.FarmName == "West farm").FarmAddress);
 			Assert.Equal(2, a.Fws.RetrieveAllFarmsForRegion(a.T, a.Corp.CorpUniqueID, region.RegionID).Length);
 		}
 

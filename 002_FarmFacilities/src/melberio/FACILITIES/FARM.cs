@@ -101,9 +101,9 @@ namespace Farm.Facilities
 		      var sb = new StringBuilder();
 		      var skipToProvince = false;
 		      i = 0;
-		      // Collects the tokens after the street words and before city and postal. In the
-		      // example, street has 3 words and there are 6 tokens, so only index 3 qualifies,
-		      // giving "Ontario,".
+		      // Collects the tokens after the street words and before city and postal, joined with
+		      // a space. In the example, street has 3 words and there are 6 tokens, so only index 3
+		      // qualifies, giving "Ontario"; "Des Moines" comes back as two words.
 		      foreach(var arri in addressArr)
 		      {
 			      if(i >= addressArr.Length -2) break;
@@ -114,13 +114,13 @@ namespace Farm.Facilities
 
 			      if(skipToProvince)
 			      {
-				      sb.AppendFormat("{0},", arri);
+				      sb.AppendFormat("{0} ", arri);
 			      }
 		      }
 
 
-		      // The trailing comma goes, so Save (which puts its own after the province) keeps the address.
-		      txt_Province.Text = sb.ToString().TrimEnd(',');
+		      // The trailing space goes, so Save (which puts its own comma after the province) keeps the address.
+		      txt_Province.Text = sb.ToString().TrimEnd();
 
 		     
 
