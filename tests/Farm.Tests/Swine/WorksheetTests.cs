@@ -250,13 +250,17 @@ namespace Farm.Tests.Swine
 			a.Fws.CreatePen(a.T, a.F, "P2", farrowing.RoomID, 0, 8, 6, string.Empty);
 			Breeder boar = seed.Add(a, BreederGender.Male, "B-1", BreederStatus.Adtive, string.Empty);
 			Breeder[] sows = new[] { "S-1", "S-2" }.Select(n => seed.Add(a, BreederGender.Female, n, BreederStatus.ConfirmedPregnant, SwineFarm.Location(farrowing))).ToArray();
-			foreach (Breeder sow in sows)
+			Room second = a.BarnWithRoom("Farrowing 2", BarnUsage.Farrowing);
+			a.Fws.CreatePen(a.T, a.F, "P1", second.RoomID, 0, 8, 6, string.Empty);
+			foreach (Breeder sow in sows.Append(seed.Add(a, BreederGender.Female, "S-3", BreederStatus.ConfirmedPregnant, SwineFarm.Location(second))))
 				a.Fws.CreateMating(a.T, a.F, DateTime.Today.AddDays(-114), boar.BreederID, sow.BreederID, 100, 1, null, DateTime.Today.AddDays(-114));
 			SwineUi.Run(() =>
 			{
 				using (var modals = new Modals())
 				{
 					var sheet = Open(new wkshtFarrowingDaily(), a);
+					ComboBox barns = SwineUi.Get<ComboBox>(sheet, "cboBarn"), rooms = SwineUi.Get<ComboBox>(sheet, "cboRoom");
+					Assert.Equal(new[] { "Farrowing 1", "Farrowing 2" }, barns.Items.Cast<object>().Select(barns.GetItemText));
 					DataGridViewRow[] rows = SwineUi.Rows(sheet, "grdSowData");
 					Assert.Equal(new[] { "S-1", "S-2" }, rows.Select(r => (string)r.Cells["BreederNumber"].Value));
 					// each figure in one column, under the sheet's own header
@@ -275,6 +279,11 @@ namespace Farm.Tests.Swine
 					foreach (string column in new[] { "Piglets_Stillborn", "Piglets_Mummified", "Piglets_Culled" })
 						rows[0].Cells[column].Value = (byte)1;
 					SwineUi.Get<Button>(sheet, "btnSave").PerformClick();
+					// the second barn's room, chosen by name, lists its own sow
+					barns.SelectedIndex = 1;
+					Assert.Equal(new[] { "Farrowing 2 R1" }, rooms.Items.Cast<object>().Select(rooms.GetItemText));
+					rooms.SelectedIndex = 0;
+					Assert.Equal(new[] { "S-3" }, SwineUi.Rows(sheet, "grdSowData").Select(r => (string)r.Cells["BreederNumber"].Value));
 				}
 			});
 			Litter[] litters = sows.Select(s => a.Fws.RetrieveLittersForSow(a.T, s.BreederID).Single()).ToArray();

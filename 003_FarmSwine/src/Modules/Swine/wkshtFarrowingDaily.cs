@@ -901,7 +901,7 @@ namespace Farm.Swine
             finally
             {
                 cboBarn.DataSource = barns;
-                cboBarn.DisplayMember = "BarnLocation";
+                cboBarn.DisplayMember = "BarnName";
                 Cursor.Current = Cursors.Default;
             }
         }
@@ -919,7 +919,7 @@ namespace Farm.Swine
             finally
             {
                 cboRoom.DataSource = rooms;
-                cboRoom.DisplayMember = "RoomLocation";
+                cboRoom.DisplayMember = "RoomName";
                 Cursor.Current = Cursors.Default;
             }
         }
