@@ -175,6 +175,10 @@ namespace Farm.Data
                 try
                 {
                     ctxFarm.Connection.Open();
+                    LoginTicket ticket = (from t in ctxFarm
+                                          .LoginTickets
+                                          where t.TicketUniqueID == ticketGuid
+                                          select t).First();
                     Region region = (from r in ctxFarm
                                   .Regions
                                   .Where(r => r.RegionID == regionID && r.DeletedDate == null)
