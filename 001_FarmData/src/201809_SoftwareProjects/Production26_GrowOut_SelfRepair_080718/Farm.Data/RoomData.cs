@@ -104,7 +104,7 @@ namespace Farm.Data
                                         && r.FarmUniqueID == farmUniqueID
                                         && r.DeletedDate == null)
                               select r)?.ToList();
-                    room = rooms != null ? rooms.First() : null;
+                    room = rooms != null ? rooms.FirstOrDefault() : null;
                 }
                 catch (Exception ex)
                 {
