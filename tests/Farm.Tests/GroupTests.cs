@@ -58,7 +58,7 @@ namespace Farm.Tests
 			GrowerGroupData.UpdateGrowerGroup(Ticket, FarmGuid, g2.GrowerGroupID, 0, 0, 0, 40, 90m, today, Destination.Delivered);
 			Assert.Equal("G2", GrowerGroupData.RetrieveReport_ShippedGrowerGroups(Ticket, FarmGuid, today, today).Single().Name);
 			GroupSummary sum = GrowerGroupData.RetrieveGrowerGroupSummary(Ticket, FarmGuid, today);
-			Assert.Equal((40m, 40m, 20, "Grower (20)"), (sum.ReceivedThisYear, sum.DisbursedThisYear, sum.Inventory, sum.Text));
+			Assert.Equal((120m, 40m, 20, "Grower (20)"), (sum.ReceivedThisYear, sum.DisbursedThisYear, sum.Inventory, sum.Text));
 			Assert.True(GrowerGroupData.DeleteGrowerGroup(Ticket, FarmGuid, GrowerGroupData.RetrieveGrowerGroupByName(Ticket, FarmGuid, "G3").GrowerGroupID, today));
 			Assert.Empty(GrowerGroupData.RetrieveGrowerGroupsForFarm(Ticket, FarmGuid));
 		}

@@ -188,13 +188,13 @@ namespace Farm.Tests.Reports
 			Open(new frmReport_RegionalSurvivalRate_Grower(), r =>
 			{
 				Period(r, Jan1, Mar31);
-				// Home: 2 of 80 and 6 of 96 died (8 of 176); Two: 4 of 80. The histogram has a point for each group.
+				// Home: 2 of 80 and 6 of 96 died (8 of 176); Two: 4 of 80. The histogram has a point for each month.
 				Assert.Equal(new[] { d.Home.FarmName + " 95.455", d.Two.FarmName + " 95.00" }, Rows(r, "dgvRates", 0, 1));
 				Assert.Equal("95.228", Find<NumericUpDown>(r, "numericUpDown1").Text);
 				Assert.Equal("1 page", SwineUi.Preview(r, "printToolStripMenuItem_Click"));
 				Form chart = Histogram(r, "histogramToolStripMenuItem_Click");
 				Period(chart, Jan1, Mar31);
-				Assert.Equal(new[] { d.Home.FarmName + ": 97.5 93.75", d.Two.FarmName + ": 95" }, Series(chart));
+				Assert.Equal(new[] { d.Home.FarmName + ": 97.5 93.75 100", d.Two.FarmName + ": 95 100 100" }, Series(chart));
 				Assert.Equal("1 page", SwineUi.Preview(chart, "btnPrint_Click"));
 			});
 		}
@@ -211,7 +211,7 @@ namespace Farm.Tests.Reports
 				Assert.Equal("1 page", SwineUi.Preview(r, "mnuPrint_Click"));
 				Form chart = Histogram(r, "mnuHistogram_Click");
 				Period(chart, Jan1, Mar31);
-				Assert.Equal(new[] { d.Home.FarmName + ": 95 96.667", d.Two.FarmName + ": 98" }, Series(chart));
+				Assert.Equal(new[] { d.Home.FarmName + ": 95 100 96.667", d.Two.FarmName + ": 100 100 98" }, Series(chart));
 				Assert.Equal("1 page", SwineUi.Preview(chart, "printToolStripMenuItem_Click"));
 			});
 		}

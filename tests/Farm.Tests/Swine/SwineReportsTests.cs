@@ -115,7 +115,7 @@ namespace Farm.Tests.Swine
 
 				Series series = SwineUi.Get<Chart>(form, "chartRate").Series.Single();
 				Assert.Equal(a.Farm.FarmName, series.Name);
-				Assert.Equal(95.0, series.Points.Single().YValues[0]);
+				Assert.Equal(new[] { 95.0, 100.0 }, series.Points.Select(p => p.YValues[0]));
 				Assert.Equal("1 page", SwineUi.Preview(form, "printHistoryToolStripMenuItem_Click"));
 			});
 		}

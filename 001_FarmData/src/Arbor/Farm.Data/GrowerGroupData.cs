@@ -152,7 +152,7 @@ namespace Farm.Data
                     context.Connection.Open();
 
                     LoginTicket loginTicket = context.LoginTickets.Where((t) => t.TicketUniqueID == ticketGuid).First();
-                    string roomLocation = growerRoomLocation.Substring(0, growerRoomLocation.LastIndexOf('/'));
+                    string roomLocation = growerRoomLocation.Substring(0, growerRoomLocation.LastIndexOf('/') + 1);
 
                     return (from gg in context.GrowerGroups
                             where gg.FarmUniqueID == farmUniqueID && (gg.EndingDate == null || gg.EndingDate == System.Data.SqlTypes.SqlDateTime.MinValue.Value.Date) && gg.Location.Contains(roomLocation) && gg.DeletedDate == null
@@ -179,11 +179,12 @@ namespace Farm.Data
             {
                 List<GrowerGroup> allGroups = retrieveAllGrowerGroupsForFarmForYear(ticketUniqueID, farmUniqueID, dtToday.Year);
                 GroupSummary groupSummary = new GroupSummary();
-                List<GrowerGroup> receivedThisWeekGroups = allGroups?.Where((gg) => gg.InitialDate >= getLatestSundayDate(dtToday) && gg.InitialDate <= dtToday).ToList();
+                List<GrowerGroup> receivedGroups = RetrieveReport_GrowerGroups(ticketUniqueID, farmUniqueID, new DateTime(dtToday.Year, 1, 1), dtToday)?.Where((gg) => gg.DeletedDate == null).ToList();
+                List<GrowerGroup> receivedThisWeekGroups = receivedGroups?.Where((gg) => gg.InitialDate >= getLatestSundayDate(dtToday) && gg.InitialDate <= dtToday).ToList();
                 groupSummary.ReceivedThisWeek = Convert.ToDecimal((receivedThisWeekGroups?.Sum((gg) => gg.InitialCount) + receivedThisWeekGroups?.Sum((gg) => gg.SortedIn)) - receivedThisWeekGroups?.Sum((gg) => gg.SortedOut));
-                List<GrowerGroup> receivedThisMonthGroups = allGroups?.Where((gg) => gg.InitialDate.Month == dtToday.Month).ToList();
+                List<GrowerGroup> receivedThisMonthGroups = receivedGroups?.Where((gg) => gg.InitialDate.Month == dtToday.Month).ToList();
                 groupSummary.ReceivedThisMonth = Convert.ToDecimal((receivedThisMonthGroups?.Sum((gg) => gg.InitialCount) + receivedThisMonthGroups?.Sum((gg) => gg.SortedIn)) - receivedThisMonthGroups?.Sum((gg) => gg.SortedOut));
-                groupSummary.ReceivedThisYear = Convert.ToDecimal((allGroups?.Sum((gg) => gg.InitialCount) + allGroups?.Sum((gg) => gg.SortedIn)) - allGroups?.Sum((gg) => gg.SortedOut));
+                groupSummary.ReceivedThisYear = Convert.ToDecimal((receivedGroups?.Sum((gg) => gg.InitialCount) + receivedGroups?.Sum((gg) => gg.SortedIn)) - receivedGroups?.Sum((gg) => gg.SortedOut));
                 List<GrowerGroup> disbursedThisWeek = allGroups?.Where((gg) => gg.EndingDate >= getLatestSundayDate(dtToday) && gg.EndingDate <= System.DateTime.Today).ToList();
                 groupSummary.DisbursedThisWeek = Convert.ToDecimal((disbursedThisWeek?.Sum((gg) => gg.EndingCount)));
                 List<GrowerGroup> disbursedThisMonth = allGroups?.Where((gg) => gg.EndingDate != null && ((DateTime)gg.EndingDate).Month == dtToday.Month).ToList();
@@ -283,6 +284,7 @@ namespace Farm.Data
                     {
                         int availablePigs = 0;
                         int deaths = 0;
+                        int periodStart = result.Count;
                         switch (periodType)
                         {
                             case PeriodType.Weekly:
@@ -336,6 +338,10 @@ namespace Farm.Data
                                 throw new ApplicationException("Unknown Grower periodType.");
 
                         }
+                        if (result.Count == periodStart)
+                            result.Add(0);
+                        else
+                            result.RemoveRange(periodStart, result.Count - periodStart - 1);
                     }
                     return result;
                 }

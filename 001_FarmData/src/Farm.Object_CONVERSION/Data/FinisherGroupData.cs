@@ -144,7 +144,7 @@ namespace Farm.Data
 
                     LoginTicket loginTicket = context.LoginTickets.Where(t => t.TicketUniqueID == ticketGuid).First();
 
-                    string roomLocation = finisherRoomLocation.Substring(0, finisherRoomLocation.LastIndexOf('/'));
+                    string roomLocation = finisherRoomLocation.Substring(0, finisherRoomLocation.LastIndexOf('/') + 1);
 
                     List<FinisherGroup> finisherGroups =
                         context.FinisherGroups.
@@ -199,21 +199,22 @@ namespace Farm.Data
                 List<FinisherGroup> FinisherGroups = retrieveAllFinisherGroupsForFarmForYear(ticketUniqueID, farmUniqueID, dtToday.Year);
 
                 GroupSummary fgSummary = new GroupSummary();
-                List<FinisherGroup> finisherGroups = FinisherGroups.Where<FinisherGroup>(fg => fg.InitialDate >= getLatestSundayDate(dtToday) && fg.InitialDate <= dtToday).ToList<FinisherGroup>();
+                List<FinisherGroup> receivedGroups = RetrieveReport_FinisherGroups(ticketUniqueID, farmUniqueID, new DateTime(dtToday.Year, 1, 1), dtToday).Where(fg => fg.DeletedDate == null).ToList();
+                List<FinisherGroup> finisherGroups = receivedGroups.Where<FinisherGroup>(fg => fg.InitialDate >= getLatestSundayDate(dtToday) && fg.InitialDate <= dtToday).ToList<FinisherGroup>();
                 int? i_pigs_per = finisherGroups?.Sum(fg => fg.InitialCount);
                 int? i_srt_per = finisherGroups?.Sum(fg => fg.SortedIn ?? 0);
                 int? t_pigs_per = i_pigs_per + i_srt_per;
                 int? o_srt_per = finisherGroups?.Sum(fg => fg.SortedOut ?? 0);
                 fgSummary.ReceivedThisWeek = Convert.ToDecimal(t_pigs_per - o_srt_per);
 
-                finisherGroups = FinisherGroups.Where<FinisherGroup>(fg => fg.InitialDate.Month== dtToday.Month).ToList<FinisherGroup>();
+                finisherGroups = receivedGroups.Where<FinisherGroup>(fg => fg.InitialDate.Month== dtToday.Month).ToList<FinisherGroup>();
                 int? i_pigs_pmo = finisherGroups?.Sum(fg => fg.InitialCount);
                 int? i_srt_pmo = finisherGroups?.Sum(fg => fg.SortedIn ?? 0);
                 int? t_pigs_pmo = i_pigs_pmo + i_srt_pmo;
                 int? o_srt_pmo = finisherGroups?.Sum(fg => fg.SortedOut ?? 0);
                 fgSummary.ReceivedThisMonth = Convert.ToDecimal(t_pigs_pmo - o_srt_pmo);
 
-                fgSummary.ReceivedThisYear = Convert.ToDecimal(FinisherGroups.Sum(fg => fg.InitialCount) + FinisherGroups.Sum(fg => fg.SortedIn ?? 0) - FinisherGroups.Sum(fg => fg.SortedOut ?? 0));
+                fgSummary.ReceivedThisYear = Convert.ToDecimal(receivedGroups.Sum(fg => fg.InitialCount) + receivedGroups.Sum(fg => fg.SortedIn ?? 0) - receivedGroups.Sum(fg => fg.SortedOut ?? 0));
 
                 finisherGroups = FinisherGroups.Where(fg => fg.EndingDate >= getLatestSundayDate(dtToday) && fg.EndingDate <= dtToday).ToList<FinisherGroup>();
                 fgSummary.DisbursedThisWeek = Convert.ToDecimal(finisherGroups?.Sum(fg => fg.EndingCount));
@@ -326,6 +327,7 @@ namespace Farm.Data
                     {
                         availablePigs = 0;
                         deaths = 0;
+                        int periodStart = result.Count;
                         switch (periodType)
                         {
                             case PeriodType.Weekly:
@@ -373,6 +375,10 @@ namespace Farm.Data
                             default:
                                 throw new ApplicationException("Unknown Nursery periodType.");
                         }
+                        if (result.Count == periodStart)
+                            result.Add(0);
+                        else
+                            result.RemoveRange(periodStart, result.Count - periodStart - 1);
                     }
                     return result;
                 }

@@ -131,7 +131,7 @@ namespace Farm.Data
           int idx = nurseryRoomLocation.LastIndexOf('/');
           if (idx > -1)
           {
-            roomLocation = nurseryRoomLocation.Substring(0, idx);
+            roomLocation = nurseryRoomLocation.Substring(0, idx + 1);
           }
 
           List<NurseryGroup> returnList = ctx.NurseryGroups.Where(ng => ng.FarmUniqueID == farmUniqueID &&
@@ -171,7 +171,7 @@ namespace Farm.Data
           // retrieve login information
           LoginTicket ticket = ctx.LoginTickets.First(t => t.TicketUniqueID == ticketGuid);
 
-          roomLocation = roomLocation.Substring(0, roomLocation.LastIndexOf('/'));
+          roomLocation = roomLocation.Substring(0, roomLocation.LastIndexOf('/') + 1);
 
           // get a list of all long groups from db
           switch (barnUsage)
