@@ -27,7 +27,9 @@ namespace Farm.Tests
 
 			Assert.True(UserData.LockoutUser(hand, 42));
 			Assert.InRange(UserData.LockoutTimeRemaining(hand), 59, 60);
-			Assert.False(UserData.UnLockoutUser(Ticket, hand));
+			Assert.True(UserData.UnLockoutUser(Ticket, hand));
+			Assert.Equal(0, UserData.LockoutTimeRemaining(hand));
+			Assert.True(UserData.LockoutUser(hand, 42));
 			Guid handTicket = LoginTicketData.CreateLoginTicket(hand).TicketUniqueID;
 			Assert.Equal(0, UserData.LockoutTimeRemaining(hand));
 

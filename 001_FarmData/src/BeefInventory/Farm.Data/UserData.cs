@@ -673,7 +673,7 @@ namespace Farm.Data {
                 }
                 if (user != null || ticketGuid == Guid.Empty) {
 
-                    if (user.LockedOutTime == null || user.LockedOutTime < (DateTime.Now - TimeSpan.FromHours(1))) {
+                    if (user.LockedOutTime == null || user.LockedOutTime <= DateTime.Now) {
 
                         using (FarmDataClassesDataContext db = new FarmDataClassesDataContext(AppConfig.ConnectionString)) {
                             db.Connection.Open();
