@@ -713,7 +713,7 @@ namespace Farm.Data
                         {
                             weeks = 52;
                         }
-                        var totalDays = oneYearAgo <= breeder.BreederHerdEntryDate.Value ? 52 : weeks;
+                        var totalDays = oneYearAgo <= breeder.BreederHerdEntryDate.Value ? weeks : 52;
 
                         IEnumerable<Mating>? last365DaysMatings = matingList != null ? matingList.Where(m => m.MatingDate >= oneYearAgo) : null;
                         short? matingCount = Convert.ToInt16(last365DaysMatings?.Count());
@@ -820,7 +820,7 @@ namespace Farm.Data
                             h.l.DeletedDate == null)
                         .Select(h => h.l);
 
-                    int boarLitterPigsForever = litters.Sum(l => l.LitterBornAlive);
+                    int boarLitterPigsForever = litters.Sum(l => (int?)l.LitterBornAlive) ?? 0;
 
                     farmDataContext.Connection.Close();
 
@@ -867,7 +867,7 @@ namespace Farm.Data
                                 h.l.DeletedDate == null)
                             .Select(h => h.l);
 
-                    int boarLitterPigsForYear = litters.Sum(l => l.LitterBornAlive);
+                    int boarLitterPigsForYear = litters.Sum(l => (int?)l.LitterBornAlive) ?? 0;
 
                     farmDataContext.Connection.Close();
 
