@@ -716,7 +716,7 @@ namespace Farm.Data
 
                         dc.Connection.Close();
 
-                        decimal farrowingRate = (decimal)(numMatings / litters.Count);
+                        decimal farrowingRate = (decimal)litters.Count / numMatings;
                         return farrowingRate;
                     }
                 }
@@ -760,7 +760,7 @@ namespace Farm.Data
 
                         if (total > 0)
                         {
-                            survivalRate = Math.Round(new decimal(100.00) - (decimal)(deaths / total), 3);
+                            survivalRate = Math.Round(new decimal(100.00) - (decimal)deaths * 100 / total, 3);
                         }
 
                         return survivalRate;
@@ -806,7 +806,7 @@ namespace Farm.Data
 
                         if (total > 0)
                         {
-                            survivalRate = Math.Round(new decimal(100.00) - (decimal)(deaths / total), 3);
+                            survivalRate = Math.Round(new decimal(100.00) - (decimal)deaths * 100 / total, 3);
                         }
 
                         return survivalRate;
@@ -852,7 +852,7 @@ namespace Farm.Data
 
                         if (total > 0)
                         {
-                            survivalRate = Math.Round(new decimal(100.00) - (decimal)(deaths / total), 3);
+                            survivalRate = Math.Round(new decimal(100.00) - (decimal)deaths * 100 / total, 3);
                         }
 
                         return survivalRate;
@@ -898,7 +898,7 @@ namespace Farm.Data
 
                         if (total > 0)
                         {
-                            survivalRate = Math.Round(new decimal(100.00) - (decimal)(deaths / total), 3);
+                            survivalRate = Math.Round(new decimal(100.00) - (decimal)deaths * 100 / total, 3);
                         }
 
                         return survivalRate;
