@@ -350,7 +350,7 @@ namespace Farm.Data
 
                     Pen p = (from pp in fdcdc.Pens
                              where pp.FarmUniqueID == farmUniqueID
-                             && pp.RoomID == penParentRoomID
+                             && pp.RoomID == pen.RoomID
                              && pp.PenID == penID
                              && pp.DeletedDate == null
                              select pp).Single();
