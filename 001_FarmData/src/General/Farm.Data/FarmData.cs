@@ -314,7 +314,7 @@ namespace Farm.Data
 
           LoginTicket ticket = mdc.LoginTickets.Where(t => t.TicketUniqueID == ticketGuid).First();
           var q = mdc.Farms.Where(f => f.CorpUniqueID == corpUniqueID && f.FarmName == farmName && f.DeletedDate == null);
-          Farm farm = q != null ? q.First() : null;
+          Farm farm = q != null ? q.FirstOrDefault() : null;
 
           mdc.Connection.Close();
           return farm;
@@ -638,7 +638,7 @@ namespace Farm.Data
       byte? percentSettledPastYearTarget,
       byte? percentSettledPastYearWeight)
     {
-      if (!bornAliveTarget.HasValue && !bornAliveWeight.HasValue
+      if (!maxContiguousDaysService.HasValue && !bornAliveTarget.HasValue && !bornAliveWeight.HasValue
           && !servicesPerWeekTarget.HasValue && !servicesPerWeekWeight.HasValue && !percentSettledPastYearTarget.HasValue
           && !percentSettledPastYearWeight.HasValue)
       {
@@ -660,7 +660,7 @@ namespace Farm.Data
           Farm f = mdc.Farms.Single(x => x.FarmUniqueID == farmUniqueID && x.DeletedDate == null);
           if (f != null)
           {
-            f.FarmBoarMaxContiguousDaysForServices = maxContiguousDaysService;
+            f.FarmBoarMaxContiguousDaysForServices = maxContiguousDaysService.HasValue ? maxContiguousDaysService : f.FarmBoarMaxContiguousDaysForServices;
             f.FarmBoarBornAliveTarget = bornAliveTarget.HasValue ? bornAliveTarget : f.FarmBoarBornAliveTarget;
             f.FarmBoarBornAliveWeight = bornAliveWeight.HasValue ? bornAliveWeight : f.FarmBoarBornAliveWeight;
             f.FarmBoarServicesPerWeekTarget = servicesPerWeekTarget.HasValue ? servicesPerWeekTarget : f.FarmBoarServicesPerWeekTarget;
