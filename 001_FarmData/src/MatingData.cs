@@ -33,7 +33,7 @@ namespace Farm.Data
                             m = db.Matings.Where(mt => mt.Mating_FK_SowID == sowID && (mt.MatingLitterID == 0L || mt.MatingLitterID == null)).FirstOrDefault();
                             break;
                         case 1:
-                            m = db.Matings.Where(mt => mt.Mating_FK_SowID == sowID && mt.MatingDate > matingDate.AddDays(-4)).FirstOrDefault();
+                            m = db.Matings.Where(mt => mt.Mating_FK_SowID == sowID && mt.MatingDate > matingDate.AddDays(-4) && mt.DeletedDate == null).FirstOrDefault();
                             if (m == null)
                             {
                                 m = new Mating();
@@ -52,7 +52,7 @@ namespace Farm.Data
                             break;
                         case 2:
                         case 3:
-                            m = db.Matings.Where(mt => mt.Mating_FK_SowID == sowID && mt.MatingDate > matingDate.AddDays(-4)).FirstOrDefault();
+                            m = db.Matings.Where(mt => mt.Mating_FK_SowID == sowID && mt.MatingDate > matingDate.AddDays(-4) && mt.DeletedDate == null).FirstOrDefault();
                             break;
                         default:
                             throw new ArgumentOutOfRangeException("CreateMating():matingParity");
@@ -61,6 +61,11 @@ namespace Farm.Data
                 catch
                 {
                     throw;
+                }
+
+                if (m == null)
+                {
+                    return null;
                 }
 
                 switch (matingParity)
@@ -492,7 +497,7 @@ namespace Farm.Data
                     var updateMating = db.Matings.Where(m => m.MatingID == matingID
                                                           && m.MatingLitterID == null  // cannot have an associated litter
                                                           && m.DeletedDate == null)
-                                                 .First();
+                                                 .FirstOrDefault();
                     if (updateMating == null)
                     {
                         return null;
@@ -608,7 +613,7 @@ namespace Farm.Data
                     var updateMating = db.Matings.Where(m => m.MatingID == matingID
                                                           && m.MatingLitterID == null  // cannot overwrite existing associated litter
                                                           && m.DeletedDate == null)
-                                                 .First();
+                                                 .FirstOrDefault();
                     if (updateMating == null)
                     {
                         return null;
