@@ -80,6 +80,7 @@ namespace Farm.Data
             catch (Exception err)
             {
                 Console.WriteLine(err.Message);
+                throw;
             }
             return null;
         }
