@@ -104,7 +104,7 @@ namespace Farm.Data
                 {
                     /* if the atrophic rhinitus 1 is less than or equal to the date, and each other date is
                      * either null or also less than or equal to the date, the vaccination was valid, so return. */
-                    if (results[i].VacRhinitus_1.Value <= date && ((results[i].VacRhinitus_2 == null) || 
+                    if (results[i].VacRhinitus_1 != null && results[i].VacRhinitus_1.Value <= date && ((results[i].VacRhinitus_2 == null) || 
                             (results[i].VacRhinitus_2 != null && results[i].VacRhinitus_2.Value <= date)) &&
                         ((results[i].VacErysipelas == null) || (results[i].VacErysipelas != null && 
                             results[i].VacErysipelas.Value <= date)) &&
@@ -287,7 +287,13 @@ namespace Farm.Data
                 Vaccination vac = (from v in farmDB.Vaccinations
                                    where v.FarmUniqueID == farmGuid &&
                                          v.VacBreederID == breederID && v.DeletedDate == null
-                                   select v).Single();
+                                   select v).SingleOrDefault();
+
+                if (vac == null)
+                {
+                    farmDB.Connection.Close();
+                    return false;
+                }
 
                 vac.DeletedDate = deletedDate;
                 farmDB.SubmitChanges();
