@@ -85,28 +85,28 @@ namespace Farm.Facilities.Controls
         {
             var g = CreateGraphics();
             // Eight 45-degree wedges starting at -90, together covering the full circle.
-            g.DrawPie(new Pen(Color.Black),
+            g.DrawPie(Pens.Black,
                             new Rectangle(0, 0, this.Width, this.Height),
                             -90.0F, 45);
-            g.DrawPie(new Pen(Color.Black),
+            g.DrawPie(Pens.Black,
                             new Rectangle(0, 0, this.Width, this.Height),
                             -45.0F, 45);
-            g.DrawPie(new Pen(Color.Black),
+            g.DrawPie(Pens.Black,
                             new Rectangle(0, 0, this.Width, this.Height),
                             0.0F, 45);
-            g.DrawPie(new Pen(Color.Black),
+            g.DrawPie(Pens.Black,
                             new Rectangle(0, 0, this.Width, this.Height),
                             45.0F, 45);
-            g.DrawPie(new Pen(Color.Black),
+            g.DrawPie(Pens.Black,
                             new Rectangle(0, 0, this.Width, this.Height),
                             90.0F, 45);
-            g.DrawPie(new Pen(Color.Black),
+            g.DrawPie(Pens.Black,
                             new Rectangle(0, 0, this.Width, this.Height),
                             135.0F, 45);
-            g.DrawPie(new Pen(Color.Black),
+            g.DrawPie(Pens.Black,
                             new Rectangle(0, 0, this.Width, this.Height),
                             -180.0F, 45);
-            g.DrawPie(new Pen(Color.Black),
+            g.DrawPie(Pens.Black,
                             new Rectangle(0, 0, this.Width, this.Height),
                             -135.0F, 45);
             using (var path = new GraphicsPath())
@@ -151,7 +151,9 @@ namespace Farm.Facilities.Controls
 
             var po = new Point(x1, y1);
 
-            g.DrawLine(new Pen(Color.Red, 2f), center, po);
+            using (var redPen = new Pen(Color.Red, 2f))
+                g.DrawLine(redPen, center, po);
+            g.Dispose();
         }
 
         /// <summary>
