@@ -109,8 +109,8 @@ namespace Farm.Facilities
               {
                   try
                   {
-                      // A failure in the service call is only written to the console. The status
-                      // text stays as it was and the ID is not replaced.
+                      // A failure in the service call is written to the console and passed on to
+                      // the outer handler, which reports it in the status text. The ID is not replaced.
                       var farm = FWS.CreateFarm(Ticket.TicketUniqueID, new Guid(tbUniqueID.Text), ThisUser.CorpUniqueID, tbFarmName.Text, string.Empty, mailAddress, oregon, tbFarmNotes.Text);
                       // Shows the ID the service returned, which can differ from the one the form
                       // generated.
@@ -120,6 +120,7 @@ namespace Farm.Facilities
                   catch (Exception ex)
                   {
                       Console.WriteLine(ex.Message);
+                      throw;
                   }
               }
               finally
