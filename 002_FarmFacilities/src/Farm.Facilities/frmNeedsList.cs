@@ -351,12 +351,20 @@ namespace Farm.Facilities
                         || value != originalValue
                         || ((DataGridView)e).Rows[a.RowIndex].Cells[2].EditedFormattedValue.ToString() != originalDescription)
                     {
-                        if (originalDescription != string.Empty)
+                        if (!string.IsNullOrEmpty(originalDescription))
                         {
                             Cursor.Current = Cursors.WaitCursor;
                             // The update passes the original pair to find the stored need, and the
                             // edited pair as the new values.
                             FWS.UpdateNeed(Ticket.TicketUniqueID, currentFarm.FarmUniqueID, originalValue, originalDescription, Convert.ToInt32(((DataGridView)e).Rows[a.RowIndex].Cells[1].EditedFormattedValue), ((DataGridView)e).Rows[a.RowIndex].Cells[2].EditedFormattedValue.ToString());
+                        }
+                        else
+                        {
+                            Cursor.Current = Cursors.WaitCursor;
+                            if (FWS.CreateNeedsListItem(Ticket.TicketUniqueID, currentFarm.FarmUniqueID, Convert.ToInt32(((DataGridView)e).Rows[a.RowIndex].Cells[1].EditedFormattedValue), ((DataGridView)e).Rows[a.RowIndex].Cells[2].EditedFormattedValue.ToString(), DateTime.Now) == null)
+                            {
+                                MessageBox.Show(u.dp(-1172430182), u.dp(-1172435836), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            }
                         }
                     }
                 }
@@ -369,6 +377,7 @@ namespace Farm.Facilities
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                s_msg.Text = ex.Message;
             }
             finally
             {
