@@ -661,7 +661,7 @@ public class frmRegions : SwineFormBase
             // set. Otherwise the selected region is updated.
             newRegion = _newRecord 
                 ? FWS.CreateRegion(Ticket.TicketUniqueID, ThisUser.CorpUniqueID, _regionname.Text,
-                    (_employeename.SelectedItem as FarmWebSvc.User).UserID,
+                    (_employeename.SelectedItem as FarmWebSvc.User)?.UserID,
                     _regionalSurvivalRateFarrowingTarget.Value,
                     _regionalSurvivalRateNurseryTarget.Value,
                     _regionalSurvivalRateGrowerTarget.Value,
@@ -676,10 +676,10 @@ public class frmRegions : SwineFormBase
         {
             newRegion = UpdateSelectedRegion();
         }
-        // Every save, whether a create or an update, also promotes the chosen employee to
+        // A save that creates or updates a region also promotes the chosen employee, if any, to
         // RegionalManager.
-        FWS.UpdateUserType(Ticket.TicketUniqueID, (_employeename.SelectedItem as FarmWebSvc.User).UserID,
-            FarmWebSvc.UserType.RegionalManager);
+        if (newRegion is not null && _employeename.SelectedItem is FarmWebSvc.User manager)
+            FWS.UpdateUserType(Ticket.TicketUniqueID, manager.UserID, FarmWebSvc.UserType.RegionalManager);
         _status.Text = newRegion is not null ? "Updated" : "Couldn't Save!";
         // Rebinding the region list re-runs OnRegionChanged, which sets _newRecord back to true.
         // The reset below must therefore come after this call.
@@ -689,8 +689,12 @@ public class frmRegions : SwineFormBase
 
     FarmWebSvc.Region UpdateSelectedRegion()
     {
+        if (_regionname.SelectedItem is not FarmWebSvc.Region)
+        {
+            return null;
+        }
         return FWS.UpdateRegion(Ticket.TicketUniqueID, (_regionname.SelectedItem as FarmWebSvc.Region).RegionID, _regionname.Text,
-            (_employeename.SelectedItem as FarmWebSvc.User).UserID,
+            (_employeename.SelectedItem as FarmWebSvc.User)?.UserID,
             _regionalSurvivalRateFarrowingTarget.Value,
             _regionalSurvivalRateNurseryTarget.Value,
             _regionalSurvivalRateGrowerTarget.Value,
@@ -763,6 +767,7 @@ public class frmRegions : SwineFormBase
         {
             // With no region selected, the farm list is emptied rather than left showing the
             // previous region's farms.
+            _farmsInRegion.DataSource = null;
             _farmsInRegion.Items.Clear();
         }
     }
