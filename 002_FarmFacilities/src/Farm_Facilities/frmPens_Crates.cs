@@ -76,10 +76,12 @@ namespace Farm.Facilities {
             Text = "Create Barns, Rooms, Pens and Crates";
         }
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            // Ctrl+A deletes every pen in the room without asking, and Ctrl+C replaces the usual
-            // copy key with Cancel.
+            // Ctrl+A deletes every pen in the room once the user confirms, and Ctrl+C replaces the
+            // usual copy key with Cancel.
             if(keyData == (Keys.Control | Keys.A)) {
-                btnRemovePens_Click(btnRemovePens, EventArgs.Empty);
+                if(DialogResult.Yes == MessageBox.Show("Remove all pens from the selected room? This is irreversible.", "Remove Pens?", MessageBoxButtons.YesNo)) {
+                    btnRemovePens_Click(btnRemovePens, EventArgs.Empty);
+                }
                 return true;
             }
             else if(keyData == (Keys.Control | Keys.C)) {
@@ -463,13 +465,13 @@ namespace Farm.Facilities {
                         case BreederType.Single:
                             if(FWS.RetrievePenByName(Ticket.TicketUniqueID, (Guid)ThisUser.FarmUniqueID, ((Barn)cboBarns.SelectedItem).BarnName, ((Room)cboRooms.SelectedItem).RoomName, breederCount.ToString()) == null) {
                                 // A null return from CreatePen is read as failure; the non-null
-                                // branch reports an error message too.
+                                // branch reports success.
                                 if(FWS.CreatePen(Ticket.TicketUniqueID, (Guid)ThisUser.FarmUniqueID, breederCount.ToString(), room.RoomID, (byte)PenType.Crate, singleMin, singleMax, string.Empty) == null) {
                                     toolstripStatus.Text = string.Format("Pen #{0} could not be created....", breederCount);
                                     btnRemovePens.Enabled = true;
                                 }
                                 else {
-                                    toolstripStatus.Text = "Pen could not be created! Unknown error...";
+                                    toolstripStatus.Text = string.Format("Pen #{0} created.", breederCount);
                                 }
                             }
                             else {
@@ -484,7 +486,7 @@ namespace Farm.Facilities {
                                     btnRemovePens.Enabled = true;
                                 }
                                 else {
-                                    toolstripStatus.Text = "Crate could not be created! Unknown error...";
+                                    toolstripStatus.Text = string.Format("Pen #{0} created.", breederCount);
                                 }
                             }
                             else {
@@ -511,8 +513,11 @@ namespace Farm.Facilities {
         private void btnRemovePens_Click(object sender, EventArgs e) {
             Cursor.Current = Cursors.WaitCursor;
             try {
-                // Throws if nothing is selected in either list, since the cast results are
-                // dereferenced before any check.
+                // Nothing is removed when either list has no selection.
+                if(cboBarns.SelectedItem == null || cboRooms.SelectedItem == null) {
+                    toolstripStatus.Text = "Room not selected.";
+                    return;
+                }
                 Barn barn = FWS.RetrieveBarnByName(Ticket.TicketUniqueID, (Guid)ThisUser.FarmUniqueID, ((Barn)cboBarns.SelectedItem).BarnName);
                 if(barn == null) {
                     toolstripStatus.Text = "Barn was not found.";
