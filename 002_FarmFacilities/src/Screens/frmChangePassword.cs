@@ -70,7 +70,12 @@ namespace Farm.Facilities
 			try
 			{
 				string newEncryptedPassword = FWS.EncryptString(txtNewPassword.Text);
-				FWS.UpdateUserPassword(Ticket.TicketUniqueID, ThisUser.UserUniqueID.ToString(), ThisUser.Password, newEncryptedPassword, SingleUseOnly: false);
+				if (FWS.UpdateUserPassword(Ticket.TicketUniqueID, ThisUser.UserUniqueID.ToString(), ThisUser.Password, newEncryptedPassword, SingleUseOnly: false) == null)
+				{
+					tsStatus.Text = "** The password could not be changed.";
+					Console.Beep();
+					return;
+				}
 				ThisUser.Password = newEncryptedPassword;
 			}
 			finally

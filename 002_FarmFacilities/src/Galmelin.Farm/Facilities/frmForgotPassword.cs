@@ -42,6 +42,8 @@ namespace Farm.Facilities
 
 		private List<UserPersonalQuestion> SecQuestionAnswers = new List<UserPersonalQuestion>();
 
+		private int FailedAttempts;
+
 		public frmForgotPassword()
 		{
 			InitializeComponent();
@@ -134,9 +136,21 @@ namespace Farm.Facilities
 				Console.Beep();
 				return;
 			}
+			if (SecQuestionAnswers.Count < 3)
+			{
+				tsStatus.Text = "** Security questions could not be loaded. Please try again later";
+				Console.Beep();
+				return;
+			}
 			int? ProposedPhysAddrHash = NetworkInterface.GetAllNetworkInterfaces()[0].GetPhysicalAddress().GetHashCode();
 			if (txtQ1Ans.Text.Equals(string.Empty) || !txtQ1Ans.Text.Equals(SecQuestionAnswers[0].Answer, StringComparison.InvariantCultureIgnoreCase) || txtQ2Ans.Text.Equals(string.Empty) || !txtQ2Ans.Text.Equals(SecQuestionAnswers[1].Answer, StringComparison.InvariantCultureIgnoreCase) || txtQ3Ans.Text.Equals(string.Empty) || !txtQ3Ans.Text.Equals(SecQuestionAnswers[2].Answer, StringComparison.InvariantCultureIgnoreCase) || !ProposedPhysAddrHash.HasValue || ThisUser.LockedOutPhysAddrHash == ProposedPhysAddrHash)
 			{
+				if (ProposedPhysAddrHash.HasValue && ThisUser.LockedOutPhysAddrHash != ProposedPhysAddrHash && ++FailedAttempts < 3)
+				{
+					tsStatus.Text = "** One or more answers are incorrect";
+					Console.Beep();
+					return;
+				}
 				tsStatus.Text = "** Too many failed attempts from this device!";
 				Console.Beep();
 				DialogResult dialogResult = MessageBox.Show(this, "You have attempted to reset your password 3 " + "times within the last hour and failed each time.\n\n" + "You will no longer be able to sign in to this specific computer " + "until either 1) you have reset your password successfully from " + "another computer, or 2) 24 hours has passed.", "Too Many Failed Attempts", MessageBoxButtons.OK);
@@ -152,6 +166,7 @@ namespace Farm.Facilities
 			{
 				PasswordHelper Pwd = new PasswordHelper();
 				string GeneratedPassword = Pwd.GeneratePassword(10, useUpperCaseCharacters: true, useLowerCaseCharacters: true, useNumericCharacters: true, useSpecialCharacters: false);
+				bool PasswordReset = false;
 				Cursor.Current = Cursors.WaitCursor;
 				try
 				{
@@ -160,17 +175,24 @@ namespace Farm.Facilities
 						if (await SendResetNotice(GeneratedPassword))
 						{
 							string GeneratedEncryptedPassword = FWS.EncryptString(GeneratedPassword);
-							FWS.UpdateUserPassword(Ticket.TicketUniqueID, ThisUser.UserUniqueID.ToString(), ThisUser.Password, GeneratedEncryptedPassword, SingleUseOnly: true);
+							PasswordReset = FWS.UpdateUserPassword(Ticket.TicketUniqueID, ThisUser.UserUniqueID.ToString(), ThisUser.Password, GeneratedEncryptedPassword, SingleUseOnly: true) != null;
 						}
 					}
 					catch
 					{
-						// ignored
+						// reported below
 					}
 				}
 				finally
 				{
 					Cursor.Current = Cursors.Default;
+				}
+				if (!PasswordReset)
+				{
+					tsStatus.Text = "** Your password could not be reset. Please try again later";
+					Console.Beep();
+					GeneratedPassword = null;
+					return;
 				}
 				MessageBox.Show(this, string.Format("A notification has been sent to {0}\n\n" + "Please note that it may take several minutes before you receive your " + "email. It is recommended that you check your Spam folder and that you " + "check whitelist settings for '@mailer.example'.", ThisUser.UserEMail), "Notification Sent", MessageBoxButtons.OK);
 				Close();
