@@ -22,6 +22,8 @@ namespace Farm.Facilities
 			}
 			catch
 			{
+				lblStatusText.Text = "Options could not be loaded.";
+				btnOk.Visible = false;
 			}
 			if (options != null)
 			{
