@@ -196,7 +196,7 @@ namespace Farm.Facilities
             this._btnUpdateSowTargets.Enabled = false;
 
             // update sow targets if data changed and weights are correct, else show an error message
-            if ((this.farmSowDataChanged) || (this.ThisFarm.FarmSowDaysBetweenLittersTarget == null))
+            if ((this.farmSowDataChanged) || (this.ThisFarm != null && this.ThisFarm.FarmSowDaysBetweenLittersTarget == null))
             {
                 // The sum is exact, with no tolerance. The defaults 45 + 45 + 10 pass, but 45 + 45
                 // + 11 is rejected and nothing in this set is sent.
@@ -231,7 +231,7 @@ namespace Farm.Facilities
             }
 
             // update boar targets if data changed and weights are correct, else show an error message
-            if ((this.farmBoarDataChanged) || (this.ThisFarm.FarmBoarMaxContiguousDaysForServices == null))
+            if ((this.farmBoarDataChanged) || (this.ThisFarm != null && this.ThisFarm.FarmBoarMaxContiguousDaysForServices == null))
             {
                 // The boar weights must also total exactly 100, for example the defaults 45 + 25 +
                 // 30.
