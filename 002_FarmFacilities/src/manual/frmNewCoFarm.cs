@@ -215,7 +215,7 @@ namespace Farm.Facilities
 					this.Ticket = this.FWS.CreateLoginTicket(System.Guid.NewGuid(), true);
 
 					if (!CreatePrimaryCorporation(ref corporation, coAdmin, farmAdmin, primaryFarm)) return;
-					if (!CreateCoAdminUser(corporation, coAdmin, ref farmAdmin, primaryFarm)) return;
+					if (!CreateCoAdminUser(corporation, ref coAdmin, ref farmAdmin, primaryFarm)) return;
 					if (!CreatePrimaryFarm(corporation, coAdmin, farmAdmin, ref primaryFarm)) return;
 
 					// The corporation returned by AddOneFarm replaces the local one only when it
@@ -328,17 +328,17 @@ namespace Farm.Facilities
 			// underscore and hyphen. For example, "jdoe_01x" matches, while "JDoe" fails on both
 			// length and case.
 			Regex regex = new Regex(@"^[a-z0-9_-]{8,15}$");
-			if (!regex.Match(this.txtEMail.Text).Success)
+			if (!regex.Match(this.txtUserID.Text).Success)
 			{
 				this.tsslMessage.Text = "User ID entry is invalid.";
-				this.txtEMail.Focus();
+				this.txtUserID.Focus();
 				return false;
 			}
 
-			if (!regex.Match(this.txtAdminEmail.Text).Success)
+			if (!regex.Match(this.txtAdminUserID.Text).Success)
 			{
 				this.tsslMessage.Text = "User ID entry for Admin is invalid.";
-				this.txtAdminEmail.Focus();
+				this.txtAdminUserID.Focus();
 				return false;
 			}
 
@@ -376,7 +376,7 @@ namespace Farm.Facilities
 			return true;
 		}
 
-		private bool CreateCoAdminUser(FarmWebSvc.Corporation coop, FarmWebSvc.User coAdmin, ref FarmWebSvc.User farmAdmin, FarmWebSvc.Farm primaryFarm)
+		private bool CreateCoAdminUser(FarmWebSvc.Corporation coop, ref FarmWebSvc.User coAdmin, ref FarmWebSvc.User farmAdmin, FarmWebSvc.Farm primaryFarm)
 		{
 			// Create corporation admin
 			string txtClear = this.FWS.EncryptString(this.txtUserPassword.Text);

@@ -37,8 +37,8 @@ namespace Farm.Tests.Client
 				frmFarmLogin login = StartProgram(out FarmEntryScreen main);
 				Ui.Raise(login, "lnkNewCoFarm_LinkClicked");
 				frmNewCoFarm co = main.MdiChildren.OfType<frmNewCoFarm>().Single();
-				foreach (var field in new[] { ("txtCompanyName", "Co " + id), ("txtBusAddr1", "1 Main St"), ("txtBusCity", "Ames"), ("txtBusState", "IA"), ("txtBusZip", "50010"), ("txtContact", "Ann Lee"), ("txtPhone", "555-0100"), ("txtEMail", "ann" + id), ("txtUserID", "own" + id), ("txtUserPassword", "Sow-Barn-2024x"),
-					("txtCompanyName1", "Farm " + id), ("txtCompAddr1", "2 Farm Rd"), ("txtCompCity", "Ames"), ("txtCompState", "IA"), ("txtCompZip", "50010"), ("txtAdminContact", "Bo Dee"), ("txtAdminEmail", "bod" + id), ("txtAdminUserID", "bod" + id), ("txtAdminPassword", "Sow-Barn-2024x") })
+				foreach (var field in new[] { ("txtCompanyName", "Co " + id), ("txtBusAddr1", "1 Main St"), ("txtBusCity", "Ames"), ("txtBusState", "IA"), ("txtBusZip", "50010"), ("txtContact", "Ann Lee"), ("txtPhone", "555-0100"), ("txtEMail", "ann" + id + "@mail.example"), ("txtUserID", "own" + id), ("txtUserPassword", "Sow-Barn-2024x"),
+					("txtCompanyName1", "Farm " + id), ("txtCompAddr1", "2 Farm Rd"), ("txtCompCity", "Ames"), ("txtCompState", "IA"), ("txtCompZip", "50010"), ("txtAdminContact", "Bo Dee"), ("txtAdminEmail", "bod" + id + "@mail.example"), ("txtAdminUserID", "bod" + id), ("txtAdminPassword", "Sow-Barn-2024x") })
 				{
 					Ui.Set(co, field.Item1, field.Item2);
 				}
