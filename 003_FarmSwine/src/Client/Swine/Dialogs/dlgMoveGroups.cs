@@ -96,6 +96,7 @@ namespace Farm.Swine.Dialogs
 
 		private void OnOkay(object sender, EventArgs e)
 		{
+			int moved = 0;
 			try
 			{
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -126,6 +127,7 @@ namespace Farm.Swine.Dialogs
 									0,
 									this.startCount.Value,
 									this.entryDT.Value.Date);
+								++moved;
 								break;
 							}
 
@@ -141,6 +143,7 @@ namespace Farm.Swine.Dialogs
 									0,
 									this.startCount.Value,
 									this.entryDT.Value.Date);
+								++moved;
 								break;
 							}
 
@@ -156,6 +159,7 @@ namespace Farm.Swine.Dialogs
 									0,
 									this.startCount.Value,
 									this.entryDT.Value.Date);
+								++moved;
 								break;
 							}
 					}
@@ -208,6 +212,12 @@ namespace Farm.Swine.Dialogs
 			{
 				System.Console.Beep();
 				this.tssLabel.Text = ex.Message;
+				System.Windows.Forms.MessageBox.Show(
+					this,
+					ex.Message + Environment.NewLine + moved + " of " + this.moveListBox.Items.Count + " group(s) moved.",
+					this.Text,
+					System.Windows.Forms.MessageBoxButtons.OK,
+					System.Windows.Forms.MessageBoxIcon.Error);
 			}
 			finally
 			{
