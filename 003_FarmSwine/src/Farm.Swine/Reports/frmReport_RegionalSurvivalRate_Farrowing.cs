@@ -246,7 +246,7 @@ namespace Farm.Swine.Reports
                                                     Ticket.TicketUniqueID,
                                                     myFarm.FarmUniqueID,
                                                     dtpFrom.Value.Date,
-                                                    dtpTo.Value.Date)?.ToList();
+                                                    dtpTo.Value.Date)?.ToList() ?? new List<Litter>();
 
                 numOfSowsFarrowed = 0;
                 numOfMortalities = 0;
