@@ -242,11 +242,11 @@ namespace Farm.Swine.Reports
                                 // When every value of this farm is equal, the rounded bounds would
                                 // be only two units apart. Forcing a wider range (for example 97.4
                                 // gives Maximum 98 and Minimum 91) leaves room below the flat
-                                // line. This overwrites any wider bounds set by earlier farms.
+                                // line. Any wider bounds set by earlier farms are kept.
                                 if (chartYMinVal == chartYMaxVal)
                                 {
-                                    chartRate.ChartAreas[0].AxisY.Maximum = Math.Round(chartYMaxVal, 0, MidpointRounding.AwayFromZero) + 1;
-                                    chartRate.ChartAreas[0].AxisY.Minimum = Math.Round(chartYMinVal, 0, MidpointRounding.AwayFromZero) - 1 - 5;
+                                    chartRate.ChartAreas[0].AxisY.Maximum = Math.Max(chartRate.ChartAreas[0].AxisY.Maximum, Math.Round(chartYMaxVal, 0, MidpointRounding.AwayFromZero) + 1);
+                                    chartRate.ChartAreas[0].AxisY.Minimum = Math.Min(chartRate.ChartAreas[0].AxisY.Minimum, Math.Round(chartYMinVal, 0, MidpointRounding.AwayFromZero) - 1 - 5);
                                 }
 
                                 // Tick spacing follows the current axis span: below 2 it steps by
@@ -330,6 +330,11 @@ namespace Farm.Swine.Reports
                     }
                 }
 
+                if (chartRate.ChartAreas[0].AxisY.Minimum > chartRate.ChartAreas[0].AxisY.Maximum)
+                {
+                    chartRate.ChartAreas[0].AxisY.Minimum = double.NaN;
+                    chartRate.ChartAreas[0].AxisY.Maximum = double.NaN;
+                }
             }
             catch (Exception e)
             {
