@@ -220,8 +220,8 @@ namespace Farm.Swine.Reports
                             // e.g. every value 100 gives Minimum 94 and Maximum 101.
                             if (minVal == maxVal)
                             {
-                                (chartRate.ChartAreas[0]).AxisY.Maximum = Math.Round(maxVal, 0, MidpointRounding.AwayFromZero) + 1;
-                                (chartRate.ChartAreas[0]).AxisY.Minimum = Math.Round(minVal, 0, MidpointRounding.AwayFromZero) - 1 - 5;
+                                (chartRate.ChartAreas[0]).AxisY.Maximum = Math.Max((chartRate.ChartAreas[0]).AxisY.Maximum, Math.Round(maxVal, 0, MidpointRounding.AwayFromZero) + 1);
+                                (chartRate.ChartAreas[0]).AxisY.Minimum = Math.Min((chartRate.ChartAreas[0]).AxisY.Minimum, Math.Round(minVal, 0, MidpointRounding.AwayFromZero) - 1 - 5);
                             }
 
                             // Y Axis, Intervals
