@@ -663,6 +663,7 @@ namespace Farm.Swine
                     // reopened.
                     this._sows = FWS.RetrieveBreeders(Ticket.TicketUniqueID, CurrentFarm.FarmUniqueID, FarmWebSvc.BreederGender.Female).ToList();
                 }
+                opt_xSows.Checked = true;
                 cmbNumber.DataSource = _sows;
                 txtCount.Value = _sows.Count;
             }
@@ -783,7 +784,7 @@ namespace Farm.Swine
             (
                 CurrentFarm.FarmName +
                 " : " +
-                (opt_Sows.Checked ? "Boars" + " (" + mode + ") " : "Sow Vaccinations") +
+                (opt_Sows.Checked ? "Sow Vaccinations" + " (" + mode + ") " : "Boars ") +
                 DateTime.Today.Date.ToShortDateString(),
                 printFont,
                 System.Drawing.Brushes.Black,
