@@ -468,15 +468,15 @@ namespace Farm.Swine
                 drawFont = new Font("Arial", 10);
                 fTop = fTop + drawFont.Height + 5;
                 _strTextString = String.Format("Sows bred to 1st service: {0} / {1} / {2}",
-                    numBredWeek1stSvc.Value, numBredWeek2ndSvc.Value, numBredWeek3rdSvc.Value);
+                    numBredWeek1stSvc.Value, numBredMonth1stSvc.Value, numBredLast281stSvc.Value);
                 e.Graphics.DrawString(_strTextString, drawFont, Brushes.Black, new PointF(15.0f, fTop));
                 fTop = fTop + drawFont.Height + 5;
                 _strTextString = String.Format("Sows bred to 2nd service: {0} / {1} / {2}",
-                    numBredMonth1stSvc.Value, numBredMonth2ndSvc.Value, numBredMonth3rdSvc.Value);
+                    numBredWeek2ndSvc.Value, numBredMonth2ndSvc.Value, numBredLast282ndSvc.Value);
                 e.Graphics.DrawString(_strTextString, drawFont, Brushes.Black, new PointF(15.0f, fTop));
                 fTop = fTop + drawFont.Height + 5;
                 _strTextString = String.Format("Sows bred to 3rd service: {0} / {1} / {2}",
-                    numBredLast281stSvc.Value, numBredLast282ndSvc.Value, numBredLast283rdSvc.Value);
+                    numBredWeek3rdSvc.Value, numBredMonth3rdSvc.Value, numBredLast283rdSvc.Value);
                 e.Graphics.DrawString(_strTextString, drawFont, Brushes.Black, new PointF(15.0f, fTop));
 
                 drawFont = new Font("Arial", 12, FontStyle.Bold | FontStyle.Underline);
