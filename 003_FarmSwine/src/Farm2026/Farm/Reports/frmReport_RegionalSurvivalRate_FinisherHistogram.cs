@@ -199,6 +199,7 @@ namespace Farm.Swine.Reports
             {
                 var gestation = Convert.ToInt32(farm.FarmSowGestation);
                 var sowToWeanData = FWS.RetrieveReport_FinisherGroups(this.Ticket.TicketUniqueID, farm.FarmUniqueID, this.dtpFrom.Value.Date, this.dtpTo.Value.Date)?.ToList();
+                if (sowToWeanData == null) continue;
                 var grandControl = 0;
                 var grandDeaths = 0;
                 foreach (var bf in sowToWeanData)
