@@ -229,14 +229,15 @@ namespace Farm.Swine.Reports
 
                             // A flat series would leave only 2 units of range, so the minimum
                             // drops 5 more, e.g. all rates 95 give 89 to 96. This runs after the
-                            // widening checks and can raise a minimum set by an earlier farm.
+                            // widening checks and keeps any lower minimum set by an earlier farm.
                             if (currentMinimum == currentMaximum)
                             {
-                                chartRate.ChartAreas[0].AxisY.Minimum =
+                                chartRate.ChartAreas[0].AxisY.Minimum = Math.Min(
+                                    chartRate.ChartAreas[0].AxisY.Minimum,
                                     Math.Round(
                                             currentMinimum,
                                             0,
-                                            MidpointRounding.AwayFromZero) - 1 - 5;
+                                            MidpointRounding.AwayFromZero) - 1 - 5);
                             }
 
                             // Tick spacing follows the combined range so far: under 2 gives 0.1
