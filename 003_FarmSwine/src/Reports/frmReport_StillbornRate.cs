@@ -132,12 +132,11 @@ namespace Farm.Swine.Reports
                 // Overall rate pools all births rather than averaging per-row rates, e.g. 190
                 // alive and 10 stillborn gives 10 / 200 * 100 = 5.
                 decimal TotalBirths = Convert.ToDecimal(stillbornRateReports.Sum(r => r.TotalNumberBorn - r.NumberStillborn) + stillbornRateReports.Sum(r => r.NumberStillborn));
-                // With no births the decimal division throws and the catch leaves the previous
-                // rate on screen.
+                // With no births the decimal division throws and the catch resets the rate to 0.
                 decimal Rate = Convert.ToDecimal(stillbornRateReports.Sum(r => r.NumberStillborn)) / TotalBirths * 100;
                 lblRateData.Text = Math.Round(Rate, 4).ToString();
             }
-            catch { return; }
+            catch { lblRateData.Text = "0"; }
         }
 
         private void pd_BeginPrint(object sender, PrintEventArgs e)

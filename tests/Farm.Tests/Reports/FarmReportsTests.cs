@@ -296,10 +296,10 @@ namespace Farm.Tests.Reports
 			Open(new frmReport_StillbornRate(), r =>
 			{
 				Period(r, Jan1, Mar31);
-				// A period without births empties the grid; the rate's division by zero is caught and the rate shown stays.
+				// A period without births empties the grid and the rate.
 				Period(r, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30));
 				Assert.Empty(Rows(r, "dgvRates", "BreederNumber"));
-				Assert.Equal("8.5714", Find<Label>(r, "lblRateData").Text);
+				Assert.Equal("0", Find<Label>(r, "lblRateData").Text);
 			});
 		}
 

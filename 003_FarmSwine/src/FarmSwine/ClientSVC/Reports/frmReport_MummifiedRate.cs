@@ -131,14 +131,15 @@ namespace Farm.Swine.Reports
                 decimal decSum = Convert.ToDecimal(_reportData.Sum(r => r.TotalNumberBorn)); decimal decSumCull = Convert.ToDecimal(_reportData.
                 Sum(r => r.NumberMummiesBorn));
                 // Rate is total culls over total dead as a percent, e.g. 3 culls over 40 dead
-                // gives 7.5. With no dead the decimal division throws DivideByZeroException, the
-                // empty catch swallows it, and the label keeps its old value.
+                // gives 7.5. With no dead the decimal division throws DivideByZeroException, and
+                // the catch resets the label to its initial text.
                 decimal decMummifiedRate = (decSumCull / decSum) * 100;
                 // Rounded to four decimal places for display only.
                 lblMummifiedRate.Text = Math.Round(decMummifiedRate, 4).ToString();
             }
             catch
             {
+                lblMummifiedRate.Text = j.du(23110046);
             }
         }
         /// <summary>
