@@ -215,6 +215,7 @@ namespace Farm.Swine.Reports
             dgvRates.Columns[0].HeaderText = "FARM";
             dgvRates.Columns[1].HeaderText = "Farrowing Rate (%)";
 
+            agtRegionalAverage.Value = agtRegionalAverage.Minimum;
             try
             {
                 agtRegionalAverage.Value = _reportData.Average(item => item.Item2);

@@ -279,6 +279,7 @@ namespace Farm.Swine.Reports
             dgvRates.Columns[0].HeaderText = "FARM";
             dgvRates.Columns[1].HeaderText = "Survival Rate (%)";
                 
+            agtRegionalAverage.Value = agtRegionalAverage.Minimum;
             try
             {
                 //~gets average survival rates back from list

@@ -231,11 +231,12 @@ namespace Farm.Swine.Reports
             dgvRates.Columns[0].HeaderText = "Farm";
             dgvRates.Columns[1].HeaderText = "Average";
 
+            nudAvgRate.Value = nudAvgRate.Minimum;
             try
             {
                 // Average throws when no farm produced a rate, and setting the value throws if it
-                // is outside the control's range. In both cases the catch leaves the previous
-                // average in place.
+                // is outside the control's range. In both cases the control stays at its
+                // Minimum.
                 nudAvgRate.Value = _reportData.Average(x => x.Item2);
             }
             catch

@@ -201,10 +201,11 @@ namespace Farm.Swine.Reports
             this.dgvRates.Columns[0].HeaderText = "Farm Name";
             this.dgvRates.Columns[1].HeaderText = "Percent";
 
+            this.udbAverage.Value = this.udbAverage.Minimum;
             try
             {
                 // Average throws on an empty list. Setting Value throws if the mean is outside the
-                // control's Minimum/Maximum. Either way the old average stays on screen.
+                // control's Minimum/Maximum. Either way the control stays at its Minimum.
                 this.udbAverage.Value = this._reportData.Average(i => i.Item2);
             }
             catch

@@ -231,10 +231,11 @@ namespace Farm.Swine.Reports
                 this.dgvRates.DataSource = this._reportData;
                 this.dgvRates.Columns[0].HeaderText = "Farm Name";
                 this.dgvRates.Columns[1].HeaderText = "% Survival";
+                this.nudAvg.Value = this.nudAvg.Minimum;
                 try
                 {
-                    // Average throws on an empty list. The empty catch then leaves the previous
-                    // average showing. A value outside the control's Minimum/Maximum also throws
+                    // Average throws on an empty list. The control then stays at its Minimum. A value
+                    // outside the control's Minimum/Maximum also throws
                     // and is swallowed the same way.
                     this.nudAvg.Value = this._reportData.Average(x => x.Item2);
                 }

@@ -203,6 +203,8 @@ namespace Farm.Swine.Reports
                         farm.FarmUniqueID,
                         dtpFrom.Value.Date,
                         dtpTo.Value.Date)?.ToList();
+                if (grwrGroups == null)
+                    continue;
                 int totalPigs = 0;
                 int deaths = 0;
                 foreach (var grp in grwrGroups)
@@ -233,10 +235,11 @@ namespace Farm.Swine.Reports
             dgvRates.DataSource = _reportData;
             dgvRates.Columns[0].HeaderText = "Farm ID";
             dgvRates.Columns[1].HeaderText = "Rate";
+            numericUpDown1.Value = numericUpDown1.Minimum;
             try
             {
-                // Average throws on an empty list, and the catch leaves the previous regional
-                // value in place; a value outside the control's Minimum–Maximum range also throws
+                // Average throws on an empty list, and the catch leaves the control at its
+                // Minimum; a value outside the control's Minimum–Maximum range also throws
                 // and is dropped the same way.
                 numericUpDown1.Value = _reportData.Average(r => r.Item2);
             }

@@ -215,10 +215,11 @@ namespace Farm.Swine.Reports
 			dgvRates.Columns[1].HeaderText = "Farrowing Rate";
 
 			// Calculate and show average
+			avgRate.Value = avgRate.Minimum;
 			try
 			{
-				// Average throws on an empty list when no farm qualified; the empty catch then
-				// leaves the previous average on screen.
+				// Average throws on an empty list when no farm qualified; the control then
+				// stays at its Minimum.
 				avgRate.Value = Convert.ToDecimal(_reportData?.Average(x => x.Item2));
 			}
 			catch

@@ -213,10 +213,10 @@ namespace Farm.Swine.Reports
                 dgvRates.Columns[0].HeaderText = "Farm";
                 dgvRates.Columns[1].HeaderText = "Rate";
 
+                nudRateAvg.Value = nudRateAvg.Minimum;
                 try
                 {
-                    // Average throws on an empty list; the empty catch then leaves the previous
-                    // average shown.
+                    // Average throws on an empty list; the control then stays at its Minimum.
                     nudRateAvg.Value = (decimal)_reportData.Average(t => t.Item2);
                 }
                 catch
