@@ -204,6 +204,7 @@ namespace Farm.Swine.Reports
                     farm.FarmUniqueID, dtpFrom.Value.Date, dtpTo.Value.Date)?.ToList();
                 var currentPopulation = 0;
                 var deathsnum = 0;
+                if (nurseryGroups != null)
                 foreach (FarmWebSvc.NurseryGroup group in nurseryGroups)
                 {
                     // Head count for a group is its initial count plus pigs sorted in, minus pigs
