@@ -174,10 +174,10 @@ namespace Farm.Swine.Reports
             {
                 byte weaningWeek = Convert.ToByte(FWS.RetrieveOptionsForFarm(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value)?.WeeksToWeaning);
                 int weaningAge = Convert.ToInt32(farm.FarmSowGestation);
-                List<Litter> ls = FWS.RetrieveLittersForFarmInDateRange(Ticket.TicketUniqueID, farm.FarmUniqueID, dtpFrom.Value.Date, dtpTo.Value.Date)?.ToList();
+                List<Litter> ls = FWS.RetrieveLittersForFarmInDateRange(Ticket.TicketUniqueID, farm.FarmUniqueID, dtpFrom.Value.Date, dtpTo.Value.Date)?.ToList() ?? new List<Litter>();
                 int inserted = 0, lostAnimals = 0;
-                // The service result is passed through "?.", so a null litter list reaches this
-                // loop as null and throws.
+                // The service result is passed through "?.", so a null litter list is treated
+                // as an empty one.
                 foreach (Litter litter in ls)
                 {
                     // Missing sort and death counts count as zero, so a litter with only a
