@@ -172,10 +172,10 @@ namespace Farm.Swine.Reports
             {
                 byte weaningWeek = Convert.ToByte(FWS.RetrieveOptionsForFarm(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value)?.WeeksToWeaning);
                 int weaningAge = Convert.ToInt32(farm.FarmSowGestation);
-                List<FinisherGroup> ls = FWS.RetrieveReport_FinisherGroups(Ticket.TicketUniqueID, farm.FarmUniqueID, dtpFrom.Value.Date, dtpTo.Value.Date)?.ToList();
+                List<FinisherGroup> ls = FWS.RetrieveReport_FinisherGroups(Ticket.TicketUniqueID, farm.FarmUniqueID, dtpFrom.Value.Date, dtpTo.Value.Date)?.ToList() ?? new List<FinisherGroup>();
                 int inserted = 0, lostAnimals = 0;
                 // The service result is passed through "?.", so a null group list reaches this
-                // loop as null and throws.
+                // loop as an empty list.
                 foreach (FinisherGroup group in ls)
                 {
                     // Missing sort and death counts count as zero.
