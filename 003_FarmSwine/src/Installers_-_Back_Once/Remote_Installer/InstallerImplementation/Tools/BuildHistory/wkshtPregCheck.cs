@@ -100,7 +100,7 @@ namespace Farm.Swine
             // the grid's binding.
             SortableBindingList<FarmWebSvc.MatingsForPregCheck> breederMatings = new SortableBindingList<FarmWebSvc.MatingsForPregCheck>();
 
-            foreach (FarmWebSvc.MatingsForPregCheck matingIndex in Matings)
+            foreach (FarmWebSvc.MatingsForPregCheck matingIndex in Matings.OrderBy(m => m.BreederNumber))
             {
                 breederMatings.Add(matingIndex);
             }
@@ -143,9 +143,9 @@ namespace Farm.Swine
         /// </summary>
         private void wkshtPregCheck_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Foremen, supervisors and managers are never prompted; for any other user with
-            // unsaved ticks, Yes saves through the same path as OK.
-            if (changed && ThisUser.UserType != (Int32)FarmWebSvc.UserType.FarmAssistantManager
+            // Foremen, supervisors and managers are never prompted; for any other user who may
+            // save (OK shown) and has unsaved ticks, Yes saves through the same path as OK.
+            if (changed && btnOK.Enabled && ThisUser.UserType != (Int32)FarmWebSvc.UserType.FarmAssistantManager
                         && ThisUser.UserType != (Int32)FarmWebSvc.UserType.RegionalManager
                         && ThisUser.UserType != (Int32)FarmWebSvc.UserType.FarmManager
                         && DialogResult.Yes == MessageBox.Show(this
@@ -225,6 +225,7 @@ namespace Farm.Swine
                     }
                     catch (Exception oops)
                     {
+                        failures++;
                         Console.Beep();
                         Console.WriteLine(oops.Message);
                     }
@@ -277,8 +278,8 @@ namespace Farm.Swine
 
         private void checkmate(object sender, DataGridViewCellEventArgs e)
         {
-            // Only clicks in the first column mark the sheet changed.
-            if (e.ColumnIndex == 0) changed = true;
+            // Only clicks in the check box column mark the sheet changed.
+            if (e.ColumnIndex == colPregCheckSel.Index) changed = true;
         }
 
 
@@ -364,12 +365,12 @@ namespace Farm.Swine
                             strPMBRTime = " " + ((parent.Cells["BreederNumber"].Value == null) ? "Unknown" : parent.Cells["BreederNumber"].Value.ToString())
                                         + "               " + ((parent.Cells["BirthDate"].Value == null) ? "Unknown" : birthdate) + " ";
                             e.Graphics.DrawString(strPMBRTime, title, Brushes.Black, new PointF(10.0f, y));
-                            // Each page holds 45 animals; breaking here sets HasMorePages so the
-                            // next page resumes at printIdx. With 100 rows the pages hold 45, 45
-                            // and 10.
-                            if (++printIdx % 45 == 0) break;
                         }
                     }
+                    // Each page holds 45 animals; breaking here sets HasMorePages so the
+                    // next page resumes at printIdx. With 100 rows the pages hold 45, 45
+                    // and 10.
+                    if (++printIdx % 45 == 0) break;
                 }
                 e.HasMorePages = true;
             }
@@ -615,6 +616,7 @@ namespace Farm.Swine
             checkAll.Text = "Select All";
             checkAll.UseVisualStyleBackColor = true;
             checkAll.CheckedChanged += new EventHandler(btnSelAll_Click);
+            checkAll.CheckedChanged += new EventHandler(checkall);
             // 
             // lblFind
             // 
@@ -631,7 +633,7 @@ namespace Farm.Swine
             comboBox1.Location = new Point(153, 43);
             comboBox1.Name = "comboBox1";
             comboBox1.Size = new Size(103, 21);
-            comboBox1.Sorted = true;
+            comboBox1.Sorted = false;
             comboBox1.TabIndex = 9;
             comboBox1.SelectedIndexChanged += new EventHandler(Locate);
             // 
