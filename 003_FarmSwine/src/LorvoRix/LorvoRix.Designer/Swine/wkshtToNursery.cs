@@ -533,9 +533,12 @@ namespace Farm.Swine
                  ((FarmWebSvc.Room)cboRoomN.SelectedItem).RoomID,
                  0L);
 
-                var existingNurseryGroupsInNursery = FWS.RetrieveNurseryGroupsForRoom(Ticket.TicketUniqueID,
+                var nurseryGroupsInNurseryResult = FWS.RetrieveNurseryGroupsForRoom(Ticket.TicketUniqueID,
                                                                              ThisUser.FarmUniqueID.Value,
-                                                                             destinationLocationNursery.LocationString).ToList();
+                                                                             destinationLocationNursery.LocationString);
+                var existingNurseryGroupsInNursery = nurseryGroupsInNurseryResult != null
+                                    ? nurseryGroupsInNurseryResult.ToList()
+                                    : null;
 
                 // using this group's number, get the next string number (for a batch number) to attach to this group
                 int nurseryGroupCount = (existingNurseryGroupsInNursery == null) ? 1 : (existingNurseryGroupsInNursery.Count + 1);
@@ -742,6 +745,10 @@ namespace Farm.Swine
             {
                 this.allRoomsFatSow = FWS.RetrieveAllRoomsForABarn(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, barnID).ToList();
             }
+            catch
+            {
+                this.allRoomsFatSow = null;
+            }
             finally
             {
                 Cursor.Current = Cursors.Default;
@@ -776,10 +783,9 @@ namespace Farm.Swine
             try
             {
                 var barnResults = FWS.RetrieveAllBarns(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value);
-                // The open-sow barn list is built with the same nursery-type filter as the
-                // destination list.
+                // The open-sow barn list leaves out nursery-type barns.
                 allBarnsOpenSows = barnResults != null
-                                    ? barnResults.Where(r => r.BarnType == (byte)Barn_Type.Nursery).ToList()
+                                    ? barnResults.Where(r => r.BarnType != (byte)Barn_Type.Nursery).ToList()
                                     : null;
             }
             catch
