@@ -93,12 +93,16 @@ namespace Farm.Swine {
                     try
                     {
                         // Both values must parse as decimals to compare as numbers, so "9" sorts
-                        // before "10"; when only one parses, the comparison falls through to the
-                        // type-based checks below.
-                        if (decimal.TryParse(xValue.ToString(), out xValueNum) && decimal.TryParse(yValue.ToString(), out yValueNum)) 
+                        // before "10"; when only one parses, the number sorts first; when neither
+                        // parses, the comparison falls through to the type-based checks below.
+                        bool xIsNum = decimal.TryParse(xValue.ToString(), out xValueNum);
+                        bool yIsNum = decimal.TryParse(yValue.ToString(), out yValueNum);
+                        if (xIsNum && yIsNum) 
                         {
                             return xValueNum.CompareTo(yValueNum);
                         }
+                        if (xIsNum != yIsNum)
+                            return xIsNum ? -1 : 1;
                     }
                     catch { }
                     if (this.sortProperty.PropertyType == typeof(DateTime))
