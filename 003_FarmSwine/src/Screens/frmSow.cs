@@ -134,12 +134,14 @@ namespace Farm.Swine
 			}
 			else if (keyData == (Keys.S | Keys.Control))
 			{
-				cmdSave_Click(cmdRecord, EventArgs.Empty);
+				if (cmdRecord.Enabled && cmdRecord.Visible)
+					cmdSave_Click(cmdRecord, EventArgs.Empty);
 				return true;
 			}
 			else if (keyData == (Keys.U | Keys.Control))
 			{
-				cmdDelete_Click(cmdDelete, EventArgs.Empty);
+				if (cmdDelete.Enabled && cmdDelete.Visible)
+					cmdDelete_Click(cmdDelete, EventArgs.Empty);
 				return true;
 			}
 

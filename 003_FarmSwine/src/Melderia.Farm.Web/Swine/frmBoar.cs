@@ -125,8 +125,8 @@ namespace Farm.Swine
 			GetBoars();
 			GetBreeds();
 			GetStatuses();
-			GetData();
 			GetBarns();
+			GetData();
 
 			// If there was a boar passed in, select it
 			if (_selectedBoarID != 0)
@@ -163,12 +163,14 @@ namespace Farm.Swine
 			}
 			else if (keyData == (Keys.S | Keys.Control))
 			{
-				cmdSave_Click(cmdRecord, EventArgs.Empty);
+				if (cmdRecord.Enabled && cmdRecord.Visible)
+					cmdSave_Click(cmdRecord, EventArgs.Empty);
 				return true;
 			}
 			else if (keyData == (Keys.U | Keys.Control))
 			{
-				cmdDelete_Click(cmdDelete, EventArgs.Empty);
+				if (cmdDelete.Enabled && cmdDelete.Visible)
+					cmdDelete_Click(cmdDelete, EventArgs.Empty);
 				return true;
 			}
 
@@ -187,6 +189,10 @@ namespace Farm.Swine
 
 		private void cmdDelete_Click(object sender, EventArgs e)
 		{
+			if (_selectedBoar == null)
+			{
+				return;
+			}
 			dtpBreederRemovalDate.Value = DateTime.Now.Date;
 			dtpBreederRemovalDate.Visible = true;
 			DialogResult result = MessageBox.Show(
@@ -376,10 +382,10 @@ namespace Farm.Swine
 					}
 					else
 					{
-						// This branch passes _breederCount as the ID to update. That value comes
-						// from the hidden breeder-ID control and is read only in cmdShow_Click.
+						// This branch passes the hidden breeder-ID control's value as the ID to
+						// update. GetData sets it to the ID of the selected boar.
 						newBreeder = FWS.UpdateBreeder(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value,
-							_breederCount,
+							(long)nudBreederCount.Value,
 							Convert.ToByte(BreederGender.Male),
 							_selectedBoar.BreederNumber,
 							_selectedBoar.BreederStatus,
