@@ -532,6 +532,8 @@ namespace Farm.Swine
                 {
                     Console.Beep();
                     Console.WriteLine(ex.Message);
+                    tssStatusLabel.Text = "There was an error while retrieving the litters for the room.  No changes were saved.";
+                    return;
                 }
                 finally
                 {
@@ -682,7 +684,7 @@ namespace Farm.Swine
             // The reload runs even after a failed save. LoadRoom returns early unless the room ID
             // differs from lastRoomID.
             LoadRoom(((Room) cboRoom.SelectedItem).RoomID);
-            if (rowIndex == litterBindingList.Count() && tssStatusLabel.Text.StartsWith("There were no errors and all modified sows were updated accordingly."))
+            if (rowIndex == litterBindingList.Count() && !tssStatusLabel.Text.StartsWith("There was"))
             {
                 tssStatusLabel.Text = string.Format("There were no errors and all {0} modified sows were updated accordingly.", updatedCount);
                 hasUnsavedChanges = false;
@@ -1417,14 +1419,14 @@ namespace Farm.Swine
             int rowIndex = grdSowData.HitTest(e.Location.X, e.Location.Y).RowIndex;
             int columnIndex = grdSowData.HitTest(e.Location.X, e.Location.Y).ColumnIndex;
 
-            if (rowIndex >= 0)
+            if (rowIndex >= 0 && columnIndex >= 0)
             {
                 // The count is never below zero, so this always clears the selection. Only the
                 // clicked cell stays selected for the context menu.
                 if (grdSowData.SelectedCells.Count >= 0)
                     foreach (DataGridViewCell cell in grdSowData.SelectedCells)
                         cell.Selected = false;
-                // A click on a row header gives column -1 and throws here.
+                // A click on a row header gives column -1 and is not handled here.
                 contextCell = grdSowData.Rows[rowIndex].Cells[columnIndex];
                 contextCell.Selected = true;
             }
