@@ -99,7 +99,7 @@ namespace Farm.Swine.Reports
 		/// <summary>
 		/// Refills the grid from the web service for the current date range. With "Boar List"
 		/// checked it fetches all matings, otherwise only those of the boar chosen in _boarList.
-		/// Any exception is swallowed, and the cursor is always restored.
+		/// On any exception the grid is emptied and the error is shown, and the cursor is always restored.
 		/// </summary>
 		private void LoadData()
 		{
@@ -148,7 +148,12 @@ namespace Farm.Swine.Reports
 					this._records.Text = string.Format("   {0} records", matings.Count());
 				}
 			}
-			catch { }
+			catch (System.Exception ex)
+			{
+				this._matingsGrid.DataSource = new SortableBindingList<MatingReportData>();
+				this._records.Text = "   0 records";
+				MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			finally
 			{
 				Cursor.Current = Cursors.Default;
