@@ -35,11 +35,10 @@ namespace Farm.Swine.Reports
         {
             txtFarmName.Text = CurrentFarm.FarmName;
             populatePeriodTypes();
-            // Setting the index fires cbxPeriodType_SelectedIndexChanged, which loads the chart;
-            // the clears below then wipe it until the next change.
-            cbxPeriodType.SelectedIndex = 0;
             chartRate.Series.Clear();
             chartRate.ChartAreas.Clear();
+            // Setting the index fires cbxPeriodType_SelectedIndexChanged, which loads the chart.
+            cbxPeriodType.SelectedIndex = 0;
         }
 
         private void smPrint_Click(object sender, EventArgs e)
@@ -157,7 +156,7 @@ namespace Farm.Swine.Reports
                 switch (cbxChartType.SelectedItem as string)
                 {
                     case "Marker":
-                        seriesRate.ChartType = SeriesChartType.Bubble;
+                        seriesRate.ChartType = SeriesChartType.Point;
                         break;
                     case "Column":
                         seriesRate.ChartType = SeriesChartType.Column;

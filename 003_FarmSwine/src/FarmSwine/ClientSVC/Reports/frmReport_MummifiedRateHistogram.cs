@@ -31,11 +31,11 @@ namespace Farm.Swine.Reports
         {
             txtFarmName.Text = CurrentFarm.FarmName;
             populatePeriodTypes();
-            // Setting the index fires cbxPeriodType_SelectedIndexChanged, which draws the first
-            // chart; the clears after it run after that draw.
-            cbxPeriodType.SelectedIndex = 0;
             chartRate.Series.Clear();
             chartRate.ChartAreas.Clear();
+            // Setting the index fires cbxPeriodType_SelectedIndexChanged, which draws the first
+            // chart.
+            cbxPeriodType.SelectedIndex = 0;
         }
         private void printPreview_Click(object sender, EventArgs e)
         {
