@@ -269,7 +269,7 @@ namespace Farm.Swine.Reports
                             {
                                 // When a farm's data is flat, the lower bound gets five extra
                                 // units. For example, 90 gives a minimum of 84.
-                                chartRate.ChartAreas[0].AxisY.Minimum = Math.Round(min, 0, MidpointRounding.AwayFromZero) - 1 - 5;
+                                chartRate.ChartAreas[0].AxisY.Minimum = Math.Min(chartRate.ChartAreas[0].AxisY.Minimum, Math.Round(min, 0, MidpointRounding.AwayFromZero) - 1 - 5);
                             }
 
                             //~ Changing Y-axis interval based upon minimum and maximum

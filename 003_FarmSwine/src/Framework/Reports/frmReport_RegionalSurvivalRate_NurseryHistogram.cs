@@ -194,7 +194,7 @@ namespace Farm.Swine.Reports
                             // A flat series would leave a two-unit band, so the minimum is pulled
                             // down five more; a constant 100 gives an axis from 94 to 101.
                             if (dblMinRate == dblMaxRate)
-                                this.chartRate.ChartAreas[0].AxisY.Minimum = Math.Round(dblMinRate, 0, MidpointRounding.AwayFromZero) - 1 - 5;
+                                this.chartRate.ChartAreas[0].AxisY.Minimum = Math.Min(this.chartRate.ChartAreas[0].AxisY.Minimum, Math.Round(dblMinRate, 0, MidpointRounding.AwayFromZero) - 1 - 5);
                             var range = this.chartRate.ChartAreas[0].AxisY.Maximum - this.chartRate.ChartAreas[0].AxisY.Minimum;
                             // The grid interval follows the span: under 2 gives steps of 0.1, up
                             // to 11 steps of 1, anything wider steps of 5.

@@ -202,7 +202,7 @@ namespace Farm.Swine.Reports
 						{
 							// Flat data would otherwise squeeze into a two-unit band; dropping the
 							// minimum five more units gives the line room.
-							chartRate.ChartAreas[0].AxisY.Minimum = Math.Round(min, 0, MidpointRounding.AwayFromZero) - 1 - 5;
+							chartRate.ChartAreas[0].AxisY.Minimum = Math.Min(chartRate.ChartAreas[0].AxisY.Minimum, Math.Round(min, 0, MidpointRounding.AwayFromZero) - 1 - 5);
 						}
 
 						var range = chartRate.ChartAreas[0].AxisY.Maximum - chartRate.ChartAreas[0].AxisY.Minimum;
