@@ -206,8 +206,8 @@ namespace Farm.Swine.Reports
                 SortableBindingList<FarmWebSvc.DueDatesReportData> dataList = new SortableBindingList<FarmWebSvc.DueDatesReportData>();
 
                 // The web service result may be null; the null-conditional only carries that null
-                // on to the loop, and the empty catch below then leaves the grid and the record
-                // count as they were.
+                // on to the loop, and the catch below then clears the grid and shows the error
+                // in the status bar.
                 List<FarmWebSvc.DueDatesReportData> result = FWS.RetrieveReport_DueDates(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value,
                     dtpDueDates.Value, dtpToDate.Value)?.ToList();
                 foreach (FarmWebSvc.DueDatesReportData row in result)
@@ -219,8 +219,10 @@ namespace Farm.Swine.Reports
                 dgvDueDates.DataSource = dataList;
                 toolStripStatusLabel.Text = string.Format("Records Found:  {0}", result.Count());
             }
-            catch
+            catch (Exception ex)
             {
+                dgvDueDates.DataSource = null;
+                toolStripStatusLabel.Text = ex.Message;
             }
             finally
             {
@@ -278,9 +280,9 @@ namespace Farm.Swine.Reports
                     // Each row is placed 1.25 times the font height below the previous one, for
                     // example about 20 pixels at 16 pixel lines.
                     topMargin += f1.Height * 1.25f;
-                    // When the herd number cell is empty, printString is not rebuilt, so the
-                    // previous row's text (or the column heading for the first row) is printed
-                    // again for this row.
+                    // When the herd number cell is empty, printString is not rebuilt, so a
+                    // blank line is printed for this row.
+                    printString = string.Empty;
                     if (gr.Cells["colHerdID"].Value != null)
                     {
                     // The cells are looked up by column Name, not by field: "colHerdID" holds
