@@ -352,7 +352,7 @@ namespace Farm.Swine
                 // reserved name.
                 foreach (DataGridViewRow gridRow in dgvGroups.Rows)
                 {
-                    var penName = gridRow.Cells[j.du(23106487)].Value.ToString();
+                    var penName = Convert.ToString(gridRow.Cells[j.du(23106487)].Value);
 
                     if (!string.IsNullOrWhiteSpace(penName) && penName != j.du(23110046))
                     {
@@ -414,7 +414,7 @@ namespace Farm.Swine
                                 }
                                 else
                                 {
-                                    var penName = row.Cells[j.du(23106487)].Value.ToString();
+                                    var penName = Convert.ToString(row.Cells[j.du(23106487)].Value);
                                     // Location is written only when the group's stored location
                                     // ends with the matched suffix and a pen name was entered. The
                                     // pen must exist in the pens list loaded for this room.
@@ -449,7 +449,7 @@ namespace Farm.Swine
                                 }
                                 else
                                 {
-                                    var penName = row.Cells[j.du(23106487)].Value.ToString();
+                                    var penName = Convert.ToString(row.Cells[j.du(23106487)].Value);
                                     if (finisherGroup.Location.EndsWith(j.du(23124786)) && penName != string.Empty)
                                     {
                                         FarmWebSvc.Pen pen = pens.Where(p => p.PenName == penName).FirstOrDefault();
@@ -484,6 +484,8 @@ namespace Farm.Swine
             {
                 Console.Beep();
                 Console.WriteLine(ex.Message);
+                statusLabel.Text = ex.Message;
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
@@ -640,9 +642,9 @@ namespace Farm.Swine
 
                     try
                     {
-                        // Both usages call the same delete method, passing the grower or finisher
+                        // Each usage calls its own delete method, passing the grower or finisher
                         // group id.
-                        FWS.DeleteNurseryGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, selectedGrowerGroup.GrowerGroupID, DateTime.Today);
+                        FWS.DeleteGrowerGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, selectedGrowerGroup.GrowerGroupID, DateTime.Today);
                     }
                     catch (Exception) { }
 
@@ -654,7 +656,7 @@ namespace Farm.Swine
 
                     try
                     {
-                        FWS.DeleteNurseryGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, selectedFinisherGroup.FinisherGroupID, DateTime.Today);
+                        FWS.DeleteFinisherGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, selectedFinisherGroup.FinisherGroupID, DateTime.Today);
                     }
                     catch (Exception) { }
                     break;
