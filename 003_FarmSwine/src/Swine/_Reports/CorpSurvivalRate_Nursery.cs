@@ -173,6 +173,8 @@ namespace Farm.Swine.Reports
                 var gestationDays = Convert.ToInt32(farm.FarmSowGestation);
 
                 var nurseryGroups = this.FWS.RetrieveReport_NurseryGroups(this.Ticket.TicketUniqueID, farm.FarmUniqueID, this.dtpFrom.Value.Date, this.dtpTo.Value.Date)?.ToList();
+                if (nurseryGroups == null)
+                    continue;
 
                 var inventoryTotal = 0;
                 var deadTotal = 0;
