@@ -209,7 +209,7 @@ namespace Farm.Swine.Reports
                 }
 
                 // Bind the drop down
-                comboBoxSows.DataSource = breederAndPerformanceStatsList;
+                comboBoxSows.DataSource = breederAndPerformanceStatsList.OrderBy(b => b.BreederNumber).ToList();
                 // The combo box is sorted, so its order can differ from the grid's rank order.
                 comboBoxSows.DisplayMember = "BreederNumber";
 
@@ -1123,7 +1123,7 @@ namespace Farm.Swine.Reports
             this.comboBoxSows.Location = new System.Drawing.Point(52, 37);
             this.comboBoxSows.Name = "comboBoxSows";
             this.comboBoxSows.Size = new System.Drawing.Size(112, 21);
-            this.comboBoxSows.Sorted = true;
+            this.comboBoxSows.Sorted = false;
             this.comboBoxSows.TabIndex = 10;
             this.comboBoxSows.SelectedIndexChanged += new System.EventHandler(this.comboBoxSows_SelectedIndexChanged);
             // 
