@@ -160,6 +160,12 @@ namespace Farm.Tests.Swine
 				GrowerGroup[] groups = a.Fws.RetrieveGrowerGroupsForRoom(a.T, a.F, here);
 				Assert.True(groups.Length > 2);
 				Assert.Equal(200, groups.Sum(g => g.InitialCount + (g.SortedIn ?? 0) - (g.SortedOut ?? 0)));
+				// without Multi-Pen: one new group
+				split = SwineUi.Dialog(new dlgGroupSplit { TheGrowerGroup = group("GG-2"), ExistingGroupNames = groups.Select(g => g.Name).ToList() }, a, sheet);
+				SwineUi.Get<NumericUpDown>(split, "nudMembers").Value = 30;
+				SwineUi.Raise(split, "btnGo_Click");
+				Assert.Equal(groups.Length + 1, a.Fws.RetrieveGrowerGroupsForRoom(a.T, a.F, here).Length);
+				Assert.Equal((short?)30, group("GG-2").SortedOut);
 
 				var move = SwineUi.Dialog(new dlgMoveGroups { TheSourceGrowerGroup = group("GG-2"), GroupNames = new string[0] }, a, sheet);
 				SwineUi.Raise(move, "OnOkay");

@@ -173,7 +173,7 @@ namespace Farm.Swine.Dialogs
         {
             bool success = true;
             this.btnGo.Enabled = false;
-            int nPens = 0;
+            int nPens = 1;
             Location location = new Location(((Barn)this.cbBarn.SelectedItem).BarnID, ((Room)this.cbRoom.SelectedItem).RoomID, 0L);
             this.RetrieveExistingGroupNamesForRoom(location.LocationString);
             if (this.cbMultiNumber.Checked)
@@ -189,8 +189,8 @@ namespace Farm.Swine.Dialogs
                 if (penCount.HasValue && penCount.Value != 0 && nPens > penCount.Value)
                     nPens = penCount.Value;
             }
-            // Runs zero times when Multi-Pen is unchecked, since nPens stays 0, so no group is
-            // created yet the dialog still closes with OK.
+            // Runs once when Multi-Pen is unchecked, since nPens stays 1, so a single group is
+            // created.
             for (int i = 1; i <= nPens; ++i)
             {
                 // The sequence number restarts from the count of known names each pass, and
@@ -226,9 +226,7 @@ namespace Farm.Swine.Dialogs
                 {
                     // Sorting out is only recorded after the new group exists, so a failed create
                     // never reduces the original group's count.
-                    if (this.RecordSortsOutMembers(Convert.ToInt16(this.nudMembers.Value)))
-                        success = true;
-                    else
+                    if (!this.RecordSortsOutMembers(Convert.ToInt16(this.nudMembers.Value)))
                     {
                         Console.Beep();
                         this.lblStatus.Text = "ERROR - Unable to create split out sort for new group.";
@@ -259,6 +257,8 @@ namespace Farm.Swine.Dialogs
         {
             Console.Beep();
             Console.WriteLine(ex.Message);
+            this.lblStatus.Text = "ERROR - " + ex.Message;
+            this.btnGo.Enabled = true;
         }
         finally
         {
