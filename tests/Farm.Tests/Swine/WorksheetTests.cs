@@ -184,8 +184,12 @@ namespace Farm.Tests.Swine
 
 				GrowerGroup[] left = a.Fws.RetrieveGrowerGroupsForRoom(a.T, a.F, here);
 				var ship = SwineUi.Dialog(new dlgShipGroups { TheSourceGrowerGroup = left[0], TheSourceGrowerGroups = left.ToList() }, a, sheet);
+				NumericUpDown actual = SwineUi.Get<NumericUpDown>(ship, "nudActualAnimals");
+				actual.Value -= 1; // one pig fewer than the groups hold
 				SwineUi.Raise(ship, "cmdOK_Click");
-				Assert.Equal(left.Length, a.Fws.RetrieveReport_ShippedGrowerGroups(a.T, a.F, DateTime.Today, DateTime.Today).Length);
+				GrowerGroup[] shipped = a.Fws.RetrieveReport_ShippedGrowerGroups(a.T, a.F, DateTime.Today, DateTime.Today);
+				Assert.Equal(left.Length, shipped.Length);
+				Assert.Equal((int)actual.Value, shipped.Sum(g => (int)(g.EndingCount ?? 0)));
 			});
 		}
 

@@ -252,6 +252,7 @@ namespace Farm.Swine.Dialogs
 		{
 			try
 			{
+				int remainingAnimals = (int)nudActualAnimals.Value;
 				switch (groupType)
 				{
 				case GroupType.Nursery:
@@ -262,10 +263,11 @@ namespace Farm.Swine.Dialogs
 						short sortedIn = nurseryGroup.SortedIn ?? 0;
 						short sortedOut = nurseryGroup.SortedOut ?? 0;
 						short deaths = nurseryGroup.Deaths ?? 0;
-						// The count is recomputed from the group's own fields, not from
-						// nudActualAnimals, so a lowered count on screen is not what gets saved.
+						// The count is the group's own total, capped by what is left of
+						// nudActualAnimals, so a lowered count on screen is what gets saved.
 						// The cast truncates to short: e.g. 100 + 5 - (3 + 2) sends 100.
-						short? numberOfPigs = (short)(nurseryGroup.InitialCount + sortedIn - (sortedOut + deaths));
+						short? numberOfPigs = (short)Math.Min(nurseryGroup.InitialCount + sortedIn - (sortedOut + deaths), remainingAnimals);
+						remainingAnimals -= numberOfPigs.Value;
 						// A null reply counts as failure and becomes an ApplicationException,
 						// which the catch below turns into an Abort result.
 						if (FWS.UpdateNurseryGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, nurseryGroup.NurseryGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Inventory) == null)
@@ -280,7 +282,8 @@ namespace Farm.Swine.Dialogs
 						short sortedIn = growerGroup.SortedIn ?? 0;
 						short sortedOut = growerGroup.SortedOut ?? 0;
 						short deaths = growerGroup.Deaths ?? 0;
-						short? numberOfPigs = (short)(growerGroup.InitialCount + sortedIn - (sortedOut + deaths));
+						short? numberOfPigs = (short)Math.Min(growerGroup.InitialCount + sortedIn - (sortedOut + deaths), remainingAnimals);
+						remainingAnimals -= numberOfPigs.Value;
 						if (FWS.UpdateGrowerGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, growerGroup.GrowerGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Inventory) == null)
 						{
 							throw new ApplicationException("Error shipping grower group " + growerGroup.Name + ".  Update failed.");
@@ -293,7 +296,8 @@ namespace Farm.Swine.Dialogs
 						short sortedIn = finisherGroup.SortedIn ?? 0;
 						short sortedOut = finisherGroup.SortedOut ?? 0;
 						short deaths = finisherGroup.Deaths ?? 0;
-						short? numberOfPigs = (short)(finisherGroup.InitialCount + sortedIn - (sortedOut + deaths));
+						short? numberOfPigs = (short)Math.Min(finisherGroup.InitialCount + sortedIn - (sortedOut + deaths), remainingAnimals);
+						remainingAnimals -= numberOfPigs.Value;
 						if (FWS.UpdateFinisherGroup(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, finisherGroup.FinisherGroupID, sortedIn, sortedOut, deaths, numberOfPigs, nudAvgWeight.Value, DTPtheDate.Value.Date, Destination.Inventory) == null)
 						{
 							throw new ApplicationException("Error shipping finisher group " + finisherGroup.Name + ".  Update failed.");
