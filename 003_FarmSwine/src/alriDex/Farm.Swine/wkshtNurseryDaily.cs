@@ -133,6 +133,7 @@ namespace Farm.Swine
                     // After the dialog reports success, the current room is reloaded through the
                     // room-change path.
                     isLoading = false;
+                    loadedRoomID = 0;
                     OnRoomChanged(((Room)cmbxRooms.SelectedItem).RoomID);
                    
                 }
@@ -199,6 +200,7 @@ namespace Farm.Swine
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     isLoading = false;
+                    loadedRoomID = 0;
                     OnRoomChanged(((Room)cmbxRooms.SelectedItem).RoomID);
                 }
             }
@@ -247,6 +249,7 @@ namespace Farm.Swine
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     isLoading = false;
+                    loadedRoomID = 0;
                     OnRoomChanged(((Room)cmbxRooms.SelectedItem).RoomID);
                 }
             }
@@ -311,6 +314,7 @@ namespace Farm.Swine
                     if (dr == DialogResult.OK)
                     {
                         isLoading = false;
+                        loadedRoomID = 0;
                         OnRoomChanged(((Room)cmbxRooms.SelectedItem).RoomID);
 
                     }
@@ -355,11 +359,11 @@ namespace Farm.Swine
         {
             // Pending edits are offered for saving before the grid is replaced with the new room's
             // groups.
-            SaveNurseryGroups(sender);
-            OnRoomChanged(((Room)cmbxRooms.SelectedItem).RoomID);
-            // The pen cache is cleared after the reload, so the next lookup fetches pens for the
+            // The pen cache is cleared before the reload, so the next lookup fetches pens for the
             // room now selected.
             this.pens = null;
+            SaveNurseryGroups(sender);
+            OnRoomChanged(((Room)cmbxRooms.SelectedItem).RoomID);
         }
 
         /// <summary>
@@ -369,6 +373,7 @@ namespace Farm.Swine
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void OnSaveClicked(object sender, EventArgs e)
         {
+            bool namesChecked = false;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -377,7 +382,7 @@ namespace Farm.Swine
                 // excluded placeholder value may repeat.
                 foreach (DataGridViewRow dvr in gridNurseryGroups.Rows)
                 {
-                    var name = dvr.Cells[colPenName.Name].Value.ToString();
+                    var name = dvr.Cells[colPenName.Name].Value?.ToString();
                     if (!string.IsNullOrWhiteSpace(name) && name != EncodedText.Hex2Str("46202d2d0816143b23"))
                     {
                         if (nameCache.Contains(name))
@@ -405,6 +410,7 @@ namespace Farm.Swine
                     nameCache.Add(name);
                 }
 
+                namesChecked = true;
                 int worked = 0;
                 int failed = 0;
                 
@@ -461,11 +467,14 @@ namespace Farm.Swine
             {
                 Cursor.Current = Cursors.Default;
 
-                // This block runs even on the early returns for duplicate names. Resetting
-                // loadedRoomID forces a full reload of the current room, which replaces any
-                // unsaved edits in the grid with the service's data.
-                loadedRoomID = 0;
-                OnRoomChanged(((Room)cmbxRooms.SelectedItem).RoomID);
+                // The reload is skipped on the early returns for duplicate names, so the grid keeps
+                // its edits. Otherwise resetting loadedRoomID forces a full reload of the current
+                // room, which replaces the grid with the service's data.
+                if (namesChecked)
+                {
+                    loadedRoomID = 0;
+                    OnRoomChanged(((Room)cmbxRooms.SelectedItem).RoomID);
+                }
             }
         }
 
@@ -720,9 +729,9 @@ namespace Farm.Swine
                         drawFont = new Font(EncodedText.Hex2Str("575905203c29030b694d1c038e7543060e1b355024271b43473466"), 10f, System.Drawing.FontStyle.Underline);
                     }
                     drc = gridNurseryGroups.Rows[workedStartIndex];
-                    // A row with no pen-name value stops the page right here, without totals and
-                    // without another page.
-                    if (drc == null || drc.Cells[colPenName.Name].Value == null)
+                    // A missing row stops the page right here, without totals and without another
+                    // page.
+                    if (drc == null)
                     {
                         return;
                     }
@@ -999,7 +1008,7 @@ namespace Farm.Swine
         {
             // A blank pen name leaves the location unchanged. A name that matches no pen in the
             // room also leaves it unchanged.
-            var pid = dgvr.Cells[colPenName.Name].Value.ToString();
+            var pid = Convert.ToString(dgvr.Cells[colPenName.Name].Value);
             if (pid != string.Empty)
             {
                 if (pens == null) LoadPens();
@@ -1112,6 +1121,8 @@ namespace Farm.Swine
             this.updatedGroups = new List<long>();
             this.binding = null;
             this.isLoading = false;
+            this.loadedBarnID = 0;
+            this.loadedRoomID = 0;
 
             // The selected barn and room are kept before OnLoad rebinds the barn combo, and are
             // put back afterwards. Any exception while doing so is swallowed.
@@ -1120,8 +1131,8 @@ namespace Farm.Swine
             try
             {
                 OnLoad(EventArgs.Empty);
-                cmbxBarn.SelectedItem = barn;
-                cmbxRooms.SelectedItem = room;
+                cmbxBarn.SelectedItem = barn == null ? null : barns?.FirstOrDefault(b => b.BarnID == barn.BarnID);
+                cmbxRooms.SelectedItem = room == null ? null : rooms?.FirstOrDefault(r => r.RoomID == room.RoomID);
             }
             catch { }
         }
