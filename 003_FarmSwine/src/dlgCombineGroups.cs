@@ -309,11 +309,14 @@ namespace Farm.Swine.Dialogs
 				}
 				catch (Exception ugh)
 				{
-					// A failed service call is only beeped and written to the console. The dialog
-					// still closes with OK, and the source may already be closed while the target
-					// was never incremented.
+					// A failed service call is beeped, written to the console and shown in the
+					// status bar. The dialog stays open with OK hidden, and the source may already
+					// be closed while the target was never incremented.
 					Console.Beep();
 					Console.WriteLine(ugh.Message);
+					this.toolStripStatusLabel.Text = ugh.Message;
+					npbOK.Visible = false;
+					return;
 				}
 				finally
 				{
