@@ -198,8 +198,8 @@ namespace Farm.Swine.Reports
             printerFontHeader = new System.Drawing.Font("Arial", 10, FontStyle.Bold | FontStyle.Underline);
             // Fixed-width padding lines the header text up with the row fields padded to 8
             // characters below.
-            strText = String.Format("{0,-8} {1,-8} {2,-8} {3,-8} {4,-12} {5,-8} {6,-9} {7,-10} {8,-13} {9,-13} {10,-12} {11,-10} {12,-10} {13,-12}",
-                                    "Tatoo #", "Sow ID", "Unit #", "Pen #", "Farrowed On", "Dam Par", "Sire Par", "Total Born", "Un-Foc Still Born", "Mal-Form  Stil Born", "Mummy/Fetus", "Still Born", "Deaths", "Net Born");
+            strText = String.Format("{0,-8} {1,-8} {2,-8} {3,-8} {4,-12} {5,-10} {6,-13} {7,-13} {8,-12} {9,-10} {10,-10} {11,-12}",
+                                    "Tatoo #", "Sow ID", "Unit #", "Pen #", "Farrowed On", "Total Born", "Un-Foc Still Born", "Mal-Form  Stil Born", "Mummy/Fetus", "Still Born", "Deaths", "Net Born");
             e.Graphics.DrawString(strText, printerFontHeader, Brushes.Black, new System.Drawing.PointF(10, y_pos));
             printerFontHeader = new System.Drawing.Font("Arial", 10);
             try
@@ -298,7 +298,7 @@ namespace Farm.Swine.Reports
                                                                           dgStartDate.Value.Date,
                                                                           dgEndDate.Value.Date);
             // Default order is breeding status, then tag number; header clicks can re-sort later.
-            if (reportRows == null) { lstData = null; }
+            if (reportRows == null) { lstData = new List<vwReportFarrowing>(); }
             else { lstData = reportRows.OrderBy(x => x.SowBreedingStatus).ThenBy(x => x.SowNumber).ToList(); }
 
             // A SortableBindingList is used so that DataGridView.Sort can sort the bound rows; a
