@@ -1907,7 +1907,7 @@ namespace FarmWebSvc {
     }
     
     // NurseryGroup as SwineClassLibrary/Service_References/farmdatasvc/Reference.cs (003) has it; that file stays out
-    // of the build, as its other classes stand in Reference.2.cs.
+    // of the build, as its other classes stand in Reference.QuestionOptionRegionPenStat.cs.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2558.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

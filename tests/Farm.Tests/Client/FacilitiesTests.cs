@@ -54,7 +54,7 @@ namespace Farm.Tests.Client
 		static string Status(frmPens_Crates form) => Ui.Get<StatusStrip>(form, "statusStrip1").Items["toolstripStatus"].Text;
 
 		// The needs list reads its needs with RetrieveNeedsForFarm and keeps them with CreateNeedsListItem,
-		// UpdateNeed and DeleteNeed, which the proxy names by hidden strings (c.aw in FarmWebService.15.cs): the
+		// UpdateNeed and DeleteNeed, which the proxy names by hidden strings (c.aw in FarmWebService.QuestionToBreederOperations.cs): the
 		// list opens empty. Its title, column names and messages are hidden strings too (MagSys.StrEmp.dp gives
 		// back its key), so the screen shows the keys.
 		[Fact]

@@ -289,7 +289,7 @@ namespace Farm.Tests.Client
 
 		// The sign-in screen's "forgot password" opens the screen for the user ID entered. Its questions come
 		// from RetrieveAllAnswersForUserID and RetrieveQuestion, which the proxy names by hidden strings (c.aw in
-		// FarmWebService.15.cs), so no questions are shown and answers cannot be checked, nor the password reset
+		// FarmWebService.QuestionToBreederOperations.cs), so no questions are shown and answers cannot be checked, nor the password reset
 		// and mailed; what the screen checks before that is tried here.
 		[Fact]
 		public void ForgotPasswordWantsAUserIDAndAllThreeAnswers()

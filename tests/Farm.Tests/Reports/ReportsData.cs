@@ -4,7 +4,7 @@ using FarmWebSvc;
 namespace Farm.Tests.Reports
 {
 	// The proxy with CreateBreeder called by its operation's own name: the proxy's CreateBreeder hands Invoke a hidden
-	// name (FarmWebService.15.cs) that Mono's SOAP client does not find. Used to seed the tests' data only.
+	// name (FarmWebService.QuestionToBreederOperations.cs) that Mono's SOAP client does not find. Used to seed the tests' data only.
 	public class SeedingService : FarmWebService
 	{
 		public Breeder AddBreeder(Guid ticket, Guid farm, BreederGender gender, string number, DateTime entered, string location)
