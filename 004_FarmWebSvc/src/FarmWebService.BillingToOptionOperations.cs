@@ -15,12 +15,12 @@ namespace FarmWebSvc {
         /// result and any Error are dropped without a trace.
         /// </summary>
         private void OnRetrieveUnpaidBillingsForFarmOperationCompleted(object arg){
-            if ((this.rb != null)) {
+            if ((this.retrieveUnpaidBillingsForFarmCompleted != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs to the callback, so this
                 // cast cannot fail. Results stays null when Error is set or the call was
                 // cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rb(this, new RetrieveUnpaidBillingsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUnpaidBillingsForFarmCompleted(this, new RetrieveUnpaidBillingsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -69,15 +69,15 @@ namespace FarmWebSvc {
         public void RetrieveLastBillingForFarmAsync(System.Guid ticketGuid, long corpID, long farmID, object userState) {
             // The callback is created once and reused for every later call, so repeated async
             // calls do not allocate new delegates.
-            if ((this.hb == null)) {
-                this.hb = new System.Threading.SendOrPostCallback(this.OnRetrieveLastBillingForFarmOperationCompleted);
+            if ((this.RetrieveLastBillingForFarmOperationCompleted == null)) {
+                this.RetrieveLastBillingForFarmOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveLastBillingForFarmOperationCompleted);
             }
             // userState is returned in the completed event args unchanged. It is how a caller
             // matches a completion to its request.
             this.InvokeAsync("RetrieveLastBillingForFarm", new object[] {
                         ticketGuid,
                         corpID,
-                        farmID}, this.hb, userState);
+                        farmID}, this.RetrieveLastBillingForFarmOperationCompleted, userState);
         }
         
         /// <summary>
@@ -86,9 +86,9 @@ namespace FarmWebSvc {
         /// attached.
         /// </summary>
         private void OnRetrieveLastBillingForFarmOperationCompleted(object arg) {
-            if ((this.rc != null)) {
+            if ((this.retrieveLastBillingForFarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rc(this, new RetrieveLastBillingForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveLastBillingForFarmCompleted(this, new RetrieveLastBillingForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,23 +132,23 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveAllBillingsForFarmAsync(System.Guid ticketGuid, long corpID, long farmID, object userState) {
             // The callback is built only on first use and shared by all later calls.
-            if ((this.hc == null)) {
-                this.hc = new System.Threading.SendOrPostCallback(this.OnRetrieveAllBillingsForFarmOperationCompleted);
+            if ((this.RetrieveAllBillingsForFarmOperationCompleted == null)) {
+                this.RetrieveAllBillingsForFarmOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllBillingsForFarmOperationCompleted);
             }
             // userState is passed through to the completed event args unchanged.
             this.InvokeAsync("RetrieveAllBillingsForFarm", new object[] {
                         ticketGuid,
                         corpID,
-                        farmID}, this.hc, userState);
+                        farmID}, this.RetrieveAllBillingsForFarmOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the returned array and any error are discarded.
         /// </summary>
         private void OnRetrieveAllBillingsForFarmOperationCompleted(object arg) {
-            if ((this.rd != null)) {
+            if ((this.retrieveAllBillingsForFarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rd(this, new RetrieveAllBillingsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllBillingsForFarmCompleted(this, new RetrieveAllBillingsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,24 +193,24 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveAllBillingsInDateRangeAsync(System.Guid ticketGuid, System.DateTime beginDate, System.DateTime endDate, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hd == null)) {
-                this.hd = new System.Threading.SendOrPostCallback(this.OnRetrieveAllBillingsInDateRangeOperationCompleted);
+            if ((this.RetrieveAllBillingsInDateRangeOperationCompleted == null)) {
+                this.RetrieveAllBillingsInDateRangeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllBillingsInDateRangeOperationCompleted);
             }
             // The dates are sent exactly as given, with the same DateTimeKind rules as the
             // blocking call.
             this.InvokeAsync("RetrieveAllBillingsInDateRange", new object[] {
                         ticketGuid,
                         beginDate,
-                        endDate}, this.hd, userState);
+                        endDate}, this.RetrieveAllBillingsInDateRangeOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the completion is discarded.
         /// </summary>
         private void OnRetrieveAllBillingsInDateRangeOperationCompleted(object arg) {
-            if ((this.re != null)) {
+            if ((this.retrieveAllBillingsInDateRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.re(this, new RetrieveAllBillingsInDateRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllBillingsInDateRangeCompleted(this, new RetrieveAllBillingsInDateRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,20 +249,20 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveAllUnpaidBillingsAsync(System.Guid ticketGuid, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.he == null)) {
-                this.he = new System.Threading.SendOrPostCallback(this.OnRetrieveAllUnpaidBillingsOperationCompleted);
+            if ((this.RetrieveAllUnpaidBillingsOperationCompleted == null)) {
+                this.RetrieveAllUnpaidBillingsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllUnpaidBillingsOperationCompleted);
             }
             this.InvokeAsync("RetrieveAllUnpaidBillings", new object[] {
-                        ticketGuid}, this.he, userState);
+                        ticketGuid}, this.RetrieveAllUnpaidBillingsOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the result is discarded.
         /// </summary>
         private void OnRetrieveAllUnpaidBillingsOperationCompleted(object arg) {
-            if ((this.rf != null)) {
+            if ((this.retrieveAllUnpaidBillingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rf(this, new RetrieveAllUnpaidBillingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllUnpaidBillingsCompleted(this, new RetrieveAllUnpaidBillingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,20 +301,20 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveNextInvoiceNumberAsync(System.DateTime dt, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hf == null)) {
-                this.hf = new System.Threading.SendOrPostCallback(this.OnRetrieveNextInvoiceNumberOperationCompleted);
+            if ((this.RetrieveNextInvoiceNumberOperationCompleted == null)) {
+                this.RetrieveNextInvoiceNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveNextInvoiceNumberOperationCompleted);
             }
             this.InvokeAsync("RetrieveNextInvoiceNumber", new object[] {
-                        dt}, this.hf, userState);
+                        dt}, this.RetrieveNextInvoiceNumberOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the invoice number and any error are discarded.
         /// </summary>
         private void OnRetrieveNextInvoiceNumberOperationCompleted(object arg) {
-            if ((this.rg != null)) {
+            if ((this.retrieveNextInvoiceNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rg(this, new RetrieveNextInvoiceNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveNextInvoiceNumberCompleted(this, new RetrieveNextInvoiceNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -364,8 +364,8 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void ReceivePaymentOnInvoiceAsync(System.Guid ticketGuid, string invoiceNumber, decimal amountPaid, System.DateTime dtDatePaid, int currency, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hg == null)) {
-                this.hg = new System.Threading.SendOrPostCallback(this.OnReceivePaymentOnInvoiceOperationCompleted);
+            if ((this.ReceivePaymentOnInvoiceOperationCompleted == null)) {
+                this.ReceivePaymentOnInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnReceivePaymentOnInvoiceOperationCompleted);
             }
             // Nothing prevents a second call for the same invoice while one is in flight. Each
             // call is sent separately.
@@ -374,7 +374,7 @@ namespace FarmWebSvc {
                         invoiceNumber,
                         amountPaid,
                         dtDatePaid,
-                        currency}, this.hg, userState);
+                        currency}, this.ReceivePaymentOnInvoiceOperationCompleted, userState);
         }
         
         /// <summary>
@@ -382,9 +382,9 @@ namespace FarmWebSvc {
         /// call.
         /// </summary>
         private void OnReceivePaymentOnInvoiceOperationCompleted(object arg) {
-            if ((this.rh != null)) {
+            if ((this.receivePaymentOnInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rh(this, new ReceivePaymentOnInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.receivePaymentOnInvoiceCompleted(this, new ReceivePaymentOnInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,22 +426,22 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void DeleteBillingAsync(System.Guid ticketGuid, string invoiceNumber, System.DateTime deletedDate, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hh == null)) {
-                this.hh = new System.Threading.SendOrPostCallback(this.OnDeleteBillingOperationCompleted);
+            if ((this.DeleteBillingOperationCompleted == null)) {
+                this.DeleteBillingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteBillingOperationCompleted);
             }
             this.InvokeAsync("DeleteBilling", new object[] {
                         ticketGuid,
                         invoiceNumber,
-                        deletedDate}, this.hh, userState);
+                        deletedDate}, this.DeleteBillingOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the outcome of the delete is discarded.
         /// </summary>
         private void OnDeleteBillingOperationCompleted(object arg) {
-            if ((this.ri != null)) {
+            if ((this.deleteBillingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ri(this, new DeleteBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteBillingCompleted(this, new DeleteBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,23 +485,23 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveRebreedersForBoarAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long boarID, System.DateTime dtFromDate, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hi == null)) {
-                this.hi = new System.Threading.SendOrPostCallback(this.OnRetrieveRebreedersForBoarOperationCompleted);
+            if ((this.RetrieveRebreedersForBoarOperationCompleted == null)) {
+                this.RetrieveRebreedersForBoarOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveRebreedersForBoarOperationCompleted);
             }
             this.InvokeAsync("RetrieveRebreedersForBoar", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         boarID,
-                        dtFromDate}, this.hi, userState);
+                        dtFromDate}, this.RetrieveRebreedersForBoarOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the result is discarded.
         /// </summary>
         private void OnRetrieveRebreedersForBoarOperationCompleted(object arg) {
-            if ((this.rj != null)) {
+            if ((this.retrieveRebreedersForBoarCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rj(this, new RetrieveRebreedersForBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveRebreedersForBoarCompleted(this, new RetrieveRebreedersForBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -545,23 +545,23 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveRebreedersForFarmInDateRangeAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtFromDate, System.DateTime dtToDate, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hj == null)) {
-                this.hj = new System.Threading.SendOrPostCallback(this.OnRetrieveRebreedersForFarmInDateRangeOperationCompleted);
+            if ((this.RetrieveRebreedersForFarmInDateRangeOperationCompleted == null)) {
+                this.RetrieveRebreedersForFarmInDateRangeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveRebreedersForFarmInDateRangeOperationCompleted);
             }
             this.InvokeAsync("RetrieveRebreedersForFarmInDateRange", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         dtFromDate,
-                        dtToDate}, this.hj, userState);
+                        dtToDate}, this.RetrieveRebreedersForFarmInDateRangeOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the result is discarded.
         /// </summary>
         private void OnRetrieveRebreedersForFarmInDateRangeOperationCompleted(object arg) {
-            if ((this.rk != null)) {
+            if ((this.retrieveRebreedersForFarmInDateRangeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rk(this, new RetrieveRebreedersForFarmInDateRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveRebreedersForFarmInDateRangeCompleted(this, new RetrieveRebreedersForFarmInDateRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -633,8 +633,8 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void CreateOptionAsync(System.Guid ticketGuid, System.Guid corpUniqueID, System.Guid farmUniqueID, bool aR_5Week, bool aR_2Week, bool erysip_AtWean, bool lepto_AtWeean, bool parvo_AtWean, bool vacOther_2xPerYear, int vacOther_StartMonth, bool preg_2Week, bool preg_3Week, bool preg_4Week, bool preg_5Week, bool preg_6Week, byte weeksToWean, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hk == null)) {
-                this.hk = new System.Threading.SendOrPostCallback(this.OnCreateOptionOperationCompleted);
+            if ((this.CreateOptionOperationCompleted == null)) {
+                this.CreateOptionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateOptionOperationCompleted);
             }
             // Uses the same positional list as the blocking call.
             this.InvokeAsync("CreateOption", new object[] {
@@ -653,16 +653,16 @@ namespace FarmWebSvc {
                         preg_4Week,
                         preg_5Week,
                         preg_6Week,
-                        weeksToWean}, this.hk, userState);
+                        weeksToWean}, this.CreateOptionOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the created Option and any error are discarded.
         /// </summary>
         private void OnCreateOptionOperationCompleted(object arg) {
-            if ((this.rl != null)) {
+            if ((this.createOptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rl(this, new CreateOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createOptionCompleted(this, new CreateOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -701,21 +701,21 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveOptionsForFarmAsync(System.Guid ticketGuid, System.Guid farmUniqueID, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hl == null)) {
-                this.hl = new System.Threading.SendOrPostCallback(this.OnRetrieveOptionsForFarmOperationCompleted);
+            if ((this.RetrieveOptionsForFarmOperationCompleted == null)) {
+                this.RetrieveOptionsForFarmOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveOptionsForFarmOperationCompleted);
             }
             this.InvokeAsync("RetrieveOptionsForFarm", new object[] {
                         ticketGuid,
-                        farmUniqueID}, this.hl, userState);
+                        farmUniqueID}, this.RetrieveOptionsForFarmOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the result is discarded.
         /// </summary>
         private void OnRetrieveOptionsForFarmOperationCompleted(object arg) {
-            if ((this.rm != null)) {
+            if ((this.retrieveOptionsForFarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rm(this, new RetrieveOptionsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveOptionsForFarmCompleted(this, new RetrieveOptionsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -785,8 +785,8 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void UpdateOptionsAsync(System.Guid ticketGuid, System.Guid corpUniqueID, System.Guid farmUniqueID, bool aR_5Week, bool aR_2Week, bool erysip_AtWean, bool lepto_AtWeean, bool parvo_AtWean, bool vacOther_2xPerYear, int vacOther_StartMonth, bool preg_2Week, bool preg_3Week, bool preg_4Week, bool preg_5Week, bool preg_6Week, byte weeksToWean, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hm == null)) {
-                this.hm = new System.Threading.SendOrPostCallback(this.OnUpdateOptionsOperationCompleted);
+            if ((this.UpdateOptionsOperationCompleted == null)) {
+                this.UpdateOptionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOptionsOperationCompleted);
             }
             // Uses the same positional list as the blocking call.
             this.InvokeAsync("UpdateOptions", new object[] {
@@ -805,16 +805,16 @@ namespace FarmWebSvc {
                         preg_4Week,
                         preg_5Week,
                         preg_6Week,
-                        weeksToWean}, this.hm, userState);
+                        weeksToWean}, this.UpdateOptionsOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the updated Option is discarded.
         /// </summary>
         private void OnUpdateOptionsOperationCompleted(object arg) {
-            if ((this.rn != null)) {
+            if ((this.updateOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rn(this, new UpdateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateOptionsCompleted(this, new UpdateOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -855,22 +855,22 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void DeleteOptionsForFarmAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dt, object userState) {
             // The callback is created on first use and then reused.
-            if ((this.hn == null)) {
-                this.hn = new System.Threading.SendOrPostCallback(this.OnDeleteOptionsForFarmOperationCompleted);
+            if ((this.DeleteOptionsForFarmOperationCompleted == null)) {
+                this.DeleteOptionsForFarmOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteOptionsForFarmOperationCompleted);
             }
             this.InvokeAsync("DeleteOptionsForFarm", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        dt}, this.hn, userState);
+                        dt}, this.DeleteOptionsForFarmOperationCompleted, userState);
         }
         
         /// <summary>
         /// If nothing is attached, the outcome of the delete is discarded.
         /// </summary>
         private void OnDeleteOptionsForFarmOperationCompleted(object arg) {
-            if ((this.ro != null)) {
+            if ((this.deleteOptionsForFarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ro(this, new DeleteOptionsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteOptionsForFarmCompleted(this, new DeleteOptionsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

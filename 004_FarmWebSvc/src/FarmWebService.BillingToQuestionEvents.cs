@@ -12,13 +12,13 @@ namespace FarmWebSvc {
             add {
                 // Combine with a null field returns the handler alone, so the first subscription
                 // needs no null check. The same handler added twice is called twice on completion.
-                this.rf = ((RetrieveAllUnpaidBillingsCompletedEventHandler)(System.Delegate.Combine(this.rf, value)));
+                this.retrieveAllUnpaidBillingsCompleted = ((RetrieveAllUnpaidBillingsCompletedEventHandler)(System.Delegate.Combine(this.retrieveAllUnpaidBillingsCompleted, value)));
             }
             remove {
                 // Remove takes out only the last matching occurrence, so a handler added twice
                 // stays subscribed once. When the last handler is removed the field becomes null
                 // again, so code that raises the event has to check for null before invoking.
-                this.rf = ((RetrieveAllUnpaidBillingsCompletedEventHandler)(System.Delegate.Remove(this.rf, value)));
+                this.retrieveAllUnpaidBillingsCompleted = ((RetrieveAllUnpaidBillingsCompletedEventHandler)(System.Delegate.Remove(this.retrieveAllUnpaidBillingsCompleted, value)));
             }
         }
         
@@ -29,10 +29,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveNextInvoiceNumberCompletedEventHandler RetrieveNextInvoiceNumberCompleted {
             add {
-                this.rg = ((RetrieveNextInvoiceNumberCompletedEventHandler)(System.Delegate.Combine(this.rg, value)));
+                this.retrieveNextInvoiceNumberCompleted = ((RetrieveNextInvoiceNumberCompletedEventHandler)(System.Delegate.Combine(this.retrieveNextInvoiceNumberCompleted, value)));
             }
             remove {
-                this.rg = ((RetrieveNextInvoiceNumberCompletedEventHandler)(System.Delegate.Remove(this.rg, value)));
+                this.retrieveNextInvoiceNumberCompleted = ((RetrieveNextInvoiceNumberCompletedEventHandler)(System.Delegate.Remove(this.retrieveNextInvoiceNumberCompleted, value)));
             }
         }
         
@@ -43,158 +43,158 @@ namespace FarmWebSvc {
         /// </summary>
         public event ReceivePaymentOnInvoiceCompletedEventHandler ReceivePaymentOnInvoiceCompleted {
             add {
-                this.rh = ((ReceivePaymentOnInvoiceCompletedEventHandler)(System.Delegate.Combine(this.rh, value)));
+                this.receivePaymentOnInvoiceCompleted = ((ReceivePaymentOnInvoiceCompletedEventHandler)(System.Delegate.Combine(this.receivePaymentOnInvoiceCompleted, value)));
             }
             remove {
-                this.rh = ((ReceivePaymentOnInvoiceCompletedEventHandler)(System.Delegate.Remove(this.rh, value)));
+                this.receivePaymentOnInvoiceCompleted = ((ReceivePaymentOnInvoiceCompletedEventHandler)(System.Delegate.Remove(this.receivePaymentOnInvoiceCompleted, value)));
             }
         }
         
         public event DeleteBillingCompletedEventHandler DeleteBillingCompleted {
             add {
-                this.ri = ((DeleteBillingCompletedEventHandler)(System.Delegate.Combine(this.ri, value)));
+                this.deleteBillingCompleted = ((DeleteBillingCompletedEventHandler)(System.Delegate.Combine(this.deleteBillingCompleted, value)));
             }
             remove {
-                this.ri = ((DeleteBillingCompletedEventHandler)(System.Delegate.Remove(this.ri, value)));
+                this.deleteBillingCompleted = ((DeleteBillingCompletedEventHandler)(System.Delegate.Remove(this.deleteBillingCompleted, value)));
             }
         }
         
         public event RetrieveRebreedersForBoarCompletedEventHandler RetrieveRebreedersForBoarCompleted {
             add {
-                this.rj = ((RetrieveRebreedersForBoarCompletedEventHandler)(System.Delegate.Combine(this.rj, value)));
+                this.retrieveRebreedersForBoarCompleted = ((RetrieveRebreedersForBoarCompletedEventHandler)(System.Delegate.Combine(this.retrieveRebreedersForBoarCompleted, value)));
             }
             remove {
-                this.rj = ((RetrieveRebreedersForBoarCompletedEventHandler)(System.Delegate.Remove(this.rj, value)));
+                this.retrieveRebreedersForBoarCompleted = ((RetrieveRebreedersForBoarCompletedEventHandler)(System.Delegate.Remove(this.retrieveRebreedersForBoarCompleted, value)));
             }
         }
         
         public event RetrieveRebreedersForFarmInDateRangeCompletedEventHandler RetrieveRebreedersForFarmInDateRangeCompleted {
             add {
-                this.rk = ((RetrieveRebreedersForFarmInDateRangeCompletedEventHandler)(System.Delegate.Combine(this.rk, value)));
+                this.retrieveRebreedersForFarmInDateRangeCompleted = ((RetrieveRebreedersForFarmInDateRangeCompletedEventHandler)(System.Delegate.Combine(this.retrieveRebreedersForFarmInDateRangeCompleted, value)));
             }
             remove {
-                this.rk = ((RetrieveRebreedersForFarmInDateRangeCompletedEventHandler)(System.Delegate.Remove(this.rk, value)));
+                this.retrieveRebreedersForFarmInDateRangeCompleted = ((RetrieveRebreedersForFarmInDateRangeCompletedEventHandler)(System.Delegate.Remove(this.retrieveRebreedersForFarmInDateRangeCompleted, value)));
             }
         }
         
         public event CreateOptionCompletedEventHandler CreateOptionCompleted {
             add {
-                this.rl = ((CreateOptionCompletedEventHandler)(System.Delegate.Combine(this.rl, value)));
+                this.createOptionCompleted = ((CreateOptionCompletedEventHandler)(System.Delegate.Combine(this.createOptionCompleted, value)));
             }
             remove {
-                this.rl = ((CreateOptionCompletedEventHandler)(System.Delegate.Remove(this.rl, value)));
+                this.createOptionCompleted = ((CreateOptionCompletedEventHandler)(System.Delegate.Remove(this.createOptionCompleted, value)));
             }
         }
         
         public event RetrieveOptionsForFarmCompletedEventHandler RetrieveOptionsForFarmCompleted {
             add {
-                this.rm = ((RetrieveOptionsForFarmCompletedEventHandler)(System.Delegate.Combine(this.rm, value)));
+                this.retrieveOptionsForFarmCompleted = ((RetrieveOptionsForFarmCompletedEventHandler)(System.Delegate.Combine(this.retrieveOptionsForFarmCompleted, value)));
             }
             remove {
-                this.rm = ((RetrieveOptionsForFarmCompletedEventHandler)(System.Delegate.Remove(this.rm, value)));
+                this.retrieveOptionsForFarmCompleted = ((RetrieveOptionsForFarmCompletedEventHandler)(System.Delegate.Remove(this.retrieveOptionsForFarmCompleted, value)));
             }
         }
         
         public event UpdateOptionsCompletedEventHandler UpdateOptionsCompleted {
             add {
-                this.rn = ((UpdateOptionsCompletedEventHandler)(System.Delegate.Combine(this.rn, value)));
+                this.updateOptionsCompleted = ((UpdateOptionsCompletedEventHandler)(System.Delegate.Combine(this.updateOptionsCompleted, value)));
             }
             remove {
-                this.rn = ((UpdateOptionsCompletedEventHandler)(System.Delegate.Remove(this.rn, value)));
+                this.updateOptionsCompleted = ((UpdateOptionsCompletedEventHandler)(System.Delegate.Remove(this.updateOptionsCompleted, value)));
             }
         }
         
         public event DeleteOptionsForFarmCompletedEventHandler DeleteOptionsForFarmCompleted {
             add {
-                this.ro = ((DeleteOptionsForFarmCompletedEventHandler)(System.Delegate.Combine(this.ro, value)));
+                this.deleteOptionsForFarmCompleted = ((DeleteOptionsForFarmCompletedEventHandler)(System.Delegate.Combine(this.deleteOptionsForFarmCompleted, value)));
             }
             remove {
-                this.ro = ((DeleteOptionsForFarmCompletedEventHandler)(System.Delegate.Remove(this.ro, value)));
+                this.deleteOptionsForFarmCompleted = ((DeleteOptionsForFarmCompletedEventHandler)(System.Delegate.Remove(this.deleteOptionsForFarmCompleted, value)));
             }
         }
         
         /// <summary>
-        /// CreateRegionShort and CreateRegion are separate operations with separate fields, rf
-        /// through sc. A handler attached to one is never called for the other.
+        /// CreateRegionShort and CreateRegion are separate operations with separate fields, retrieveAllUnpaidBillingsCompleted
+        /// through createUserPersonalQuestionCompleted. A handler attached to one is never called for the other.
         /// </summary>
         public event CreateRegionShortCompletedEventHandler CreateRegionShortCompleted {
             add {
-                this.rp = ((CreateRegionShortCompletedEventHandler)(System.Delegate.Combine(this.rp, value)));
+                this.createRegionShortCompleted = ((CreateRegionShortCompletedEventHandler)(System.Delegate.Combine(this.createRegionShortCompleted, value)));
             }
             remove {
-                this.rp = ((CreateRegionShortCompletedEventHandler)(System.Delegate.Remove(this.rp, value)));
+                this.createRegionShortCompleted = ((CreateRegionShortCompletedEventHandler)(System.Delegate.Remove(this.createRegionShortCompleted, value)));
             }
         }
         
         public event CreateRegionCompletedEventHandler CreateRegionCompleted {
             add {
-                this.rq = ((CreateRegionCompletedEventHandler)(System.Delegate.Combine(this.rq, value)));
+                this.createRegionCompleted = ((CreateRegionCompletedEventHandler)(System.Delegate.Combine(this.createRegionCompleted, value)));
             }
             remove {
-                this.rq = ((CreateRegionCompletedEventHandler)(System.Delegate.Remove(this.rq, value)));
+                this.createRegionCompleted = ((CreateRegionCompletedEventHandler)(System.Delegate.Remove(this.createRegionCompleted, value)));
             }
         }
         
         public event RetrieveRegionsCompletedEventHandler RetrieveRegionsCompleted {
             add {
-                this.rr = ((RetrieveRegionsCompletedEventHandler)(System.Delegate.Combine(this.rr, value)));
+                this.retrieveRegionsCompleted = ((RetrieveRegionsCompletedEventHandler)(System.Delegate.Combine(this.retrieveRegionsCompleted, value)));
             }
             remove {
-                this.rr = ((RetrieveRegionsCompletedEventHandler)(System.Delegate.Remove(this.rr, value)));
+                this.retrieveRegionsCompleted = ((RetrieveRegionsCompletedEventHandler)(System.Delegate.Remove(this.retrieveRegionsCompleted, value)));
             }
         }
         
         public event RetrieveRegionCompletedEventHandler RetrieveRegionCompleted {
             add {
-                this.rs = ((RetrieveRegionCompletedEventHandler)(System.Delegate.Combine(this.rs, value)));
+                this.retrieveRegionCompleted = ((RetrieveRegionCompletedEventHandler)(System.Delegate.Combine(this.retrieveRegionCompleted, value)));
             }
             remove {
-                this.rs = ((RetrieveRegionCompletedEventHandler)(System.Delegate.Remove(this.rs, value)));
+                this.retrieveRegionCompleted = ((RetrieveRegionCompletedEventHandler)(System.Delegate.Remove(this.retrieveRegionCompleted, value)));
             }
         }
         
         public event UpdateRegionCompletedEventHandler UpdateRegionCompleted {
             add {
-                this.rt = ((UpdateRegionCompletedEventHandler)(System.Delegate.Combine(this.rt, value)));
+                this.updateRegionCompleted = ((UpdateRegionCompletedEventHandler)(System.Delegate.Combine(this.updateRegionCompleted, value)));
             }
             remove {
-                this.rt = ((UpdateRegionCompletedEventHandler)(System.Delegate.Remove(this.rt, value)));
+                this.updateRegionCompleted = ((UpdateRegionCompletedEventHandler)(System.Delegate.Remove(this.updateRegionCompleted, value)));
             }
         }
         
         public event DeleteRegionCompletedEventHandler DeleteRegionCompleted {
             add {
-                this.ru = ((DeleteRegionCompletedEventHandler)(System.Delegate.Combine(this.ru, value)));
+                this.deleteRegionCompleted = ((DeleteRegionCompletedEventHandler)(System.Delegate.Combine(this.deleteRegionCompleted, value)));
             }
             remove {
-                this.ru = ((DeleteRegionCompletedEventHandler)(System.Delegate.Remove(this.ru, value)));
+                this.deleteRegionCompleted = ((DeleteRegionCompletedEventHandler)(System.Delegate.Remove(this.deleteRegionCompleted, value)));
             }
         }
         
         public event RetrieveSalesTaxCompletedEventHandler RetrieveSalesTaxCompleted {
             add {
-                this.rv = ((RetrieveSalesTaxCompletedEventHandler)(System.Delegate.Combine(this.rv, value)));
+                this.retrieveSalesTaxCompleted = ((RetrieveSalesTaxCompletedEventHandler)(System.Delegate.Combine(this.retrieveSalesTaxCompleted, value)));
             }
             remove {
-                this.rv = ((RetrieveSalesTaxCompletedEventHandler)(System.Delegate.Remove(this.rv, value)));
+                this.retrieveSalesTaxCompleted = ((RetrieveSalesTaxCompletedEventHandler)(System.Delegate.Remove(this.retrieveSalesTaxCompleted, value)));
             }
         }
         
         public event CreateLedgerRecordCompletedEventHandler CreateLedgerRecordCompleted {
             add {
-                this.rw = ((CreateLedgerRecordCompletedEventHandler)(System.Delegate.Combine(this.rw, value)));
+                this.createLedgerRecordCompleted = ((CreateLedgerRecordCompletedEventHandler)(System.Delegate.Combine(this.createLedgerRecordCompleted, value)));
             }
             remove {
-                this.rw = ((CreateLedgerRecordCompletedEventHandler)(System.Delegate.Remove(this.rw, value)));
+                this.createLedgerRecordCompleted = ((CreateLedgerRecordCompletedEventHandler)(System.Delegate.Remove(this.createLedgerRecordCompleted, value)));
             }
         }
         
         public event RetrieveLedgerRecordsCompletedEventHandler RetrieveLedgerRecordsCompleted {
             add {
-                this.rx = ((RetrieveLedgerRecordsCompletedEventHandler)(System.Delegate.Combine(this.rx, value)));
+                this.retrieveLedgerRecordsCompleted = ((RetrieveLedgerRecordsCompletedEventHandler)(System.Delegate.Combine(this.retrieveLedgerRecordsCompleted, value)));
             }
             remove {
-                this.rx = ((RetrieveLedgerRecordsCompletedEventHandler)(System.Delegate.Remove(this.rx, value)));
+                this.retrieveLedgerRecordsCompleted = ((RetrieveLedgerRecordsCompletedEventHandler)(System.Delegate.Remove(this.retrieveLedgerRecordsCompleted, value)));
             }
         }
         
@@ -204,10 +204,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveLedgerRecordsForMonthForStateCompletedEventHandler RetrieveLedgerRecordsForMonthForStateCompleted {
             add {
-                this.ry = ((RetrieveLedgerRecordsForMonthForStateCompletedEventHandler)(System.Delegate.Combine(this.ry, value)));
+                this.retrieveLedgerRecordsForMonthForStateCompleted = ((RetrieveLedgerRecordsForMonthForStateCompletedEventHandler)(System.Delegate.Combine(this.retrieveLedgerRecordsForMonthForStateCompleted, value)));
             }
             remove {
-                this.ry = ((RetrieveLedgerRecordsForMonthForStateCompletedEventHandler)(System.Delegate.Remove(this.ry, value)));
+                this.retrieveLedgerRecordsForMonthForStateCompleted = ((RetrieveLedgerRecordsForMonthForStateCompletedEventHandler)(System.Delegate.Remove(this.retrieveLedgerRecordsForMonthForStateCompleted, value)));
             }
         }
         
@@ -217,32 +217,32 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrievaAllQuestionsCompletedEventHandler RetrievaAllQuestionsCompleted {
             add {
-                this.rz = ((RetrievaAllQuestionsCompletedEventHandler)(System.Delegate.Combine(this.rz, value)));
+                this.retrievaAllQuestionsCompleted = ((RetrievaAllQuestionsCompletedEventHandler)(System.Delegate.Combine(this.retrievaAllQuestionsCompleted, value)));
             }
             remove {
-                this.rz = ((RetrievaAllQuestionsCompletedEventHandler)(System.Delegate.Remove(this.rz, value)));
+                this.retrievaAllQuestionsCompleted = ((RetrievaAllQuestionsCompletedEventHandler)(System.Delegate.Remove(this.retrievaAllQuestionsCompleted, value)));
             }
         }
         
         /// <summary>
-        /// Each question lookup has its own field, rz, sa and sb. Attaching to one question event
+        /// Each question lookup has its own field, retrievaAllQuestionsCompleted, retrieveFiveQuestionsCompleted and retrieveQuestionCompleted. Attaching to one question event
         /// does not deliver results from the others.
         /// </summary>
         public event RetrieveFiveQuestionsCompletedEventHandler RetrieveFiveQuestionsCompleted {
             add {
-                this.sa = ((RetrieveFiveQuestionsCompletedEventHandler)(System.Delegate.Combine(this.sa, value)));
+                this.retrieveFiveQuestionsCompleted = ((RetrieveFiveQuestionsCompletedEventHandler)(System.Delegate.Combine(this.retrieveFiveQuestionsCompleted, value)));
             }
             remove {
-                this.sa = ((RetrieveFiveQuestionsCompletedEventHandler)(System.Delegate.Remove(this.sa, value)));
+                this.retrieveFiveQuestionsCompleted = ((RetrieveFiveQuestionsCompletedEventHandler)(System.Delegate.Remove(this.retrieveFiveQuestionsCompleted, value)));
             }
         }
         
         public event RetrieveQuestionCompletedEventHandler RetrieveQuestionCompleted {
             add {
-                this.sb = ((RetrieveQuestionCompletedEventHandler)(System.Delegate.Combine(this.sb, value)));
+                this.retrieveQuestionCompleted = ((RetrieveQuestionCompletedEventHandler)(System.Delegate.Combine(this.retrieveQuestionCompleted, value)));
             }
             remove {
-                this.sb = ((RetrieveQuestionCompletedEventHandler)(System.Delegate.Remove(this.sb, value)));
+                this.retrieveQuestionCompleted = ((RetrieveQuestionCompletedEventHandler)(System.Delegate.Remove(this.retrieveQuestionCompleted, value)));
             }
         }
         
@@ -252,10 +252,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event CreateUserPersonalQuestionCompletedEventHandler CreateUserPersonalQuestionCompleted {
             add {
-                this.sc = ((CreateUserPersonalQuestionCompletedEventHandler)(System.Delegate.Combine(this.sc, value)));
+                this.createUserPersonalQuestionCompleted = ((CreateUserPersonalQuestionCompletedEventHandler)(System.Delegate.Combine(this.createUserPersonalQuestionCompleted, value)));
             }
             remove {
-                this.sc = ((CreateUserPersonalQuestionCompletedEventHandler)(System.Delegate.Remove(this.sc, value)));
+                this.createUserPersonalQuestionCompleted = ((CreateUserPersonalQuestionCompletedEventHandler)(System.Delegate.Remove(this.createUserPersonalQuestionCompleted, value)));
             }
         }
     }

@@ -10,12 +10,12 @@ namespace FarmWebSvc {
                 // Delegate.Combine returns a new delegate rather than changing the old one, so the
                 // result must be written back to the field. If the field is null, the result is
                 // just the added handler.
-                this.ta = ((RetrieveSowsFiveWeeksPriorCompletedEventHandler)(System.Delegate.Combine(this.ta, value)));
+                this.retrieveSowsFiveWeeksPriorCompleted = ((RetrieveSowsFiveWeeksPriorCompletedEventHandler)(System.Delegate.Combine(this.retrieveSowsFiveWeeksPriorCompleted, value)));
             }
             remove {
                 // Remove takes away the last matching entry only. If a handler was added twice, it
                 // must be removed twice before it stops running.
-                this.ta = ((RetrieveSowsFiveWeeksPriorCompletedEventHandler)(System.Delegate.Remove(this.ta, value)));
+                this.retrieveSowsFiveWeeksPriorCompleted = ((RetrieveSowsFiveWeeksPriorCompletedEventHandler)(System.Delegate.Remove(this.retrieveSowsFiveWeeksPriorCompleted, value)));
             }
         }
 
@@ -25,19 +25,19 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveSowsTwoWeeksPriorCompletedEventHandler RetrieveSowsTwoWeeksPriorCompleted {
             add {
-                this.tc = ((RetrieveSowsTwoWeeksPriorCompletedEventHandler)(System.Delegate.Combine(this.tc, value)));
+                this.retrieveSowsTwoWeeksPriorCompleted = ((RetrieveSowsTwoWeeksPriorCompletedEventHandler)(System.Delegate.Combine(this.retrieveSowsTwoWeeksPriorCompleted, value)));
             }
             remove {
-                this.tc = ((RetrieveSowsTwoWeeksPriorCompletedEventHandler)(System.Delegate.Remove(this.tc, value)));
+                this.retrieveSowsTwoWeeksPriorCompleted = ((RetrieveSowsTwoWeeksPriorCompletedEventHandler)(System.Delegate.Remove(this.retrieveSowsTwoWeeksPriorCompleted, value)));
             }
         }
 
         public event RetrieveSowsToWeanThisWeekCompletedEventHandler RetrieveSowsToWeanThisWeekCompleted {
             add {
-                this.td = ((RetrieveSowsToWeanThisWeekCompletedEventHandler)(System.Delegate.Combine(this.td, value)));
+                this.retrieveSowsToWeanThisWeekCompleted = ((RetrieveSowsToWeanThisWeekCompletedEventHandler)(System.Delegate.Combine(this.retrieveSowsToWeanThisWeekCompleted, value)));
             }
             remove {
-                this.td = ((RetrieveSowsToWeanThisWeekCompletedEventHandler)(System.Delegate.Remove(this.td, value)));
+                this.retrieveSowsToWeanThisWeekCompleted = ((RetrieveSowsToWeanThisWeekCompletedEventHandler)(System.Delegate.Remove(this.retrieveSowsToWeanThisWeekCompleted, value)));
             }
         }
 
@@ -47,28 +47,28 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveAllSowsAndPerformanceStatsCompletedEventHandler RetrieveAllSowsAndPerformanceStatsCompleted {
             add {
-                this.te = ((RetrieveAllSowsAndPerformanceStatsCompletedEventHandler)(System.Delegate.Combine(this.te, value)));
+                this.retrieveAllSowsAndPerformanceStatsCompleted = ((RetrieveAllSowsAndPerformanceStatsCompletedEventHandler)(System.Delegate.Combine(this.retrieveAllSowsAndPerformanceStatsCompleted, value)));
             }
             remove {
-                this.te = ((RetrieveAllSowsAndPerformanceStatsCompletedEventHandler)(System.Delegate.Remove(this.te, value)));
+                this.retrieveAllSowsAndPerformanceStatsCompleted = ((RetrieveAllSowsAndPerformanceStatsCompletedEventHandler)(System.Delegate.Remove(this.retrieveAllSowsAndPerformanceStatsCompleted, value)));
             }
         }
 
         public event RetrieveAllBoarsAndPerformanceStatsCompletedEventHandler RetrieveAllBoarsAndPerformanceStatsCompleted {
             add {
-                this.tf = ((RetrieveAllBoarsAndPerformanceStatsCompletedEventHandler)(System.Delegate.Combine(this.tf, value)));
+                this.retrieveAllBoarsAndPerformanceStatsCompleted = ((RetrieveAllBoarsAndPerformanceStatsCompletedEventHandler)(System.Delegate.Combine(this.retrieveAllBoarsAndPerformanceStatsCompleted, value)));
             }
             remove {
-                this.tf = ((RetrieveAllBoarsAndPerformanceStatsCompletedEventHandler)(System.Delegate.Remove(this.tf, value)));
+                this.retrieveAllBoarsAndPerformanceStatsCompleted = ((RetrieveAllBoarsAndPerformanceStatsCompletedEventHandler)(System.Delegate.Remove(this.retrieveAllBoarsAndPerformanceStatsCompleted, value)));
             }
         }
 
         public event RetrieveBreedersAndVaccinationsCompletedEventHandler RetrieveBreedersAndVaccinationsCompleted {
             add {
-                this.tg = ((RetrieveBreedersAndVaccinationsCompletedEventHandler)(System.Delegate.Combine(this.tg, value)));
+                this.retrieveBreedersAndVaccinationsCompleted = ((RetrieveBreedersAndVaccinationsCompletedEventHandler)(System.Delegate.Combine(this.retrieveBreedersAndVaccinationsCompleted, value)));
             }
             remove {
-                this.tg = ((RetrieveBreedersAndVaccinationsCompletedEventHandler)(System.Delegate.Remove(this.tg, value)));
+                this.retrieveBreedersAndVaccinationsCompleted = ((RetrieveBreedersAndVaccinationsCompletedEventHandler)(System.Delegate.Remove(this.retrieveBreedersAndVaccinationsCompleted, value)));
             }
         }
 
@@ -78,28 +78,28 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveBoarTotalBornAliveForeverCompletedEventHandler RetrieveBoarTotalBornAliveForeverCompleted {
             add {
-                this.th = ((RetrieveBoarTotalBornAliveForeverCompletedEventHandler)(System.Delegate.Combine(this.th, value)));
+                this.retrieveBoarTotalBornAliveForeverCompleted = ((RetrieveBoarTotalBornAliveForeverCompletedEventHandler)(System.Delegate.Combine(this.retrieveBoarTotalBornAliveForeverCompleted, value)));
             }
             remove {
-                this.th = ((RetrieveBoarTotalBornAliveForeverCompletedEventHandler)(System.Delegate.Remove(this.th, value)));
+                this.retrieveBoarTotalBornAliveForeverCompleted = ((RetrieveBoarTotalBornAliveForeverCompletedEventHandler)(System.Delegate.Remove(this.retrieveBoarTotalBornAliveForeverCompleted, value)));
             }
         }
 
         public event RetrieveBoarTotalBornAliveForYearCompletedEventHandler RetrieveBoarTotalBornAliveForYearCompleted {
             add {
-                this.ti = ((RetrieveBoarTotalBornAliveForYearCompletedEventHandler)(System.Delegate.Combine(this.ti, value)));
+                this.retrieveBoarTotalBornAliveForYearCompleted = ((RetrieveBoarTotalBornAliveForYearCompletedEventHandler)(System.Delegate.Combine(this.retrieveBoarTotalBornAliveForYearCompleted, value)));
             }
             remove {
-                this.ti = ((RetrieveBoarTotalBornAliveForYearCompletedEventHandler)(System.Delegate.Remove(this.ti, value)));
+                this.retrieveBoarTotalBornAliveForYearCompleted = ((RetrieveBoarTotalBornAliveForYearCompletedEventHandler)(System.Delegate.Remove(this.retrieveBoarTotalBornAliveForYearCompleted, value)));
             }
         }
 
         public event RetrieveHerdCountSummaryCompletedEventHandler RetrieveHerdCountSummaryCompleted {
             add {
-                this.tj = ((RetrieveHerdCountSummaryCompletedEventHandler)(System.Delegate.Combine(this.tj, value)));
+                this.retrieveHerdCountSummaryCompleted = ((RetrieveHerdCountSummaryCompletedEventHandler)(System.Delegate.Combine(this.retrieveHerdCountSummaryCompleted, value)));
             }
             remove {
-                this.tj = ((RetrieveHerdCountSummaryCompletedEventHandler)(System.Delegate.Remove(this.tj, value)));
+                this.retrieveHerdCountSummaryCompleted = ((RetrieveHerdCountSummaryCompletedEventHandler)(System.Delegate.Remove(this.retrieveHerdCountSummaryCompleted, value)));
             }
         }
 
@@ -109,37 +109,37 @@ namespace FarmWebSvc {
         /// </summary>
         public event UpdateBreederCompletedEventHandler UpdateBreederCompleted {
             add {
-                this.tk = ((UpdateBreederCompletedEventHandler)(System.Delegate.Combine(this.tk, value)));
+                this.updateBreederCompleted = ((UpdateBreederCompletedEventHandler)(System.Delegate.Combine(this.updateBreederCompleted, value)));
             }
             remove {
-                this.tk = ((UpdateBreederCompletedEventHandler)(System.Delegate.Remove(this.tk, value)));
+                this.updateBreederCompleted = ((UpdateBreederCompletedEventHandler)(System.Delegate.Remove(this.updateBreederCompleted, value)));
             }
         }
 
         public event UpdateBreederLocationCompletedEventHandler UpdateBreederLocationCompleted {
             add {
-                this.tl = ((UpdateBreederLocationCompletedEventHandler)(System.Delegate.Combine(this.tl, value)));
+                this.updateBreederLocationCompleted = ((UpdateBreederLocationCompletedEventHandler)(System.Delegate.Combine(this.updateBreederLocationCompleted, value)));
             }
             remove {
-                this.tl = ((UpdateBreederLocationCompletedEventHandler)(System.Delegate.Remove(this.tl, value)));
+                this.updateBreederLocationCompleted = ((UpdateBreederLocationCompletedEventHandler)(System.Delegate.Remove(this.updateBreederLocationCompleted, value)));
             }
         }
 
         public event UpdateBreederStatusDateCompletedEventHandler UpdateBreederStatusDateCompleted {
             add {
-                this.tm = ((UpdateBreederStatusDateCompletedEventHandler)(System.Delegate.Combine(this.tm, value)));
+                this.updateBreederStatusDateCompleted = ((UpdateBreederStatusDateCompletedEventHandler)(System.Delegate.Combine(this.updateBreederStatusDateCompleted, value)));
             }
             remove {
-                this.tm = ((UpdateBreederStatusDateCompletedEventHandler)(System.Delegate.Remove(this.tm, value)));
+                this.updateBreederStatusDateCompleted = ((UpdateBreederStatusDateCompletedEventHandler)(System.Delegate.Remove(this.updateBreederStatusDateCompleted, value)));
             }
         }
 
         public event UpdateBreederIndexAndRankCompletedEventHandler UpdateBreederIndexAndRankCompleted {
             add {
-                this.tn = ((UpdateBreederIndexAndRankCompletedEventHandler)(System.Delegate.Combine(this.tn, value)));
+                this.updateBreederIndexAndRankCompleted = ((UpdateBreederIndexAndRankCompletedEventHandler)(System.Delegate.Combine(this.updateBreederIndexAndRankCompleted, value)));
             }
             remove {
-                this.tn = ((UpdateBreederIndexAndRankCompletedEventHandler)(System.Delegate.Remove(this.tn, value)));
+                this.updateBreederIndexAndRankCompleted = ((UpdateBreederIndexAndRankCompletedEventHandler)(System.Delegate.Remove(this.updateBreederIndexAndRankCompleted, value)));
             }
         }
 
@@ -149,10 +149,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event DeleteBreederCompletedEventHandler DeleteBreederCompleted {
             add {
-                this.to = ((DeleteBreederCompletedEventHandler)(System.Delegate.Combine(this.to, value)));
+                this.deleteBreederCompleted = ((DeleteBreederCompletedEventHandler)(System.Delegate.Combine(this.deleteBreederCompleted, value)));
             }
             remove {
-                this.to = ((DeleteBreederCompletedEventHandler)(System.Delegate.Remove(this.to, value)));
+                this.deleteBreederCompleted = ((DeleteBreederCompletedEventHandler)(System.Delegate.Remove(this.deleteBreederCompleted, value)));
             }
         }
 
@@ -161,10 +161,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event CreateLitterCompletedEventHandler CreateLitterCompleted {
             add {
-                this.tp = ((CreateLitterCompletedEventHandler)(System.Delegate.Combine(this.tp, value)));
+                this.createLitterCompleted = ((CreateLitterCompletedEventHandler)(System.Delegate.Combine(this.createLitterCompleted, value)));
             }
             remove {
-                this.tp = ((CreateLitterCompletedEventHandler)(System.Delegate.Remove(this.tp, value)));
+                this.createLitterCompleted = ((CreateLitterCompletedEventHandler)(System.Delegate.Remove(this.createLitterCompleted, value)));
             }
         }
 
@@ -174,46 +174,46 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveLitterCompletedEventHandler RetrieveLitterCompleted {
             add {
-                this.tq = ((RetrieveLitterCompletedEventHandler)(System.Delegate.Combine(this.tq, value)));
+                this.retrieveLitterCompleted = ((RetrieveLitterCompletedEventHandler)(System.Delegate.Combine(this.retrieveLitterCompleted, value)));
             }
             remove {
-                this.tq = ((RetrieveLitterCompletedEventHandler)(System.Delegate.Remove(this.tq, value)));
+                this.retrieveLitterCompleted = ((RetrieveLitterCompletedEventHandler)(System.Delegate.Remove(this.retrieveLitterCompleted, value)));
             }
         }
 
         public event RetrieveLitterForSowCompletedEventHandler RetrieveLitterForSowCompleted {
             add {
-                this.tr = ((RetrieveLitterForSowCompletedEventHandler)(System.Delegate.Combine(this.tr, value)));
+                this.retrieveLitterForSowCompleted = ((RetrieveLitterForSowCompletedEventHandler)(System.Delegate.Combine(this.retrieveLitterForSowCompleted, value)));
             }
             remove {
-                this.tr = ((RetrieveLitterForSowCompletedEventHandler)(System.Delegate.Remove(this.tr, value)));
+                this.retrieveLitterForSowCompleted = ((RetrieveLitterForSowCompletedEventHandler)(System.Delegate.Remove(this.retrieveLitterForSowCompleted, value)));
             }
         }
 
         public event RetrieveLittersForRoomCompletedEventHandler RetrieveLittersForRoomCompleted {
             add {
-                this.ts = ((RetrieveLittersForRoomCompletedEventHandler)(System.Delegate.Combine(this.ts, value)));
+                this.retrieveLittersForRoomCompleted = ((RetrieveLittersForRoomCompletedEventHandler)(System.Delegate.Combine(this.retrieveLittersForRoomCompleted, value)));
             }
             remove {
-                this.ts = ((RetrieveLittersForRoomCompletedEventHandler)(System.Delegate.Remove(this.ts, value)));
+                this.retrieveLittersForRoomCompleted = ((RetrieveLittersForRoomCompletedEventHandler)(System.Delegate.Remove(this.retrieveLittersForRoomCompleted, value)));
             }
         }
 
         public event RetrieveLittersForSowID_ListCompletedEventHandler RetrieveLittersForSowID_ListCompleted {
             add {
-                this.tt = ((RetrieveLittersForSowID_ListCompletedEventHandler)(System.Delegate.Combine(this.tt, value)));
+                this.retrieveLittersForSowID_ListCompleted = ((RetrieveLittersForSowID_ListCompletedEventHandler)(System.Delegate.Combine(this.retrieveLittersForSowID_ListCompleted, value)));
             }
             remove {
-                this.tt = ((RetrieveLittersForSowID_ListCompletedEventHandler)(System.Delegate.Remove(this.tt, value)));
+                this.retrieveLittersForSowID_ListCompleted = ((RetrieveLittersForSowID_ListCompletedEventHandler)(System.Delegate.Remove(this.retrieveLittersForSowID_ListCompleted, value)));
             }
         }
 
         public event RetrieveMostRecentLitterCompletedEventHandler RetrieveMostRecentLitterCompleted {
             add {
-                this.tu = ((RetrieveMostRecentLitterCompletedEventHandler)(System.Delegate.Combine(this.tu, value)));
+                this.retrieveMostRecentLitterCompleted = ((RetrieveMostRecentLitterCompletedEventHandler)(System.Delegate.Combine(this.retrieveMostRecentLitterCompleted, value)));
             }
             remove {
-                this.tu = ((RetrieveMostRecentLitterCompletedEventHandler)(System.Delegate.Remove(this.tu, value)));
+                this.retrieveMostRecentLitterCompleted = ((RetrieveMostRecentLitterCompletedEventHandler)(System.Delegate.Remove(this.retrieveMostRecentLitterCompleted, value)));
             }
         }
 
@@ -223,10 +223,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveLittersForSowCompletedEventHandler RetrieveLittersForSowCompleted {
             add {
-                this.tv = ((RetrieveLittersForSowCompletedEventHandler)(System.Delegate.Combine(this.tv, value)));
+                this.retrieveLittersForSowCompleted = ((RetrieveLittersForSowCompletedEventHandler)(System.Delegate.Combine(this.retrieveLittersForSowCompleted, value)));
             }
             remove {
-                this.tv = ((RetrieveLittersForSowCompletedEventHandler)(System.Delegate.Remove(this.tv, value)));
+                this.retrieveLittersForSowCompleted = ((RetrieveLittersForSowCompletedEventHandler)(System.Delegate.Remove(this.retrieveLittersForSowCompleted, value)));
             }
         }
 
@@ -236,19 +236,19 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveLittersForBoarFirstCompletedEventHandler RetrieveLittersForBoarFirstCompleted {
             add {
-                this.tw = ((RetrieveLittersForBoarFirstCompletedEventHandler)(System.Delegate.Combine(this.tw, value)));
+                this.retrieveLittersForBoarFirstCompleted = ((RetrieveLittersForBoarFirstCompletedEventHandler)(System.Delegate.Combine(this.retrieveLittersForBoarFirstCompleted, value)));
             }
             remove {
-                this.tw = ((RetrieveLittersForBoarFirstCompletedEventHandler)(System.Delegate.Remove(this.tw, value)));
+                this.retrieveLittersForBoarFirstCompleted = ((RetrieveLittersForBoarFirstCompletedEventHandler)(System.Delegate.Remove(this.retrieveLittersForBoarFirstCompleted, value)));
             }
         }
 
         public event RetrieveLittersForBoarSecondCompletedEventHandler RetrieveLittersForBoarSecondCompleted {
             add {
-                this.tx = ((RetrieveLittersForBoarSecondCompletedEventHandler)(System.Delegate.Combine(this.tx, value)));
+                this.retrieveLittersForBoarSecondCompleted = ((RetrieveLittersForBoarSecondCompletedEventHandler)(System.Delegate.Combine(this.retrieveLittersForBoarSecondCompleted, value)));
             }
             remove {
-                this.tx = ((RetrieveLittersForBoarSecondCompletedEventHandler)(System.Delegate.Remove(this.tx, value)));
+                this.retrieveLittersForBoarSecondCompleted = ((RetrieveLittersForBoarSecondCompletedEventHandler)(System.Delegate.Remove(this.retrieveLittersForBoarSecondCompleted, value)));
             }
         }
     }

@@ -54,8 +54,8 @@ namespace FarmWebSvc
         public void RetrieveAllBoarsAndPerformanceStatsAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtToday, object userState) {
             // The completion delegate is built on first use and reused on later calls, so repeated
             // calls do not allocate a new one.
-            if ((this.jg == null)) {
-                this.jg = new System.Threading.SendOrPostCallback(this.OnRetrieveAllBoarsAndPerformanceStatsOperationCompleted);
+            if ((this.RetrieveAllBoarsAndPerformanceStatsOperationCompleted == null)) {
+                this.RetrieveAllBoarsAndPerformanceStatsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllBoarsAndPerformanceStatsOperationCompleted);
             }
             // The userState value comes back in the completed event arguments so a caller can
             // match overlapping calls. InvokeAsync posts completion through the synchronization
@@ -63,7 +63,7 @@ namespace FarmWebSvc
             this.InvokeAsync("RetrieveAllBoarsAndPerformanceStats", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        dtToday}, this.jg, userState);
+                        dtToday}, this.RetrieveAllBoarsAndPerformanceStatsOperationCompleted, userState);
         }
         
         /// <summary>
@@ -71,11 +71,11 @@ namespace FarmWebSvc
         /// error are dropped silently.
         /// </summary>
         private void OnRetrieveAllBoarsAndPerformanceStatsOperationCompleted(object arg) {
-            if ((this.tf != null)) {
+            if ((this.retrieveAllBoarsAndPerformanceStatsCompleted != null)) {
                 // The event arguments carry the raw results array, the error, the cancel flag and
                 // the user state. The typed arguments class reads the return value from them.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tf(this, new RetrieveAllBoarsAndPerformanceStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllBoarsAndPerformanceStatsCompleted(this, new RetrieveAllBoarsAndPerformanceStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,20 +112,20 @@ namespace FarmWebSvc
         /// <remarks/>
         public void RetrieveBreedersAndVaccinationsAsync(System.Guid ticketGuid, System.Guid farmUniqueID, BreederGender breederGender, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jh == null)) {
-                this.jh = new System.Threading.SendOrPostCallback(this.OnRetrieveBreedersAndVaccinationsOperationCompleted);
+            if ((this.RetrieveBreedersAndVaccinationsOperationCompleted == null)) {
+                this.RetrieveBreedersAndVaccinationsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveBreedersAndVaccinationsOperationCompleted);
             }
             this.InvokeAsync("RetrieveBreedersAndVaccinations", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        breederGender}, this.jh, userState);
+                        breederGender}, this.RetrieveBreedersAndVaccinationsOperationCompleted, userState);
         }
         
         private void OnRetrieveBreedersAndVaccinationsOperationCompleted(object arg) {
             // With no handler attached, the finished call's result and any error are dropped.
-            if ((this.tg != null)) {
+            if ((this.retrieveBreedersAndVaccinationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tg(this, new RetrieveBreedersAndVaccinationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveBreedersAndVaccinationsCompleted(this, new RetrieveBreedersAndVaccinationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,20 +164,20 @@ namespace FarmWebSvc
         /// <remarks/>
         public void RetrieveBoarTotalBornAliveForeverAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long boarID, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.ji == null)) {
-                this.ji = new System.Threading.SendOrPostCallback(this.OnRetrieveBoarTotalBornAliveForeverOperationCompleted);
+            if ((this.RetrieveBoarTotalBornAliveForeverOperationCompleted == null)) {
+                this.RetrieveBoarTotalBornAliveForeverOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveBoarTotalBornAliveForeverOperationCompleted);
             }
             this.InvokeAsync("RetrieveBoarTotalBornAliveForever", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        boarID}, this.ji, userState);
+                        boarID}, this.RetrieveBoarTotalBornAliveForeverOperationCompleted, userState);
         }
         
         private void OnRetrieveBoarTotalBornAliveForeverOperationCompleted(object arg) {
             // With no handler attached, the finished call's result and any error are dropped.
-            if ((this.th != null)) {
+            if ((this.retrieveBoarTotalBornAliveForeverCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.th(this, new RetrieveBoarTotalBornAliveForeverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveBoarTotalBornAliveForeverCompleted(this, new RetrieveBoarTotalBornAliveForeverCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,21 +217,21 @@ namespace FarmWebSvc
         /// <remarks/>
         public void RetrieveBoarTotalBornAliveForYearAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long boarID, int thisYear, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jj == null)) {
-                this.jj = new System.Threading.SendOrPostCallback(this.OnRetrieveBoarTotalBornAliveForYearOperationCompleted);
+            if ((this.RetrieveBoarTotalBornAliveForYearOperationCompleted == null)) {
+                this.RetrieveBoarTotalBornAliveForYearOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveBoarTotalBornAliveForYearOperationCompleted);
             }
             this.InvokeAsync("RetrieveBoarTotalBornAliveForYear", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         boarID,
-                        thisYear}, this.jj, userState);
+                        thisYear}, this.RetrieveBoarTotalBornAliveForYearOperationCompleted, userState);
         }
         
         private void OnRetrieveBoarTotalBornAliveForYearOperationCompleted(object arg) {
             // With no handler attached, the finished call's result and any error are dropped.
-            if ((this.ti != null)) {
+            if ((this.retrieveBoarTotalBornAliveForYearCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ti(this, new RetrieveBoarTotalBornAliveForYearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveBoarTotalBornAliveForYearCompleted(this, new RetrieveBoarTotalBornAliveForYearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,19 +268,19 @@ namespace FarmWebSvc
         /// <remarks/>
         public void RetrieveHerdCountSummaryAsync(System.Guid ticketUniqueID, System.Guid farmUniqueID, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jk == null)) {
-                this.jk = new System.Threading.SendOrPostCallback(this.OnRetrieveHerdCountSummaryOperationCompleted);
+            if ((this.RetrieveHerdCountSummaryOperationCompleted == null)) {
+                this.RetrieveHerdCountSummaryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveHerdCountSummaryOperationCompleted);
             }
             this.InvokeAsync("RetrieveHerdCountSummary", new object[] {
                         ticketUniqueID,
-                        farmUniqueID}, this.jk, userState);
+                        farmUniqueID}, this.RetrieveHerdCountSummaryOperationCompleted, userState);
         }
         
         private void OnRetrieveHerdCountSummaryOperationCompleted(object arg) {
             // With no handler attached, the finished call's result and any error are dropped.
-            if ((this.tj != null)) {
+            if ((this.retrieveHerdCountSummaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tj(this, new RetrieveHerdCountSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveHerdCountSummaryCompleted(this, new RetrieveHerdCountSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,8 +348,8 @@ namespace FarmWebSvc
         /// <remarks/>
         public void UpdateBreederAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long breederID, byte breederGender, string breederNumber, byte breederStatus, System.Nullable<System.DateTime> breederStatusDate, System.Nullable<System.DateTime> breederHerdEntryDate, System.Nullable<System.DateTime> breederHerdExitDate, byte breederBreed, System.Nullable<short> breederHerdScore, System.Nullable<short> breederRank, string breederLocation, string breederComments, System.Nullable<decimal> breederIndexScore, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jl == null)) {
-                this.jl = new System.Threading.SendOrPostCallback(this.OnUpdateBreederOperationCompleted);
+            if ((this.UpdateBreederOperationCompleted == null)) {
+                this.UpdateBreederOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateBreederOperationCompleted);
             }
             // The argument order must match the blocking UpdateBreeder signature, because
             // serialization follows that method's parameters.
@@ -368,14 +368,14 @@ namespace FarmWebSvc
                         breederRank,
                         breederLocation,
                         breederComments,
-                        breederIndexScore}, this.jl, userState);
+                        breederIndexScore}, this.UpdateBreederOperationCompleted, userState);
         }
         
         private void OnUpdateBreederOperationCompleted(object arg) {
             // With no handler attached, the updated breeder and any error are dropped.
-            if ((this.tk != null)) {
+            if ((this.updateBreederCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tk(this, new UpdateBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateBreederCompleted(this, new UpdateBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,8 +419,8 @@ namespace FarmWebSvc
         /// <remarks/>
         public void UpdateBreederLocationAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long breederID, string breederLocation, BreederStatus breederStatus, System.Nullable<System.DateTime> statusDate, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jm == null)) {
-                this.jm = new System.Threading.SendOrPostCallback(this.OnUpdateBreederLocationOperationCompleted);
+            if ((this.UpdateBreederLocationOperationCompleted == null)) {
+                this.UpdateBreederLocationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateBreederLocationOperationCompleted);
             }
             this.InvokeAsync("UpdateBreederLocation", new object[] {
                         ticketGuid,
@@ -428,14 +428,14 @@ namespace FarmWebSvc
                         breederID,
                         breederLocation,
                         breederStatus,
-                        statusDate}, this.jm, userState);
+                        statusDate}, this.UpdateBreederLocationOperationCompleted, userState);
         }
         
         private void OnUpdateBreederLocationOperationCompleted(object arg) {
             // With no handler attached, the finished call's result and any error are dropped.
-            if ((this.tl != null)) {
+            if ((this.updateBreederLocationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tl(this, new UpdateBreederLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateBreederLocationCompleted(this, new UpdateBreederLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,22 +477,22 @@ namespace FarmWebSvc
         /// <remarks/>
         public void UpdateBreederStatusDateAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long breederID, BreederStatus status, System.DateTime statusDate, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jn == null)) {
-                this.jn = new System.Threading.SendOrPostCallback(this.OnUpdateBreederStatusDateOperationCompleted);
+            if ((this.UpdateBreederStatusDateOperationCompleted == null)) {
+                this.UpdateBreederStatusDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateBreederStatusDateOperationCompleted);
             }
             this.InvokeAsync("UpdateBreederStatusDate", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         breederID,
                         status,
-                        statusDate}, this.jn, userState);
+                        statusDate}, this.UpdateBreederStatusDateOperationCompleted, userState);
         }
         
         private void OnUpdateBreederStatusDateOperationCompleted(object arg) {
             // With no handler attached, the finished call's result and any error are dropped.
-            if ((this.tm != null)) {
+            if ((this.updateBreederStatusDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tm(this, new UpdateBreederStatusDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateBreederStatusDateCompleted(this, new UpdateBreederStatusDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,22 +534,22 @@ namespace FarmWebSvc
         /// <remarks/>
         public void UpdateBreederIndexAndRankAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long breederID, decimal breederHerdIndexScore, int breederRank, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jo == null)) {
-                this.jo = new System.Threading.SendOrPostCallback(this.OnUpdateBreederIndexAndRankOperationCompleted);
+            if ((this.UpdateBreederIndexAndRankOperationCompleted == null)) {
+                this.UpdateBreederIndexAndRankOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateBreederIndexAndRankOperationCompleted);
             }
             this.InvokeAsync("UpdateBreederIndexAndRank", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         breederID,
                         breederHerdIndexScore,
-                        breederRank}, this.jo, userState);
+                        breederRank}, this.UpdateBreederIndexAndRankOperationCompleted, userState);
         }
         
         private void OnUpdateBreederIndexAndRankOperationCompleted(object arg) {
             // With no handler attached, the finished call's result and any error are dropped.
-            if ((this.tn != null)) {
+            if ((this.updateBreederIndexAndRankCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tn(this, new UpdateBreederIndexAndRankCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateBreederIndexAndRankCompleted(this, new UpdateBreederIndexAndRankCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -589,21 +589,21 @@ namespace FarmWebSvc
         /// <remarks/>
         public void DeleteBreederAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long breederID, System.DateTime exitDate, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jp == null)) {
-                this.jp = new System.Threading.SendOrPostCallback(this.OnDeleteBreederOperationCompleted);
+            if ((this.DeleteBreederOperationCompleted == null)) {
+                this.DeleteBreederOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteBreederOperationCompleted);
             }
             this.InvokeAsync("DeleteBreeder", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         breederID,
-                        exitDate}, this.jp, userState);
+                        exitDate}, this.DeleteBreederOperationCompleted, userState);
         }
         
         private void OnDeleteBreederOperationCompleted(object arg) {
             // With no handler attached, the delete outcome and any error are dropped.
-            if ((this.to != null)) {
+            if ((this.deleteBreederCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.to(this, new DeleteBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteBreederCompleted(this, new DeleteBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -677,8 +677,8 @@ namespace FarmWebSvc
         /// <remarks/>
         public void CreateLitterAsync(System.Guid ticketGuid, System.Guid farmUniqueGuid, long matingID, long sowID, byte parity, System.Nullable<System.DateTime> birthDate, string littereLocation, byte bornLive, System.Nullable<byte> stillborn, System.Nullable<byte> mummified, System.Nullable<byte> deaths, System.Nullable<byte> sortedIn, System.Nullable<byte> sortedOut, System.Nullable<byte> weaned, System.Nullable<System.DateTime> weanDate, System.Nullable<byte> status, string comments, System.Nullable<decimal> birthWeight, System.Nullable<decimal> weanWeight, object userState) {
             // The completion delegate is built on first use and reused on later calls.
-            if ((this.jq == null)) {
-                this.jq = new System.Threading.SendOrPostCallback(this.OnCreateLitterOperationCompleted);
+            if ((this.CreateLitterOperationCompleted == null)) {
+                this.CreateLitterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateLitterOperationCompleted);
             }
             // The argument order must match the blocking CreateLitter signature.
             this.InvokeAsync("CreateLitter", new object[] {
@@ -700,14 +700,14 @@ namespace FarmWebSvc
                         status,
                         comments,
                         birthWeight,
-                        weanWeight}, this.jq, userState);
+                        weanWeight}, this.CreateLitterOperationCompleted, userState);
         }
         
         private void OnCreateLitterOperationCompleted(object arg) {
             // With no handler attached, the created litter and any error are dropped.
-            if ((this.tp != null)) {
+            if ((this.createLitterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tp(this, new CreateLitterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createLitterCompleted(this, new CreateLitterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

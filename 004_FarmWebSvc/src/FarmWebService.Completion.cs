@@ -20,9 +20,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveLedgerRecordsForYearOperationCompleted(object arg) {
-            if ((this.op != null)) {
+            if ((this.retrieveLedgerRecordsForYearCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.op(this, new RetrieveLedgerRecordsForYearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveLedgerRecordsForYearCompleted(this, new RetrieveLedgerRecordsForYearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -36,9 +36,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveCountOfSowsOperationCompleted(object arg) {
-            if ((this.sp != null)) {
+            if ((this.retrieveCountOfSowsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sp(this, new RetrieveCountOfSowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveCountOfSowsCompleted(this, new RetrieveCountOfSowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -52,9 +52,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveLitterOperationCompleted(object arg) {
-            if ((this.tq != null)) {
+            if ((this.retrieveLitterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tq(this, new RetrieveLitterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveLitterCompleted(this, new RetrieveLitterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

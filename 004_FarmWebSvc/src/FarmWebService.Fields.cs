@@ -6,654 +6,446 @@ namespace FarmWebSvc {
     // accessors (and OnXOperationCompleted methods) name them.
     public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback eo;
+        private ChangeAnswerForUserPersonalQuestionCompletedEventHandler changeAnswerForUserPersonalQuestionCompleted;
         
-        private System.Threading.SendOrPostCallback gp;
+        private CheckUndeliveredMessagesForUserCompletedEventHandler checkUndeliveredMessagesForUserCompleted;
         
-        private System.Threading.SendOrPostCallback gq;
+        private CountUserPersonalQuestionsCompletedEventHandler countUserPersonalQuestionsCompleted;
         
-        private System.Threading.SendOrPostCallback gr;
+        private Count_MatingData_ForBoarCompletedEventHandler count_MatingData_ForBoarCompleted;
         
-        private System.Threading.SendOrPostCallback gs;
+        private CreateBarnCompletedEventHandler createBarnCompleted;
         
-        private System.Threading.SendOrPostCallback gt;
+        private CreateBillingCompletedEventHandler createBillingCompleted;
         
-        private System.Threading.SendOrPostCallback gu;
+        private CreateBreederCompletedEventHandler createBreederCompleted;
         
-        private System.Threading.SendOrPostCallback gv;
+        private CreateFarmCompletedEventHandler createFarmCompleted;
         
-        private System.Threading.SendOrPostCallback gw;
+        private CreateGroupTypeCompletedEventHandler createGroupTypeCompleted;
         
-        private System.Threading.SendOrPostCallback gx;
+        private CreateGrowerGroupCompletedEventHandler createGrowerGroupCompleted;
         
-        private System.Threading.SendOrPostCallback gy;
+        private CreateLedgerRecordCompletedEventHandler createLedgerRecordCompleted;
         
-        private System.Threading.SendOrPostCallback gz;
+        private CreateLitterCompletedEventHandler createLitterCompleted;
         
-        private System.Threading.SendOrPostCallback ha;
+        private CreateLoginTicketCompletedEventHandler createLoginTicketCompleted;
         
-        private System.Threading.SendOrPostCallback hb;
+        private CreateMatingCompletedEventHandler createMatingCompleted;
         
-        private System.Threading.SendOrPostCallback hc;
+        private CreateMessageCompletedEventHandler createMessageCompleted;
         
-        private System.Threading.SendOrPostCallback hd;
+        private CreateNeedsListItemCompletedEventHandler createNeedsListItemCompleted;
         
-        private System.Threading.SendOrPostCallback he;
+        private CreateNurseryGroupCompletedEventHandler createNurseryGroupCompleted;
         
-        private System.Threading.SendOrPostCallback hf;
+        private CreateOptionCompletedEventHandler createOptionCompleted;
         
-        private System.Threading.SendOrPostCallback hg;
+        private CreatePenCompletedEventHandler createPenCompleted;
         
-        private System.Threading.SendOrPostCallback hh;
+        private CreatePensCompletedEventHandler createPensCompleted;
         
-        private System.Threading.SendOrPostCallback hi;
+        private CreatePeriodicStatCompletedEventHandler createPeriodicStatCompleted;
         
-        private System.Threading.SendOrPostCallback hj;
+        private CreatePeriodicStatShortCompletedEventHandler createPeriodicStatShortCompleted;
         
-        private System.Threading.SendOrPostCallback hk;
+        private CreateRegionCompletedEventHandler createRegionCompleted;
         
-        private System.Threading.SendOrPostCallback hl;
+        private CreateRegionShortCompletedEventHandler createRegionShortCompleted;
         
-        private System.Threading.SendOrPostCallback hm;
+        private CreateRoomCompletedEventHandler createRoomCompleted;
         
-        private System.Threading.SendOrPostCallback hn;
+        private CreateUserCompletedEventHandler createUserCompleted;
         
-        private System.Threading.SendOrPostCallback ho;
+        private CreateUserPersonalQuestionCompletedEventHandler createUserPersonalQuestionCompleted;
         
-        private System.Threading.SendOrPostCallback hp;
+        private CreateUserPersonalQuestionsCompletedEventHandler createUserPersonalQuestionsCompleted;
         
-        private System.Threading.SendOrPostCallback hq;
+        private CreateVaccinationCompletedEventHandler createVaccinationCompleted;
         
-        private System.Threading.SendOrPostCallback hr;
+        private DecryptStringCompletedEventHandler decryptStringCompleted;
         
-        private System.Threading.SendOrPostCallback hs;
+        private DeleteAllPensInRoomCompletedEventHandler deleteAllPensInRoomCompleted;
         
-        private System.Threading.SendOrPostCallback ht;
+        private DeleteAllVaccinationsForBreederCompletedEventHandler deleteAllVaccinationsForBreederCompleted;
         
-        private System.Threading.SendOrPostCallback hu;
+        private DeleteBarnByBarnNameCompletedEventHandler deleteBarnByBarnNameCompleted;
         
-        private System.Threading.SendOrPostCallback hv;
+        private DeleteBarnCompletedEventHandler deleteBarnCompleted;
         
-        private System.Threading.SendOrPostCallback hw;
+        private DeleteBillingCompletedEventHandler deleteBillingCompleted;
         
-        private System.Threading.SendOrPostCallback hx;
+        private DeleteBreederCompletedEventHandler deleteBreederCompleted;
         
-        private System.Threading.SendOrPostCallback hy;
+        private DeleteCorporationCompletedEventHandler deleteCorporationCompleted;
         
-        private System.Threading.SendOrPostCallback hz;
+        private DeleteFarmCompletedEventHandler deleteFarmCompleted;
         
-        private System.Threading.SendOrPostCallback ia;
+        private DeleteLedgerRecordsCompletedEventHandler deleteLedgerRecordsCompleted;
         
-        private System.Threading.SendOrPostCallback ib;
+        private DeleteLitterCompletedEventHandler deleteLitterCompleted;
         
-        private System.Threading.SendOrPostCallback ic;
+        private DeleteLitterForSowByBirthDateCompletedEventHandler deleteLitterForSowByBirthDateCompleted;
         
-        private System.Threading.SendOrPostCallback id;
+        private DeleteLoginTicketCompletedEventHandler deleteLoginTicketCompleted;
         
-        private System.Threading.SendOrPostCallback ie;
+        private DeleteMessageCompletedEventHandler deleteMessageCompleted;
         
-        private System.Threading.SendOrPostCallback ig;
+        private DeleteNeedCompletedEventHandler deleteNeedCompleted;
         
-        private System.Threading.SendOrPostCallback ih;
+        private DeleteNurseryGroupCompletedEventHandler deleteNurseryGroupCompleted;
         
-        private System.Threading.SendOrPostCallback ii;
+        private DeleteOptionsForFarmCompletedEventHandler deleteOptionsForFarmCompleted;
         
-        private System.Threading.SendOrPostCallback ij;
+        private DeletePenByPenNameCompletedEventHandler deletePenByPenNameCompleted;
         
-        private System.Threading.SendOrPostCallback ik;
+        private DeletePenCompletedEventHandler deletePenCompleted;
         
-        private System.Threading.SendOrPostCallback il;
+        private DeletePeriodicStatCompletedEventHandler deletePeriodicStatCompleted;
         
-        private System.Threading.SendOrPostCallback im;
+        private DeleteRegionCompletedEventHandler deleteRegionCompleted;
         
-        private System.Threading.SendOrPostCallback io;
+        private DeleteRoomCompletedEventHandler deleteRoomCompleted;
         
-        private System.Threading.SendOrPostCallback ip;
+        private DeleteUserAndRelatedDataCompletedEventHandler deleteUserAndRelatedDataCompleted;
         
-        private System.Threading.SendOrPostCallback jg;
+        private DeleteUserCompletedEventHandler deleteUserCompleted;
         
-        private System.Threading.SendOrPostCallback jh;
+        private DeleteUserHardCompletedEventHandler deleteUserHardCompleted;
         
-        private System.Threading.SendOrPostCallback ji;
+        private DeleteUserPersonalQuestionCompletedEventHandler deleteUserPersonalQuestionCompleted;
         
-        private System.Threading.SendOrPostCallback jj;
+        private EncryptStringCompletedEventHandler encryptStringCompleted;
         
-        private System.Threading.SendOrPostCallback jk;
+        private GetListForByteDomainSortByNameCompletedEventHandler getListForByteDomainSortByNameCompleted;
         
-        private System.Threading.SendOrPostCallback jl;
+        private GetListForByteDomainSortByValueCompletedEventHandler getListForByteDomainSortByValueCompleted;
         
-        private System.Threading.SendOrPostCallback jm;
+        private ReceivePaymentOnInvoiceCompletedEventHandler receivePaymentOnInvoiceCompleted;
         
-        private System.Threading.SendOrPostCallback jn;
+        private RetrievaAllQuestionsCompletedEventHandler retrievaAllQuestionsCompleted;
         
-        private System.Threading.SendOrPostCallback jo;
+        private RetrieveAllAnswersForUserIDCompletedEventHandler retrieveAllAnswersForUserIDCompleted;
         
-        private System.Threading.SendOrPostCallback jp;
+        private RetrieveAllBarnsCompletedEventHandler retrieveAllBarnsCompleted;
         
-        private System.Threading.SendOrPostCallback jq;
+        private RetrieveAllBillingsForFarmCompletedEventHandler retrieveAllBillingsForFarmCompleted;
         
-        private System.Threading.SendOrPostCallback kg;
+        private RetrieveAllBillingsInDateRangeCompletedEventHandler retrieveAllBillingsInDateRangeCompleted;
         
-        private System.Threading.SendOrPostCallback kh;
+        private RetrieveAllBoarsAndPerformanceStatsCompletedEventHandler retrieveAllBoarsAndPerformanceStatsCompleted;
         
-        private System.Threading.SendOrPostCallback ki;
+        private RetrieveAllCorporationsCompletedEventHandler retrieveAllCorporationsCompleted;
         
-        private System.Threading.SendOrPostCallback kj;
+        private RetrieveAllFarmsCompletedEventHandler retrieveAllFarmsCompleted;
         
-        private System.Threading.SendOrPostCallback kk;
+        private RetrieveAllFarmsForRegionCompletedEventHandler retrieveAllFarmsForRegionCompleted;
         
-        private System.Threading.SendOrPostCallback kl;
+        private RetrieveAllFarrowingBarnsCompletedEventHandler retrieveAllFarrowingBarnsCompleted;
         
-        private System.Threading.SendOrPostCallback km;
+        private RetrieveAllFarrowingRoomsForABarnCompletedEventHandler retrieveAllFarrowingRoomsForABarnCompleted;
         
-        private System.Threading.SendOrPostCallback kn;
+        private RetrieveAllPensCompletedEventHandler retrieveAllPensCompleted;
         
-        private System.Threading.SendOrPostCallback ko;
+        private RetrieveAllPensForBarnCompletedEventHandler retrieveAllPensForBarnCompleted;
         
-        private System.Threading.SendOrPostCallback kp;
+        private RetrieveAllPensForRoomCompletedEventHandler retrieveAllPensForRoomCompleted;
         
-        private System.Threading.SendOrPostCallback kq;
+        private RetrieveAllRoomsForABarnCompletedEventHandler retrieveAllRoomsForABarnCompleted;
         
-        private System.Threading.SendOrPostCallback kr;
+        private RetrieveAllSowsAndPerformanceStatsCompletedEventHandler retrieveAllSowsAndPerformanceStatsCompleted;
         
-        private System.Threading.SendOrPostCallback ks;
+        private RetrieveAllUnpaidBillingsCompletedEventHandler retrieveAllUnpaidBillingsCompleted;
         
-        private System.Threading.SendOrPostCallback kt;
+        private RetrieveAllVaccinationsForBreederCompletedEventHandler retrieveAllVaccinationsForBreederCompleted;
         
-        private System.Threading.SendOrPostCallback ku;
+        private RetrieveBarnByNameCompletedEventHandler retrieveBarnByNameCompleted;
         
-        private System.Threading.SendOrPostCallback kv;
+        private RetrieveBarnCompletedEventHandler retrieveBarnCompleted;
         
-        private System.Threading.SendOrPostCallback kw;
+        private RetrieveBoarTotalBornAliveForYearCompletedEventHandler retrieveBoarTotalBornAliveForYearCompleted;
         
-        private System.Threading.SendOrPostCallback kx;
+        private RetrieveBoarTotalBornAliveForeverCompletedEventHandler retrieveBoarTotalBornAliveForeverCompleted;
         
-        private System.Threading.SendOrPostCallback ky;
+        private RetrieveBreederByNumberAndGenderCompletedEventHandler retrieveBreederByNumberAndGenderCompleted;
         
-        private System.Threading.SendOrPostCallback kz;
+        private RetrieveBreederCompletedEventHandler retrieveBreederCompleted;
         
-        private System.Threading.SendOrPostCallback la;
+        private RetrieveBreederInPenCompletedEventHandler retrieveBreederInPenCompleted;
         
-        private System.Threading.SendOrPostCallback lb;
+        private RetrieveBreedersAndVaccinationsCompletedEventHandler retrieveBreedersAndVaccinationsCompleted;
         
-        private System.Threading.SendOrPostCallback lc;
+        private RetrieveBreedersCompletedEventHandler retrieveBreedersCompleted;
         
-        private System.Threading.SendOrPostCallback ld;
+        private RetrieveBreedersReceivedOnCompletedEventHandler retrieveBreedersReceivedOnCompleted;
         
-        private System.Threading.SendOrPostCallback le;
+        private RetrieveBreedingSummaryCompletedEventHandler retrieveBreedingSummaryCompleted;
         
-        private System.Threading.SendOrPostCallback lf;
+        private RetrieveCorpUsesrByCorpCompletedEventHandler retrieveCorpUsesrByCorpCompleted;
         
-        private System.Threading.SendOrPostCallback lg;
+        private RetrieveCountOfEmptyPensForRoomCompletedEventHandler retrieveCountOfEmptyPensForRoomCompleted;
         
-        private System.Threading.SendOrPostCallback mz;
+        private RetrieveCountOfSowsCompletedEventHandler retrieveCountOfSowsCompleted;
         
-        private System.Threading.SendOrPostCallback na;
+        private RetrieveCountOfSowsWithLitterHistoryCompletedEventHandler retrieveCountOfSowsWithLitterHistoryCompleted;
         
-        private System.Threading.SendOrPostCallback nb;
+        private RetrieveDeliveredMessagesForUserCompletedEventHandler retrieveDeliveredMessagesForUserCompleted;
         
-        private System.Threading.SendOrPostCallback nc;
+        private RetrieveFarmByFarmNameCompletedEventHandler retrieveFarmByFarmNameCompleted;
         
-        private System.Threading.SendOrPostCallback nd;
+        private RetrieveFarmByGuidCompletedEventHandler retrieveFarmByGuidCompleted;
         
-        private System.Threading.SendOrPostCallback ne;
+        private RetrieveFarmByUserNameCompletedEventHandler retrieveFarmByUserNameCompleted;
         
-        private System.Threading.SendOrPostCallback nf;
+        private RetrieveFarmCompletedEventHandler retrieveFarmCompleted;
         
-        private System.Threading.SendOrPostCallback ng;
+        private RetrieveFirstServiceMatingsForBoarCompletedEventHandler retrieveFirstServiceMatingsForBoarCompleted;
         
-        private System.Threading.SendOrPostCallback nh;
+        private RetrieveFiveQuestionsCompletedEventHandler retrieveFiveQuestionsCompleted;
         
-        private System.Threading.SendOrPostCallback ni;
+        private RetrieveGroupBarnsCompletedEventHandler retrieveGroupBarnsCompleted;
         
-        private System.Threading.SendOrPostCallback nj;
+        private RetrieveGrowerGroupByNameCompletedEventHandler retrieveGrowerGroupByNameCompleted;
         
-        private System.Threading.SendOrPostCallback nk;
+        private RetrieveGrowerGroupCompletedEventHandler retrieveGrowerGroupCompleted;
         
-        private System.Threading.SendOrPostCallback nl;
+        private RetrieveGrowerGroupsForFarmCompletedEventHandler retrieveGrowerGroupsForFarmCompleted;
         
-        private System.Threading.SendOrPostCallback nm;
+        private RetrieveGrowerGroupsForRoomCompletedEventHandler retrieveGrowerGroupsForRoomCompleted;
         
-        private ChangeAnswerForUserPersonalQuestionCompletedEventHandler sf;
+        private RetrieveHerdCountSummaryCompletedEventHandler retrieveHerdCountSummaryCompleted;
         
-        private CheckUndeliveredMessagesForUserCompletedEventHandler qm;
+        private RetrieveLastBillingForFarmCompletedEventHandler retrieveLastBillingForFarmCompleted;
         
-        private CountUserPersonalQuestionsCompletedEventHandler sh;
+        private RetrieveLatestPeriodicStatCompletedEventHandler retrieveLatestPeriodicStatCompleted;
         
-        private Count_MatingData_ForBoarCompletedEventHandler ut;
+        private RetrieveLedgerRecordsCompletedEventHandler retrieveLedgerRecordsCompleted;
         
-        private CreateBarnCompletedEventHandler wo;
+        private RetrieveLedgerRecordsForMonthCompletedEventHandler retrieveLedgerRecordsForMonthCompleted;
         
-        private CreateBillingCompletedEventHandler ra;
+        private RetrieveLedgerRecordsForMonthForStateCompletedEventHandler retrieveLedgerRecordsForMonthForStateCompleted;
         
-        private CreateBreederCompletedEventHandler sn;
+        private RetrieveLedgerRecordsForYearCompletedEventHandler retrieveLedgerRecordsForYearCompleted;
         
-        private CreateFarmCompletedEventHandler vy;
+        private RetrieveLitterCompletedEventHandler retrieveLitterCompleted;
         
-        private CreateGroupTypeCompletedEventHandler os;
+        private RetrieveLitterForSowCompletedEventHandler retrieveLitterForSowCompleted;
         
-        private CreateGrowerGroupCompletedEventHandler ph;
+        private RetrieveLittersForBoarFirstCompletedEventHandler retrieveLittersForBoarFirstCompleted;
         
-        private CreateLedgerRecordCompletedEventHandler rw;
+        private RetrieveLittersForBoarSecondCompletedEventHandler retrieveLittersForBoarSecondCompleted;
         
-        private CreateLitterCompletedEventHandler tp;
+        private RetrieveLittersForBoarThirdCompletedEventHandler retrieveLittersForBoarThirdCompleted;
         
-        private CreateLoginTicketCompletedEventHandler xq;
+        private RetrieveLittersForFarmInDateRangeCompletedEventHandler retrieveLittersForFarmInDateRangeCompleted;
         
-        private CreateMatingCompletedEventHandler up;
+        private RetrieveLittersForRoomCompletedEventHandler retrieveLittersForRoomCompleted;
         
-        private CreateMessageCompletedEventHandler qi;
+        private RetrieveLittersForSowCompletedEventHandler retrieveLittersForSowCompleted;
         
-        private CreateNeedsListItemCompletedEventHandler si;
+        private RetrieveLittersForSowID_ListCompletedEventHandler retrieveLittersForSowID_ListCompleted;
         
-        private CreateNurseryGroupCompletedEventHandler ot;
+        private RetrieveLittersSummaryCompletedEventHandler retrieveLittersSummaryCompleted;
         
-        private CreateOptionCompletedEventHandler rl;
+        private RetrieveLittersWeanedSummaryCompletedEventHandler retrieveLittersWeanedSummaryCompleted;
         
-        private CreatePenCompletedEventHandler xe;
+        private RetrieveLoginTicketCompletedEventHandler retrieveLoginTicketCompleted;
         
-        private CreatePensCompletedEventHandler xf;
+        private RetrieveLongGroupsForRoomCompletedEventHandler retrieveLongGroupsForRoomCompleted;
         
-        private CreatePeriodicStatCompletedEventHandler qp;
+        private RetrieveMatingCompletedEventHandler retrieveMatingCompleted;
         
-        private CreatePeriodicStatShortCompletedEventHandler qq;
+        private RetrieveMatingsDueSummaryCompletedEventHandler retrieveMatingsDueSummaryCompleted;
         
-        private CreateRegionCompletedEventHandler rq;
+        private RetrieveMatingsFor31DaysCompletedEventHandler retrieveMatingsFor31DaysCompleted;
         
-        private CreateRegionShortCompletedEventHandler rp;
+        private RetrieveMatingsForBoarsFourDaysCompletedEventHandler retrieveMatingsForBoarsFourDaysCompleted;
         
-        private CreateRoomCompletedEventHandler wx;
+        private RetrieveMatingsForPregCheckCompletedEventHandler retrieveMatingsForPregCheckCompleted;
         
-        private CreateUserCompletedEventHandler xu;
+        private RetrieveMatingsForSowCompletedEventHandler retrieveMatingsForSowCompleted;
         
-        private CreateUserPersonalQuestionCompletedEventHandler sc;
+        private RetrieveMessageCompletedEventHandler retrieveMessageCompleted;
         
-        private CreateUserPersonalQuestionsCompletedEventHandler sd;
+        private RetrieveMostRecentLitterCompletedEventHandler retrieveMostRecentLitterCompleted;
         
-        private CreateVaccinationCompletedEventHandler qv;
+        private RetrieveNeedsForFarmCompletedEventHandler retrieveNeedsForFarmCompleted;
         
-        private DecryptStringCompletedEventHandler vx;
+        private RetrieveNextInvoiceNumberCompletedEventHandler retrieveNextInvoiceNumberCompleted;
         
-        private DeleteAllPensInRoomCompletedEventHandler xp;
+        private RetrieveNurseryGroupByNameCompletedEventHandler retrieveNurseryGroupByNameCompleted;
         
-        private DeleteAllVaccinationsForBreederCompletedEventHandler qz;
+        private RetrieveNurseryGroupCompletedEventHandler retrieveNurseryGroupCompleted;
         
-        private DeleteBarnByBarnNameCompletedEventHandler wv;
+        private RetrieveNurseryGroupShippingSummaryCompletedEventHandler retrieveNurseryGroupShippingSummaryCompleted;
         
-        private DeleteBarnCompletedEventHandler ww;
+        private RetrieveNurseryGroupSummaryCompletedEventHandler retrieveNurseryGroupSummaryCompleted;
         
-        private DeleteBillingCompletedEventHandler ri;
+        private RetrieveNurseryGroupsForRoomCompletedEventHandler retrieveNurseryGroupsForRoomCompleted;
         
-        private DeleteBreederCompletedEventHandler to;
+        private RetrieveOpenMatingsForSowCompletedEventHandler retrieveOpenMatingsForSowCompleted;
         
-        private DeleteCorporationCompletedEventHandler vv;
+        private RetrieveOpenSowsCompletedEventHandler retrieveOpenSowsCompleted;
         
-        private DeleteFarmCompletedEventHandler wl;
+        private RetrieveOptionsForFarmCompletedEventHandler retrieveOptionsForFarmCompleted;
         
-        private DeleteLedgerRecordsCompletedEventHandler oq;
+        private RetrievePenByNameCompletedEventHandler retrievePenByNameCompleted;
         
-        private DeleteLitterCompletedEventHandler un;
+        private RetrievePenCompletedEventHandler retrievePenCompleted;
         
-        private DeleteLitterForSowByBirthDateCompletedEventHandler uo;
+        private RetrievePeriodicStatsCompletedEventHandler retrievePeriodicStatsCompleted;
         
-        private DeleteLoginTicketCompletedEventHandler xt;
+        private RetrieveQuestionCompletedEventHandler retrieveQuestionCompleted;
         
-        private DeleteMessageCompletedEventHandler qo;
+        private RetrieveRebreedersForBoarCompletedEventHandler retrieveRebreedersForBoarCompleted;
         
-        private DeleteNeedCompletedEventHandler sk;
+        private RetrieveRebreedersForFarmInDateRangeCompletedEventHandler retrieveRebreedersForFarmInDateRangeCompleted;
         
-        private DeleteNurseryGroupCompletedEventHandler pg;
+        private RetrieveRegionCompletedEventHandler retrieveRegionCompleted;
         
-        private DeleteOptionsForFarmCompletedEventHandler ro;
+        private RetrieveRegionsCompletedEventHandler retrieveRegionsCompleted;
         
-        private DeletePenByPenNameCompletedEventHandler xo;
+        private RetrieveReport_AllMatingsCompletedEventHandler retrieveReport_AllMatingsCompleted;
         
-        private DeletePenCompletedEventHandler xn;
+        private RetrieveReport_DueDatesCompletedEventHandler retrieveReport_DueDatesCompleted;
         
-        private DeletePeriodicStatCompletedEventHandler qu;
+        private RetrieveReport_FarmMummifiedRateHistogramCompletedEventHandler retrieveReport_FarmMummifiedRateHistogramCompleted;
         
-        private DeleteRegionCompletedEventHandler ru;
+        private RetrieveReport_FarmStillbornRateHistogramCompletedEventHandler retrieveReport_FarmStillbornRateHistogramCompleted;
         
-        private DeleteRoomCompletedEventHandler xd;
+        private RetrieveReport_FarrowingRateHistogramCompletedEventHandler retrieveReport_FarrowingRateHistogramCompleted;
         
-        private DeleteUserAndRelatedDataCompletedEventHandler yj;
+        private RetrieveReport_FarrowingsCompletedEventHandler retrieveReport_FarrowingsCompleted;
         
-        private DeleteUserCompletedEventHandler yh;
+        private RetrieveReport_MatingsForBoarCompletedEventHandler retrieveReport_MatingsForBoarCompleted;
         
-        private DeleteUserHardCompletedEventHandler yi;
+        private RetrieveReport_MummifiedRateCompletedEventHandler retrieveReport_MummifiedRateCompleted;
         
-        private DeleteUserPersonalQuestionCompletedEventHandler sg;
+        private RetrieveReport_NurseryGroupsCompletedEventHandler retrieveReport_NurseryGroupsCompleted;
         
-        private EncryptStringCompletedEventHandler vw;
+        private RetrieveReport_ParityDistributionCompletedEventHandler retrieveReport_ParityDistributionCompleted;
         
-        private GetListForByteDomainSortByNameCompletedEventHandler yl;
+        private RetrieveReport_ShippedNurseryGroupsCompletedEventHandler retrieveReport_ShippedNurseryGroupsCompleted;
         
-        private GetListForByteDomainSortByValueCompletedEventHandler yk;
+        private RetrieveReport_StillbornRateCompletedEventHandler retrieveReport_StillbornRateCompleted;
         
-        private ReceivePaymentOnInvoiceCompletedEventHandler rh;
+        private RetrieveReport_SurvivalRate_FarrowingCompletedEventHandler retrieveReport_SurvivalRate_FarrowingCompleted;
         
-        private RetrievaAllQuestionsCompletedEventHandler rz;
+        private RetrieveReport_SurvivalRate_NurseryCompletedEventHandler retrieveReport_SurvivalRate_NurseryCompleted;
         
-        private RetrieveAllAnswersForUserIDCompletedEventHandler se;
+        private RetrieveRoomByNameCompletedEventHandler retrieveRoomByNameCompleted;
         
-        private RetrieveAllBarnsCompletedEventHandler wr;
+        private RetrieveRoomCompletedEventHandler retrieveRoomCompleted;
         
-        private RetrieveAllBillingsForFarmCompletedEventHandler rd;
+        private RetrieveSalesTaxCompletedEventHandler retrieveSalesTaxCompleted;
         
-        private RetrieveAllBillingsInDateRangeCompletedEventHandler re;
+        private RetrieveSowsAvailableForSecondServiceCompletedEventHandler retrieveSowsAvailableForSecondServiceCompleted;
         
-        private RetrieveAllBoarsAndPerformanceStatsCompletedEventHandler tf;
+        private RetrieveSowsAvailableForThirdServiceCompletedEventHandler retrieveSowsAvailableForThirdServiceCompleted;
         
-        private RetrieveAllCorporationsCompletedEventHandler vs;
+        private RetrieveSowsFiveWeeksPriorCompletedEventHandler retrieveSowsFiveWeeksPriorCompleted;
         
-        private RetrieveAllFarmsCompletedEventHandler wd;
+        private RetrieveSowsInRoomCompletedEventHandler retrieveSowsInRoomCompleted;
         
-        private RetrieveAllFarmsForRegionCompletedEventHandler we;
+        private RetrieveSowsToMoveToFarrowingCompletedEventHandler retrieveSowsToMoveToFarrowingCompleted;
         
-        private RetrieveAllFarrowingBarnsCompletedEventHandler ws;
+        private RetrieveSowsToWeanThisWeekCompletedEventHandler retrieveSowsToWeanThisWeekCompleted;
         
-        private RetrieveAllFarrowingRoomsForABarnCompletedEventHandler xb;
+        private RetrieveSowsTwoWeeksPriorCompletedEventHandler retrieveSowsTwoWeeksPriorCompleted;
         
-        private RetrieveAllPensCompletedEventHandler xi;
+        private RetrieveUndeliveredMessagesForUserCompletedEventHandler retrieveUndeliveredMessagesForUserCompleted;
         
-        private RetrieveAllPensForBarnCompletedEventHandler xj;
+        private RetrieveUnpaidBillingsForFarmCompletedEventHandler retrieveUnpaidBillingsForFarmCompleted;
         
-        private RetrieveAllPensForRoomCompletedEventHandler xk;
+        private RetrieveUserByIDCompletedEventHandler retrieveUserByIDCompleted;
         
-        private RetrieveAllRoomsForABarnCompletedEventHandler xa;
+        private RetrieveUserByNameCompletedEventHandler retrieveUserByNameCompleted;
         
-        private RetrieveAllSowsAndPerformanceStatsCompletedEventHandler te;
+        private RetrieveUserByUniqueIDCompletedEventHandler retrieveUserByUniqueIDCompleted;
         
-        private RetrieveAllUnpaidBillingsCompletedEventHandler rf;
+        private RetrieveUserByUserNameCompletedEventHandler retrieveUserByUserNameCompleted;
         
-        private RetrieveAllVaccinationsForBreederCompletedEventHandler qx;
+        private RetrieveUsersByCorpCompletedEventHandler retrieveUsersByCorpCompleted;
         
-        private RetrieveBarnByNameCompletedEventHandler wq;
+        private RetrieveUsersByEMailCompletedEventHandler retrieveUsersByEMailCompleted;
         
-        private RetrieveBarnCompletedEventHandler wp;
+        private RetrieveUsersByFarmCompletedEventHandler retrieveUsersByFarmCompleted;
         
-        private RetrieveBoarTotalBornAliveForYearCompletedEventHandler ti;
+        private RetrieveVaccinationForBreederByDateCompletedEventHandler retrieveVaccinationForBreederByDateCompleted;
         
-        private RetrieveBoarTotalBornAliveForeverCompletedEventHandler th;
+        private SuggestUserIDCompletedEventHandler suggestUserIDCompleted;
         
-        private RetrieveBreederByNumberAndGenderCompletedEventHandler st;
+        private UpdateBarnCompletedEventHandler updateBarnCompleted;
         
-        private RetrieveBreederCompletedEventHandler so;
+        private UpdateBreederCompletedEventHandler updateBreederCompleted;
         
-        private RetrieveBreederInPenCompletedEventHandler sr;
+        private UpdateBreederIndexAndRankCompletedEventHandler updateBreederIndexAndRankCompleted;
         
-        private RetrieveBreedersAndVaccinationsCompletedEventHandler tg;
+        private UpdateBreederLocationCompletedEventHandler updateBreederLocationCompleted;
         
-        private RetrieveBreedersCompletedEventHandler su;
+        private UpdateBreederStatusDateCompletedEventHandler updateBreederStatusDateCompleted;
         
-        private RetrieveBreedersReceivedOnCompletedEventHandler sz;
+        private UpdateCorpCommentsCompletedEventHandler updateCorpCommentsCompleted;
         
-        private RetrieveBreedingSummaryCompletedEventHandler uz;
+        private UpdateCorporationCompletedEventHandler updateCorporationCompleted;
         
-        private RetrieveCorpUsesrByCorpCompletedEventHandler ya;
+        private UpdateFarmBoarTargetsCompletedEventHandler updateFarmBoarTargetsCompleted;
         
-        private RetrieveCountOfEmptyPensForRoomCompletedEventHandler xl;
+        private UpdateFarmCommentsCompletedEventHandler updateFarmCommentsCompleted;
         
-        private RetrieveCountOfSowsCompletedEventHandler sp;
+        private UpdateFarmCompletedEventHandler updateFarmCompleted;
         
-        private RetrieveCountOfSowsWithLitterHistoryCompletedEventHandler sq;
+        private UpdateFarmNextBillingDateCompletedEventHandler updateFarmNextBillingDateCompleted;
         
-        private RetrieveDeliveredMessagesForUserCompletedEventHandler ql;
+        private UpdateFarmRegionCompletedEventHandler updateFarmRegionCompleted;
         
-        private RetrieveFarmByFarmNameCompletedEventHandler wc;
+        private UpdateFarmSowTargetsCompletedEventHandler updateFarmSowTargetsCompleted;
         
-        private RetrieveFarmByGuidCompletedEventHandler wa;
+        private UpdateLastLoginCompletedEventHandler updateLastLoginCompleted;
         
-        private RetrieveFarmByUserNameCompletedEventHandler wb;
+        private UpdateLitterCompletedEventHandler updateLitterCompleted;
         
-        private RetrieveFarmCompletedEventHandler vz;
+        private UpdateLitterLocationCompletedEventHandler updateLitterLocationCompleted;
         
-        private RetrieveFirstServiceMatingsForBoarCompletedEventHandler ux;
+        private UpdateLitterWeaningDataCompletedEventHandler updateLitterWeaningDataCompleted;
         
-        private RetrieveFiveQuestionsCompletedEventHandler sa;
+        private UpdateLoginTicketCompletedEventHandler updateLoginTicketCompleted;
         
-        private RetrieveGroupBarnsCompletedEventHandler wt;
+        private UpdateMatingBoarCompletedEventHandler updateMatingBoarCompleted;
         
-        private RetrieveGrowerGroupByNameCompletedEventHandler pj;
+        private UpdateMatingStatusCompletedEventHandler updateMatingStatusCompleted;
         
-        private RetrieveGrowerGroupCompletedEventHandler pi;
+        private UpdateMessageCompletedEventHandler updateMessageCompleted;
         
-        private RetrieveGrowerGroupsForFarmCompletedEventHandler pk;
+        private UpdateNeedCompletedEventHandler updateNeedCompleted;
         
-        private RetrieveGrowerGroupsForRoomCompletedEventHandler pl;
+        private UpdateNurseryDirtyRowCompletedEventHandler updateNurseryDirtyRowCompleted;
         
-        private RetrieveHerdCountSummaryCompletedEventHandler tj;
+        private UpdateNurseryGroupCompletedEventHandler updateNurseryGroupCompleted;
         
-        private RetrieveLastBillingForFarmCompletedEventHandler rc;
+        private UpdateNurseryGroupLocationCompletedEventHandler updateNurseryGroupLocationCompleted;
         
-        private RetrieveLatestPeriodicStatCompletedEventHandler qs;
+        private UpdateOptionsCompletedEventHandler updateOptionsCompleted;
         
-        private RetrieveLedgerRecordsCompletedEventHandler rx;
+        private UpdatePenCompletedEventHandler updatePenCompleted;
         
-        private RetrieveLedgerRecordsForMonthCompletedEventHandler oo;
+        private UpdatePeriodicStatCompletedEventHandler updatePeriodicStatCompleted;
         
-        private RetrieveLedgerRecordsForMonthForStateCompletedEventHandler ry;
+        private UpdateRegionCompletedEventHandler updateRegionCompleted;
         
-        private RetrieveLedgerRecordsForYearCompletedEventHandler op;
+        private UpdateRoomCompletedEventHandler updateRoomCompleted;
         
-        private RetrieveLitterCompletedEventHandler tq;
+        private UpdateUserCompletedEventHandler updateUserCompleted;
         
-        private RetrieveLitterForSowCompletedEventHandler tr;
+        private UpdateUserPasswordCompletedEventHandler updateUserPasswordCompleted;
         
-        private RetrieveLittersForBoarFirstCompletedEventHandler tw;
+        private UpdateUserTypeCompletedEventHandler updateUserTypeCompleted;
         
-        private RetrieveLittersForBoarSecondCompletedEventHandler tx;
+        private UpdateVacOtherCompletedEventHandler updateVacOtherCompleted;
         
-        private RetrieveLittersForBoarThirdCompletedEventHandler ty;
+        private UpdateVaccinationDateCompletedEventHandler updateVaccinationDateCompleted;
         
-        private RetrieveLittersForFarmInDateRangeCompletedEventHandler tz;
-        
-        private RetrieveLittersForRoomCompletedEventHandler ts;
-        
-        private RetrieveLittersForSowCompletedEventHandler tv;
-        
-        private RetrieveLittersForSowID_ListCompletedEventHandler tt;
-        
-        private RetrieveLittersSummaryCompletedEventHandler ub;
-        
-        private RetrieveLittersWeanedSummaryCompletedEventHandler ua;
-        
-        private RetrieveLoginTicketCompletedEventHandler xr;
-        
-        private RetrieveLongGroupsForRoomCompletedEventHandler ox;
-        
-        private RetrieveMatingCompletedEventHandler ur;
-        
-        private RetrieveMatingsDueSummaryCompletedEventHandler uy;
-        
-        private RetrieveMatingsFor31DaysCompletedEventHandler uw;
-        
-        private RetrieveMatingsForBoarsFourDaysCompletedEventHandler us;
-        
-        private RetrieveMatingsForPregCheckCompletedEventHandler uq;
-        
-        private RetrieveMatingsForSowCompletedEventHandler uu;
-        
-        private RetrieveMessageCompletedEventHandler qj;
-        
-        private RetrieveMostRecentLitterCompletedEventHandler tu;
-        
-        private RetrieveNeedsForFarmCompletedEventHandler sj;
-        
-        private RetrieveNextInvoiceNumberCompletedEventHandler rg;
-        
-        private RetrieveNurseryGroupByNameCompletedEventHandler ov;
-        
-        private RetrieveNurseryGroupCompletedEventHandler ou;
-        
-        private RetrieveNurseryGroupShippingSummaryCompletedEventHandler oy;
-        
-        private RetrieveNurseryGroupSummaryCompletedEventHandler oz;
-        
-        private RetrieveNurseryGroupsForRoomCompletedEventHandler ow;
-        
-        private RetrieveOpenMatingsForSowCompletedEventHandler uv;
-        
-        private RetrieveOpenSowsCompletedEventHandler sv;
-        
-        private RetrieveOptionsForFarmCompletedEventHandler rm;
-        
-        private RetrievePenByNameCompletedEventHandler xh;
-        
-        private RetrievePenCompletedEventHandler xg;
-        
-        private RetrievePeriodicStatsCompletedEventHandler qr;
-        
-        private RetrieveQuestionCompletedEventHandler sb;
-        
-        private RetrieveRebreedersForBoarCompletedEventHandler rj;
-        
-        private RetrieveRebreedersForFarmInDateRangeCompletedEventHandler rk;
-        
-        private RetrieveRegionCompletedEventHandler rs;
-        
-        private RetrieveRegionsCompletedEventHandler rr;
-        
-        private RetrieveReport_AllMatingsCompletedEventHandler vb;
-        
-        private RetrieveReport_DueDatesCompletedEventHandler vc;
-        
-        private RetrieveReport_FarmMummifiedRateHistogramCompletedEventHandler uj;
-        
-        private RetrieveReport_FarmStillbornRateHistogramCompletedEventHandler ui;
-        
-        private RetrieveReport_FarrowingRateHistogramCompletedEventHandler ug;
-        
-        private RetrieveReport_FarrowingsCompletedEventHandler ue;
-        
-        private RetrieveReport_MatingsForBoarCompletedEventHandler va;
-        
-        private RetrieveReport_MummifiedRateCompletedEventHandler ud;
-        
-        private RetrieveReport_NurseryGroupsCompletedEventHandler pa;
-        
-        private RetrieveReport_ParityDistributionCompletedEventHandler uf;
-        
-        private RetrieveReport_ShippedNurseryGroupsCompletedEventHandler pb;
-        
-        private RetrieveReport_StillbornRateCompletedEventHandler uc;
-        
-        private RetrieveReport_SurvivalRate_FarrowingCompletedEventHandler uh;
-        
-        private RetrieveReport_SurvivalRate_NurseryCompletedEventHandler pc;
-        
-        private RetrieveRoomByNameCompletedEventHandler wz;
-        
-        private RetrieveRoomCompletedEventHandler wy;
-        
-        private RetrieveSalesTaxCompletedEventHandler rv;
-        
-        private RetrieveSowsAvailableForSecondServiceCompletedEventHandler sx;
-        
-        private RetrieveSowsAvailableForThirdServiceCompletedEventHandler sy;
-        
-        private RetrieveSowsFiveWeeksPriorCompletedEventHandler ta;
-        
-        private RetrieveSowsInRoomCompletedEventHandler ss;
-        
-        private RetrieveSowsToMoveToFarrowingCompletedEventHandler sw;
-        
-        private RetrieveSowsToWeanThisWeekCompletedEventHandler td;
-        
-        private RetrieveSowsTwoWeeksPriorCompletedEventHandler tc;
-        
-        private RetrieveUndeliveredMessagesForUserCompletedEventHandler qk;
-        
-        private RetrieveUnpaidBillingsForFarmCompletedEventHandler rb;
-        
-        private RetrieveUserByIDCompletedEventHandler xv;
-        
-        private RetrieveUserByNameCompletedEventHandler xx;
-        
-        private RetrieveUserByUniqueIDCompletedEventHandler yb;
-        
-        private RetrieveUserByUserNameCompletedEventHandler xw;
-        
-        private RetrieveUsersByCorpCompletedEventHandler xz;
-        
-        private RetrieveUsersByEMailCompletedEventHandler yc;
-        
-        private RetrieveUsersByFarmCompletedEventHandler xy;
-        
-        private RetrieveVaccinationForBreederByDateCompletedEventHandler qw;
-        
-        private SuggestUserIDCompletedEventHandler wn;
-        
-        private UpdateBarnCompletedEventHandler wu;
-        
-        private UpdateBreederCompletedEventHandler tk;
-        
-        private UpdateBreederIndexAndRankCompletedEventHandler tn;
-        
-        private UpdateBreederLocationCompletedEventHandler tl;
-        
-        private UpdateBreederStatusDateCompletedEventHandler tm;
-        
-        private UpdateCorpCommentsCompletedEventHandler vu;
-        
-        private UpdateCorporationCompletedEventHandler vt;
-        
-        private UpdateFarmBoarTargetsCompletedEventHandler wj;
-        
-        private UpdateFarmCommentsCompletedEventHandler wh;
-        
-        private UpdateFarmCompletedEventHandler wg;
-        
-        private UpdateFarmNextBillingDateCompletedEventHandler wk;
-        
-        private UpdateFarmRegionCompletedEventHandler wf;
-        
-        private UpdateFarmSowTargetsCompletedEventHandler wi;
-        
-        private UpdateLastLoginCompletedEventHandler yf;
-        
-        private UpdateLitterCompletedEventHandler uk;
-        
-        private UpdateLitterLocationCompletedEventHandler um;
-        
-        private UpdateLitterWeaningDataCompletedEventHandler ul;
-        
-        private UpdateLoginTicketCompletedEventHandler xs;
-        
-        private UpdateMatingBoarCompletedEventHandler vd;
-        
-        private UpdateMatingStatusCompletedEventHandler ve;
-        
-        private UpdateMessageCompletedEventHandler qn;
-        
-        private UpdateNeedCompletedEventHandler sl;
-        
-        private UpdateNurseryDirtyRowCompletedEventHandler pd;
-        
-        private UpdateNurseryGroupCompletedEventHandler pe;
-        
-        private UpdateNurseryGroupLocationCompletedEventHandler pf;
-        
-        private UpdateOptionsCompletedEventHandler rn;
-        
-        private UpdatePenCompletedEventHandler xm;
-        
-        private UpdatePeriodicStatCompletedEventHandler qt;
-        
-        private UpdateRegionCompletedEventHandler rt;
-        
-        private UpdateRoomCompletedEventHandler xc;
-        
-        private UpdateUserCompletedEventHandler yd;
-        
-        private UpdateUserPasswordCompletedEventHandler yg;
-        
-        private UpdateUserTypeCompletedEventHandler ye;
-        
-        private UpdateVacOtherCompletedEventHandler wm;
-        
-        private UpdateVaccinationDateCompletedEventHandler qy;
-        
-        private WriteErrorMessageCompletedEventHandler sm;
+        private WriteErrorMessageCompletedEventHandler writeErrorMessageCompleted;
     }
 }

@@ -397,9 +397,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCreateMessageOperationCompleted(object arg) {
-            if ((this.qi != null)) {
+            if ((this.createMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qi(this, new CreateMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createMessageCompleted(this, new CreateMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveMessageOperationCompleted(object arg) {
-            if ((this.qj != null)) {
+            if ((this.retrieveMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qj(this, new RetrieveMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveMessageCompleted(this, new RetrieveMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUndeliveredMessagesForUserOperationCompleted(object arg) {
-            if ((this.qk != null)) {
+            if ((this.retrieveUndeliveredMessagesForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qk(this, new RetrieveUndeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUndeliveredMessagesForUserCompleted(this, new RetrieveUndeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveDeliveredMessagesForUserOperationCompleted(object arg) {
-            if ((this.ql != null)) {
+            if ((this.retrieveDeliveredMessagesForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ql(this, new RetrieveDeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveDeliveredMessagesForUserCompleted(this, new RetrieveDeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,9 +597,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCheckUndeliveredMessagesForUserOperationCompleted(object arg) {
-            if ((this.qm != null)) {
+            if ((this.checkUndeliveredMessagesForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qm(this, new CheckUndeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkUndeliveredMessagesForUserCompleted(this, new CheckUndeliveredMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -646,9 +646,9 @@ namespace FarmWebSvc {
         }
         
         private void OnUpdateMessageOperationCompleted(object arg) {
-            if ((this.qn != null)) {
+            if ((this.updateMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qn(this, new UpdateMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateMessageCompleted(this, new UpdateMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -691,9 +691,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeleteMessageOperationCompleted(object arg) {
-            if ((this.qo != null)) {
+            if ((this.deleteMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qo(this, new DeleteMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteMessageCompleted(this, new DeleteMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -809,9 +809,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCreatePeriodicStatOperationCompleted(object arg) {
-            if ((this.qp != null)) {
+            if ((this.createPeriodicStatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qp(this, new CreatePeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createPeriodicStatCompleted(this, new CreatePeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -15,134 +15,134 @@ namespace FarmWebSvc
         /// </summary>
         public event RetrieveLittersForBoarThirdCompletedEventHandler RetrieveLittersForBoarThirdCompleted
         {
-            add { AddLitterHandler(ref ty, value); }
-            remove { RemoveLitterHandler(ref ty, value); }
+            add { AddLitterHandler(ref retrieveLittersForBoarThirdCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveLittersForBoarThirdCompleted, value); }
         }
 
         public event RetrieveLittersForFarmInDateRangeCompletedEventHandler RetrieveLittersForFarmInDateRangeCompleted
         {
-            add { AddLitterHandler(ref tz, value); }
-            remove { RemoveLitterHandler(ref tz, value); }
+            add { AddLitterHandler(ref retrieveLittersForFarmInDateRangeCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveLittersForFarmInDateRangeCompleted, value); }
         }
 
         public event RetrieveLittersWeanedSummaryCompletedEventHandler RetrieveLittersWeanedSummaryCompleted
         {
-            add { AddLitterHandler(ref ua, value); }
-            remove { RemoveLitterHandler(ref ua, value); }
+            add { AddLitterHandler(ref retrieveLittersWeanedSummaryCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveLittersWeanedSummaryCompleted, value); }
         }
 
         public event RetrieveLittersSummaryCompletedEventHandler RetrieveLittersSummaryCompleted
         {
-            add { AddLitterHandler(ref ub, value); }
-            remove { RemoveLitterHandler(ref ub, value); }
+            add { AddLitterHandler(ref retrieveLittersSummaryCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveLittersSummaryCompleted, value); }
         }
 
         public event RetrieveReport_StillbornRateCompletedEventHandler RetrieveReport_StillbornRateCompleted
         {
-            add { AddLitterHandler(ref uc, value); }
-            remove { RemoveLitterHandler(ref uc, value); }
+            add { AddLitterHandler(ref retrieveReport_StillbornRateCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveReport_StillbornRateCompleted, value); }
         }
 
         public event RetrieveReport_MummifiedRateCompletedEventHandler RetrieveReport_MummifiedRateCompleted
         {
-            add { AddLitterHandler(ref ud, value); }
-            remove { RemoveLitterHandler(ref ud, value); }
+            add { AddLitterHandler(ref retrieveReport_MummifiedRateCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveReport_MummifiedRateCompleted, value); }
         }
 
         public event RetrieveReport_FarrowingsCompletedEventHandler RetrieveReport_FarrowingsCompleted
         {
-            add { AddLitterHandler(ref ue, value); }
-            remove { RemoveLitterHandler(ref ue, value); }
+            add { AddLitterHandler(ref retrieveReport_FarrowingsCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveReport_FarrowingsCompleted, value); }
         }
 
         public event RetrieveReport_ParityDistributionCompletedEventHandler RetrieveReport_ParityDistributionCompleted
         {
-            add { AddLitterHandler(ref uf, value); }
-            remove { RemoveLitterHandler(ref uf, value); }
+            add { AddLitterHandler(ref retrieveReport_ParityDistributionCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveReport_ParityDistributionCompleted, value); }
         }
 
         public event RetrieveReport_FarrowingRateHistogramCompletedEventHandler RetrieveReport_FarrowingRateHistogramCompleted
         {
-            add { AddLitterHandler(ref ug, value); }
-            remove { RemoveLitterHandler(ref ug, value); }
+            add { AddLitterHandler(ref retrieveReport_FarrowingRateHistogramCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveReport_FarrowingRateHistogramCompleted, value); }
         }
 
         public event RetrieveReport_SurvivalRate_FarrowingCompletedEventHandler RetrieveReport_SurvivalRate_FarrowingCompleted
         {
-            add { AddLitterHandler(ref uh, value); }
-            remove { RemoveLitterHandler(ref uh, value); }
+            add { AddLitterHandler(ref retrieveReport_SurvivalRate_FarrowingCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveReport_SurvivalRate_FarrowingCompleted, value); }
         }
 
         public event RetrieveReport_FarmStillbornRateHistogramCompletedEventHandler RetrieveReport_FarmStillbornRateHistogramCompleted
         {
-            add { AddLitterHandler(ref ui, value); }
-            remove { RemoveLitterHandler(ref ui, value); }
+            add { AddLitterHandler(ref retrieveReport_FarmStillbornRateHistogramCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveReport_FarmStillbornRateHistogramCompleted, value); }
         }
 
         public event RetrieveReport_FarmMummifiedRateHistogramCompletedEventHandler RetrieveReport_FarmMummifiedRateHistogramCompleted
         {
-            add { AddLitterHandler(ref uj, value); }
-            remove { RemoveLitterHandler(ref uj, value); }
+            add { AddLitterHandler(ref retrieveReport_FarmMummifiedRateHistogramCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveReport_FarmMummifiedRateHistogramCompleted, value); }
         }
 
         public event UpdateLitterCompletedEventHandler UpdateLitterCompleted
         {
-            add { AddLitterHandler(ref uk, value); }
-            remove { RemoveLitterHandler(ref uk, value); }
+            add { AddLitterHandler(ref updateLitterCompleted, value); }
+            remove { RemoveLitterHandler(ref updateLitterCompleted, value); }
         }
 
         public event UpdateLitterWeaningDataCompletedEventHandler UpdateLitterWeaningDataCompleted
         {
-            add { AddLitterHandler(ref ul, value); }
-            remove { RemoveLitterHandler(ref ul, value); }
+            add { AddLitterHandler(ref updateLitterWeaningDataCompleted, value); }
+            remove { RemoveLitterHandler(ref updateLitterWeaningDataCompleted, value); }
         }
 
         public event UpdateLitterLocationCompletedEventHandler UpdateLitterLocationCompleted
         {
-            add { AddLitterHandler(ref um, value); }
-            remove { RemoveLitterHandler(ref um, value); }
+            add { AddLitterHandler(ref updateLitterLocationCompleted, value); }
+            remove { RemoveLitterHandler(ref updateLitterLocationCompleted, value); }
         }
 
         public event DeleteLitterCompletedEventHandler DeleteLitterCompleted
         {
-            add { AddLitterHandler(ref un, value); }
-            remove { RemoveLitterHandler(ref un, value); }
+            add { AddLitterHandler(ref deleteLitterCompleted, value); }
+            remove { RemoveLitterHandler(ref deleteLitterCompleted, value); }
         }
 
         public event DeleteLitterForSowByBirthDateCompletedEventHandler DeleteLitterForSowByBirthDateCompleted
         {
-            add { AddLitterHandler(ref uo, value); }
-            remove { RemoveLitterHandler(ref uo, value); }
+            add { AddLitterHandler(ref deleteLitterForSowByBirthDateCompleted, value); }
+            remove { RemoveLitterHandler(ref deleteLitterForSowByBirthDateCompleted, value); }
         }
 
         public event CreateMatingCompletedEventHandler CreateMatingCompleted
         {
-            add { AddLitterHandler(ref up, value); }
-            remove { RemoveLitterHandler(ref up, value); }
+            add { AddLitterHandler(ref createMatingCompleted, value); }
+            remove { RemoveLitterHandler(ref createMatingCompleted, value); }
         }
 
         public event RetrieveMatingsForPregCheckCompletedEventHandler RetrieveMatingsForPregCheckCompleted
         {
-            add { AddLitterHandler(ref uq, value); }
-            remove { RemoveLitterHandler(ref uq, value); }
+            add { AddLitterHandler(ref retrieveMatingsForPregCheckCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveMatingsForPregCheckCompleted, value); }
         }
 
         public event RetrieveMatingCompletedEventHandler RetrieveMatingCompleted
         {
-            add { AddLitterHandler(ref ur, value); }
-            remove { RemoveLitterHandler(ref ur, value); }
+            add { AddLitterHandler(ref retrieveMatingCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveMatingCompleted, value); }
         }
 
         public event RetrieveMatingsForBoarsFourDaysCompletedEventHandler RetrieveMatingsForBoarsFourDaysCompleted
         {
-            add { AddLitterHandler(ref us, value); }
-            remove { RemoveLitterHandler(ref us, value); }
+            add { AddLitterHandler(ref retrieveMatingsForBoarsFourDaysCompleted, value); }
+            remove { RemoveLitterHandler(ref retrieveMatingsForBoarsFourDaysCompleted, value); }
         }
 
         public event Count_MatingData_ForBoarCompletedEventHandler Count_MatingData_ForBoarCompleted
         {
-            add { AddLitterHandler(ref ut, value); }
-            remove { RemoveLitterHandler(ref ut, value); }
+            add { AddLitterHandler(ref count_MatingData_ForBoarCompleted, value); }
+            remove { RemoveLitterHandler(ref count_MatingData_ForBoarCompleted, value); }
         }
 
         /// <summary>

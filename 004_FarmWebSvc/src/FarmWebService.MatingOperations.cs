@@ -34,18 +34,18 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveMatingAsync(System.Guid ticketGuid, long matingID, object userState) {
-        if ((this.ks == null)) {
-            this.ks = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingOperationCompleted);
+        if ((this.RetrieveMatingOperationCompleted == null)) {
+            this.RetrieveMatingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingOperationCompleted);
         }
         this.InvokeAsync("RetrieveMating", new object[] {
                     ticketGuid,
-                    matingID}, this.ks, userState);
+                    matingID}, this.RetrieveMatingOperationCompleted, userState);
     }
     
     private void OnRetrieveMatingOperationCompleted(object arg) {
-        if ((this.ur != null)) {
+        if ((this.retrieveMatingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ur(this, new RetrieveMatingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveMatingCompleted(this, new RetrieveMatingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -75,19 +75,19 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveMatingsForBoarsFourDaysAsync(System.Guid ticketGuid, System.Guid farmGuid, System.DateTime today, object userState) {
-        if ((this.kt == null)) {
-            this.kt = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsForBoarsFourDaysOperationCompleted);
+        if ((this.RetrieveMatingsForBoarsFourDaysOperationCompleted == null)) {
+            this.RetrieveMatingsForBoarsFourDaysOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsForBoarsFourDaysOperationCompleted);
         }
         this.InvokeAsync("RetrieveMatingsForBoarsFourDays", new object[] {
                     ticketGuid,
                     farmGuid,
-                    today}, this.kt, userState);
+                    today}, this.RetrieveMatingsForBoarsFourDaysOperationCompleted, userState);
     }
     
     private void OnRetrieveMatingsForBoarsFourDaysOperationCompleted(object arg) {
-        if ((this.us != null)) {
+        if ((this.retrieveMatingsForBoarsFourDaysCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.us(this, new RetrieveMatingsForBoarsFourDaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveMatingsForBoarsFourDaysCompleted(this, new RetrieveMatingsForBoarsFourDaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -117,19 +117,19 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void Count_MatingData_ForBoarAsync(System.Guid ticketGuid, long boarID, System.DateTime today, object userState) {
-        if ((this.ku == null)) {
-            this.ku = new System.Threading.SendOrPostCallback(this.OnCount_MatingData_ForBoarOperationCompleted);
+        if ((this.Count_MatingData_ForBoarOperationCompleted == null)) {
+            this.Count_MatingData_ForBoarOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCount_MatingData_ForBoarOperationCompleted);
         }
         this.InvokeAsync("Count_MatingData_ForBoar", new object[] {
                     ticketGuid,
                     boarID,
-                    today}, this.ku, userState);
+                    today}, this.Count_MatingData_ForBoarOperationCompleted, userState);
     }
     
     private void OnCount_MatingData_ForBoarOperationCompleted(object arg) {
-        if ((this.ut != null)) {
+        if ((this.count_MatingData_ForBoarCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ut(this, new Count_MatingData_ForBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.count_MatingData_ForBoarCompleted(this, new Count_MatingData_ForBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -157,18 +157,18 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveMatingsForSowAsync(System.Guid ticketGuid, long sowID, object userState) {
-        if ((this.kv == null)) {
-            this.kv = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsForSowOperationCompleted);
+        if ((this.RetrieveMatingsForSowOperationCompleted == null)) {
+            this.RetrieveMatingsForSowOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsForSowOperationCompleted);
         }
         this.InvokeAsync("RetrieveMatingsForSow", new object[] {
                     ticketGuid,
-                    sowID}, this.kv, userState);
+                    sowID}, this.RetrieveMatingsForSowOperationCompleted, userState);
     }
     
     private void OnRetrieveMatingsForSowOperationCompleted(object arg) {
-        if ((this.uu != null)) {
+        if ((this.retrieveMatingsForSowCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uu(this, new RetrieveMatingsForSowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveMatingsForSowCompleted(this, new RetrieveMatingsForSowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -196,18 +196,18 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveOpenMatingsForSowAsync(System.Guid ticketGuid, long sowID, object userState) {
-        if ((this.kw == null)) {
-            this.kw = new System.Threading.SendOrPostCallback(this.OnRetrieveOpenMatingsForSowOperationCompleted);
+        if ((this.RetrieveOpenMatingsForSowOperationCompleted == null)) {
+            this.RetrieveOpenMatingsForSowOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveOpenMatingsForSowOperationCompleted);
         }
         this.InvokeAsync("RetrieveOpenMatingsForSow", new object[] {
                     ticketGuid,
-                    sowID}, this.kw, userState);
+                    sowID}, this.RetrieveOpenMatingsForSowOperationCompleted, userState);
     }
     
     private void OnRetrieveOpenMatingsForSowOperationCompleted(object arg) {
-        if ((this.uv != null)) {
+        if ((this.retrieveOpenMatingsForSowCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uv(this, new RetrieveOpenMatingsForSowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveOpenMatingsForSowCompleted(this, new RetrieveOpenMatingsForSowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -237,19 +237,19 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveMatingsFor31DaysAsync(System.Guid ticketGuid, System.Guid farmGuid, System.DateTime today, object userState) {
-        if ((this.kx == null)) {
-            this.kx = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsFor31DaysOperationCompleted);
+        if ((this.RetrieveMatingsFor31DaysOperationCompleted == null)) {
+            this.RetrieveMatingsFor31DaysOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsFor31DaysOperationCompleted);
         }
         this.InvokeAsync("RetrieveMatingsFor31Days", new object[] {
                     ticketGuid,
                     farmGuid,
-                    today}, this.kx, userState);
+                    today}, this.RetrieveMatingsFor31DaysOperationCompleted, userState);
     }
     
     private void OnRetrieveMatingsFor31DaysOperationCompleted(object arg) {
-        if ((this.uw != null)) {
+        if ((this.retrieveMatingsFor31DaysCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uw(this, new RetrieveMatingsFor31DaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveMatingsFor31DaysCompleted(this, new RetrieveMatingsFor31DaysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -281,20 +281,20 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveFirstServiceMatingsForBoarAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long boarID, System.DateTime dt, object userState) {
-        if ((this.ky == null)) {
-            this.ky = new System.Threading.SendOrPostCallback(this.OnRetrieveFirstServiceMatingsForBoarOperationCompleted);
+        if ((this.RetrieveFirstServiceMatingsForBoarOperationCompleted == null)) {
+            this.RetrieveFirstServiceMatingsForBoarOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveFirstServiceMatingsForBoarOperationCompleted);
         }
         this.InvokeAsync("RetrieveFirstServiceMatingsForBoar", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     boarID,
-                    dt}, this.ky, userState);
+                    dt}, this.RetrieveFirstServiceMatingsForBoarOperationCompleted, userState);
     }
     
     private void OnRetrieveFirstServiceMatingsForBoarOperationCompleted(object arg) {
-        if ((this.ux != null)) {
+        if ((this.retrieveFirstServiceMatingsForBoarCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ux(this, new RetrieveFirstServiceMatingsForBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveFirstServiceMatingsForBoarCompleted(this, new RetrieveFirstServiceMatingsForBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -324,19 +324,19 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveMatingsDueSummaryAsync(System.Guid ticketUniqueID, System.Guid farmUniqueID, System.DateTime dtToday, object userState) {
-        if ((this.kz == null)) {
-            this.kz = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsDueSummaryOperationCompleted);
+        if ((this.RetrieveMatingsDueSummaryOperationCompleted == null)) {
+            this.RetrieveMatingsDueSummaryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsDueSummaryOperationCompleted);
         }
         this.InvokeAsync("RetrieveMatingsDueSummary", new object[] {
                     ticketUniqueID,
                     farmUniqueID,
-                    dtToday}, this.kz, userState);
+                    dtToday}, this.RetrieveMatingsDueSummaryOperationCompleted, userState);
     }
     
     private void OnRetrieveMatingsDueSummaryOperationCompleted(object arg) {
-        if ((this.uy != null)) {
+        if ((this.retrieveMatingsDueSummaryCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uy(this, new RetrieveMatingsDueSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveMatingsDueSummaryCompleted(this, new RetrieveMatingsDueSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -366,19 +366,19 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveBreedingSummaryAsync(System.Guid ticketUniqueID, System.Guid farmUniqueID, System.DateTime dtToday, object userState) {
-        if ((this.la == null)) {
-            this.la = new System.Threading.SendOrPostCallback(this.OnRetrieveBreedingSummaryOperationCompleted);
+        if ((this.RetrieveBreedingSummaryOperationCompleted == null)) {
+            this.RetrieveBreedingSummaryOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveBreedingSummaryOperationCompleted);
         }
         this.InvokeAsync("RetrieveBreedingSummary", new object[] {
                     ticketUniqueID,
                     farmUniqueID,
-                    dtToday}, this.la, userState);
+                    dtToday}, this.RetrieveBreedingSummaryOperationCompleted, userState);
     }
     
     private void OnRetrieveBreedingSummaryOperationCompleted(object arg) {
-        if ((this.uz != null)) {
+        if ((this.retrieveBreedingSummaryCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uz(this, new RetrieveBreedingSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveBreedingSummaryCompleted(this, new RetrieveBreedingSummaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -412,21 +412,21 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveReport_MatingsForBoarAsync(System.Guid ticketGuid, System.Guid farmUniqueID, string boarNumber, System.DateTime dtFrom, System.DateTime dtTo, object userState) {
-        if ((this.lb == null)) {
-            this.lb = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_MatingsForBoarOperationCompleted);
+        if ((this.RetrieveReport_MatingsForBoarOperationCompleted == null)) {
+            this.RetrieveReport_MatingsForBoarOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_MatingsForBoarOperationCompleted);
         }
         this.InvokeAsync("RetrieveReport_MatingsForBoar", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     boarNumber,
                     dtFrom,
-                    dtTo}, this.lb, userState);
+                    dtTo}, this.RetrieveReport_MatingsForBoarOperationCompleted, userState);
     }
     
     private void OnRetrieveReport_MatingsForBoarOperationCompleted(object arg) {
-        if ((this.va != null)) {
+        if ((this.retrieveReport_MatingsForBoarCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.va(this, new RetrieveReport_MatingsForBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveReport_MatingsForBoarCompleted(this, new RetrieveReport_MatingsForBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -458,20 +458,20 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveReport_AllMatingsAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtFrom, System.DateTime dtTo, object userState) {
-        if ((this.lc == null)) {
-            this.lc = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_AllMatingsOperationCompleted);
+        if ((this.RetrieveReport_AllMatingsOperationCompleted == null)) {
+            this.RetrieveReport_AllMatingsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_AllMatingsOperationCompleted);
         }
         this.InvokeAsync("RetrieveReport_AllMatings", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     dtFrom,
-                    dtTo}, this.lc, userState);
+                    dtTo}, this.RetrieveReport_AllMatingsOperationCompleted, userState);
     }
     
     private void OnRetrieveReport_AllMatingsOperationCompleted(object arg) {
-        if ((this.vb != null)) {
+        if ((this.retrieveReport_AllMatingsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vb(this, new RetrieveReport_AllMatingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveReport_AllMatingsCompleted(this, new RetrieveReport_AllMatingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -503,20 +503,20 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void RetrieveReport_DueDatesAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtFrom, System.DateTime dtTo, object userState) {
-        if ((this.ld == null)) {
-            this.ld = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_DueDatesOperationCompleted);
+        if ((this.RetrieveReport_DueDatesOperationCompleted == null)) {
+            this.RetrieveReport_DueDatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_DueDatesOperationCompleted);
         }
         this.InvokeAsync("RetrieveReport_DueDates", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     dtFrom,
-                    dtTo}, this.ld, userState);
+                    dtTo}, this.RetrieveReport_DueDatesOperationCompleted, userState);
     }
     
     private void OnRetrieveReport_DueDatesOperationCompleted(object arg) {
-        if ((this.vc != null)) {
+        if ((this.retrieveReport_DueDatesCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vc(this, new RetrieveReport_DueDatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveReport_DueDatesCompleted(this, new RetrieveReport_DueDatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -550,21 +550,21 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void UpdateMatingBoarAsync(System.Guid ticketGuid, long matingID, byte matingParity, long boarID, System.DateTime dt, object userState) {
-        if ((this.le == null)) {
-            this.le = new System.Threading.SendOrPostCallback(this.OnUpdateMatingBoarOperationCompleted);
+        if ((this.UpdateMatingBoarOperationCompleted == null)) {
+            this.UpdateMatingBoarOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateMatingBoarOperationCompleted);
         }
         this.InvokeAsync("UpdateMatingBoar", new object[] {
                     ticketGuid,
                     matingID,
                     matingParity,
                     boarID,
-                    dt}, this.le, userState);
+                    dt}, this.UpdateMatingBoarOperationCompleted, userState);
     }
     
     private void OnUpdateMatingBoarOperationCompleted(object arg) {
-        if ((this.vd != null)) {
+        if ((this.updateMatingBoarCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.vd(this, new UpdateMatingBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateMatingBoarCompleted(this, new UpdateMatingBoarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -598,21 +598,21 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void UpdateMatingStatusAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long matingID, MatingStatus matingStatus, System.DateTime statusDate, object userState) {
-        if ((this.lf == null)) {
-            this.lf = new System.Threading.SendOrPostCallback(this.OnUpdateMatingStatusOperationCompleted);
+        if ((this.UpdateMatingStatusOperationCompleted == null)) {
+            this.UpdateMatingStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateMatingStatusOperationCompleted);
         }
         this.InvokeAsync("UpdateMatingStatus", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     matingID,
                     matingStatus,
-                    statusDate}, this.lf, userState);
+                    statusDate}, this.UpdateMatingStatusOperationCompleted, userState);
     }
     
     private void OnUpdateMatingStatusOperationCompleted(object arg) {
-        if ((this.ve != null)) {
+        if ((this.updateMatingStatusCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ve(this, new UpdateMatingStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateMatingStatusCompleted(this, new UpdateMatingStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -642,13 +642,13 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     }
     
     public void UpdateMatingLitterAsync(System.Guid ticketGuid, long matingID, long litterID, object userState) {
-        if ((this.lg == null)) {
-            this.lg = new System.Threading.SendOrPostCallback(this.OnUpdateMatingLitterOperationCompleted);
+        if ((this.UpdateMatingLitterOperationCompleted == null)) {
+            this.UpdateMatingLitterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateMatingLitterOperationCompleted);
         }
         this.InvokeAsync("UpdateMatingLitter", new object[] {
                     ticketGuid,
                     matingID,
-                    litterID}, this.lg, userState);
+                    litterID}, this.UpdateMatingLitterOperationCompleted, userState);
     }
 }
 }

@@ -16,7 +16,7 @@ namespace FarmWebSvc {
             add {
                 // A single read of the current list. A concurrent add or remove after this read is
                 // caught by the compare-exchange below, not by reading again.
-                CreateMessageCompletedEventHandler current = qi;
+                CreateMessageCompletedEventHandler current = createMessageCompleted;
                 CreateMessageCompletedEventHandler previous;
                 do {
                     // The snapshot used to build the new list. The store below succeeds only if
@@ -29,7 +29,7 @@ namespace FarmWebSvc {
                     // The store happens only if the field still refers to the snapshot. The value
                     // returned is whatever was there, so on failure the next pass starts from the
                     // newer list with no extra read.
-                    current = System.Threading.Interlocked.CompareExchange(ref qi, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createMessageCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             // Removal uses the same retry loop as add, so concurrent add and remove calls are
@@ -37,7 +37,7 @@ namespace FarmWebSvc {
             remove {
                 // The loop starts from one snapshot. Later changes by other threads make the
                 // exchange fail, and the loop runs again.
-                CreateMessageCompletedEventHandler current = qi;
+                CreateMessageCompletedEventHandler current = createMessageCompleted;
                 CreateMessageCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -48,7 +48,7 @@ namespace FarmWebSvc {
                     CreateMessageCompletedEventHandler updated = ((CreateMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // On a failed exchange the removal is redone against the newer list. A handler
                     // added by another thread in between is kept.
-                    current = System.Threading.Interlocked.CompareExchange(ref qi, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createMessageCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -59,7 +59,7 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveMessageCompletedEventHandler RetrieveMessageCompleted  {
             add {
-                RetrieveMessageCompletedEventHandler current = qj;
+                RetrieveMessageCompletedEventHandler current = retrieveMessageCompleted;
                 RetrieveMessageCompletedEventHandler previous;
                 do {
                     // With no handlers yet, the snapshot is null, and Combine returns the added
@@ -69,20 +69,20 @@ namespace FarmWebSvc {
                     // For example, threads A and B both read a list [h1]. A publishes [h1,h2]. B's
                     // exchange then returns [h1,h2], not [h1], so B retries and publishes
                     // [h1,h2,h3] instead of dropping h2.
-                    current = System.Threading.Interlocked.CompareExchange(ref qj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveMessageCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             // Subscribers may be removed from any thread, including from inside a running handler.
             // An invocation already under way keeps using the list it started with.
             remove {
-                RetrieveMessageCompletedEventHandler current = qj;
+                RetrieveMessageCompletedEventHandler current = retrieveMessageCompleted;
                 RetrieveMessageCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveMessageCompletedEventHandler updated = ((RetrieveMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // If another thread changed the list after the snapshot, the removal is
                     // recomputed from that list rather than from the stale one.
-                    current = System.Threading.Interlocked.CompareExchange(ref qj, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveMessageCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -93,25 +93,25 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveUndeliveredMessagesForUserCompletedEventHandler RetrieveUndeliveredMessagesForUserCompleted  {
             add {
-                RetrieveUndeliveredMessagesForUserCompletedEventHandler current = qk;
+                RetrieveUndeliveredMessagesForUserCompletedEventHandler current = retrieveUndeliveredMessagesForUserCompleted;
                 RetrieveUndeliveredMessagesForUserCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveUndeliveredMessagesForUserCompletedEventHandler updated = ((RetrieveUndeliveredMessagesForUserCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // The loop condition compares references only. An unchanged value returned
                     // here means this thread's list is now the published one.
-                    current = System.Threading.Interlocked.CompareExchange(ref qk, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveUndeliveredMessagesForUserCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             // Passing null as the handler leaves the list as it is. The exchange then writes back
             // the same reference.
             remove {
-                RetrieveUndeliveredMessagesForUserCompletedEventHandler current = qk;
+                RetrieveUndeliveredMessagesForUserCompletedEventHandler current = retrieveUndeliveredMessagesForUserCompleted;
                 RetrieveUndeliveredMessagesForUserCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveUndeliveredMessagesForUserCompletedEventHandler updated = ((RetrieveUndeliveredMessagesForUserCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qk, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveUndeliveredMessagesForUserCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -122,25 +122,25 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveDeliveredMessagesForUserCompletedEventHandler RetrieveDeliveredMessagesForUserCompleted  {
             add {
-                RetrieveDeliveredMessagesForUserCompletedEventHandler current = ql;
+                RetrieveDeliveredMessagesForUserCompletedEventHandler current = retrieveDeliveredMessagesForUserCompleted;
                 RetrieveDeliveredMessagesForUserCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveDeliveredMessagesForUserCompletedEventHandler updated = ((RetrieveDeliveredMessagesForUserCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // The exchange is atomic with respect to other exchanges on the same field.
                     // Plain assignment here could lose a handler added at the same moment.
-                    current = System.Threading.Interlocked.CompareExchange(ref ql, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveDeliveredMessagesForUserCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             // Unsubscribing a handler that was never added is harmless. Remove returns the list
             // unchanged.
             remove {
-                RetrieveDeliveredMessagesForUserCompletedEventHandler current = ql;
+                RetrieveDeliveredMessagesForUserCompletedEventHandler current = retrieveDeliveredMessagesForUserCompleted;
                 RetrieveDeliveredMessagesForUserCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveDeliveredMessagesForUserCompletedEventHandler updated = ((RetrieveDeliveredMessagesForUserCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ql, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveDeliveredMessagesForUserCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -150,23 +150,23 @@ namespace FarmWebSvc {
         /// </summary>
         public event CheckUndeliveredMessagesForUserCompletedEventHandler CheckUndeliveredMessagesForUserCompleted  {
             add {
-                CheckUndeliveredMessagesForUserCompletedEventHandler current = qm;
+                CheckUndeliveredMessagesForUserCompletedEventHandler current = checkUndeliveredMessagesForUserCompleted;
                 CheckUndeliveredMessagesForUserCompletedEventHandler previous;
                 do {
                     previous = current;
                     CheckUndeliveredMessagesForUserCompletedEventHandler updated = ((CheckUndeliveredMessagesForUserCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // A failed exchange costs one extra Combine and one retry. The loop cannot
                     // spin forever unless other threads keep changing this same event.
-                    current = System.Threading.Interlocked.CompareExchange(ref qm, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref checkUndeliveredMessagesForUserCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                CheckUndeliveredMessagesForUserCompletedEventHandler current = qm;
+                CheckUndeliveredMessagesForUserCompletedEventHandler current = checkUndeliveredMessagesForUserCompleted;
                 CheckUndeliveredMessagesForUserCompletedEventHandler previous;
                 do {
                     previous = current;
                     CheckUndeliveredMessagesForUserCompletedEventHandler updated = ((CheckUndeliveredMessagesForUserCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qm, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref checkUndeliveredMessagesForUserCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -177,25 +177,25 @@ namespace FarmWebSvc {
         /// </summary>
         public event UpdateMessageCompletedEventHandler UpdateMessageCompleted  {
             add {
-                UpdateMessageCompletedEventHandler current = qn;
+                UpdateMessageCompletedEventHandler current = updateMessageCompleted;
                 UpdateMessageCompletedEventHandler previous;
                 do {
                     previous = current;
                     UpdateMessageCompletedEventHandler updated = ((UpdateMessageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // The new list is built before the exchange and thrown away if the exchange
                     // fails. No partially built list is ever visible.
-                    current = System.Threading.Interlocked.CompareExchange(ref qn, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateMessageCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             // Removal must match the delegate instance or method and target that were added. A new
             // lambda with the same body does not match.
             remove {
-                UpdateMessageCompletedEventHandler current = qn;
+                UpdateMessageCompletedEventHandler current = updateMessageCompleted;
                 UpdateMessageCompletedEventHandler previous;
                 do {
                     previous = current;
                     UpdateMessageCompletedEventHandler updated = ((UpdateMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qn, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateMessageCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -205,21 +205,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event DeleteMessageCompletedEventHandler DeleteMessageCompleted  {
             add {
-                DeleteMessageCompletedEventHandler current = qo;
+                DeleteMessageCompletedEventHandler current = deleteMessageCompleted;
                 DeleteMessageCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeleteMessageCompletedEventHandler updated = ((DeleteMessageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qo, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteMessageCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                DeleteMessageCompletedEventHandler current = qo;
+                DeleteMessageCompletedEventHandler current = deleteMessageCompleted;
                 DeleteMessageCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeleteMessageCompletedEventHandler updated = ((DeleteMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qo, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteMessageCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -229,22 +229,22 @@ namespace FarmWebSvc {
         /// </summary>
         public event CreatePeriodicStatCompletedEventHandler CreatePeriodicStatCompleted  {
             add {
-                CreatePeriodicStatCompletedEventHandler current = qp;
+                CreatePeriodicStatCompletedEventHandler current = createPeriodicStatCompleted;
                 CreatePeriodicStatCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreatePeriodicStatCompletedEventHandler updated = ((CreatePeriodicStatCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // The loop ends only when the value returned equals the snapshot by reference.
-                    current = System.Threading.Interlocked.CompareExchange(ref qp, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createPeriodicStatCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                CreatePeriodicStatCompletedEventHandler current = qp;
+                CreatePeriodicStatCompletedEventHandler current = createPeriodicStatCompleted;
                 CreatePeriodicStatCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreatePeriodicStatCompletedEventHandler updated = ((CreatePeriodicStatCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qp, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createPeriodicStatCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -254,21 +254,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event CreatePeriodicStatShortCompletedEventHandler CreatePeriodicStatShortCompleted  {
             add {
-                CreatePeriodicStatShortCompletedEventHandler current = qq;
+                CreatePeriodicStatShortCompletedEventHandler current = createPeriodicStatShortCompleted;
                 CreatePeriodicStatShortCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreatePeriodicStatShortCompletedEventHandler updated = ((CreatePeriodicStatShortCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createPeriodicStatShortCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                CreatePeriodicStatShortCompletedEventHandler current = qq;
+                CreatePeriodicStatShortCompletedEventHandler current = createPeriodicStatShortCompleted;
                 CreatePeriodicStatShortCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreatePeriodicStatShortCompletedEventHandler updated = ((CreatePeriodicStatShortCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qq, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createPeriodicStatShortCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -278,21 +278,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrievePeriodicStatsCompletedEventHandler RetrievePeriodicStatsCompleted  {
             add {
-                RetrievePeriodicStatsCompletedEventHandler current = qr;
+                RetrievePeriodicStatsCompletedEventHandler current = retrievePeriodicStatsCompleted;
                 RetrievePeriodicStatsCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrievePeriodicStatsCompletedEventHandler updated = ((RetrievePeriodicStatsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qr, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrievePeriodicStatsCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                RetrievePeriodicStatsCompletedEventHandler current = qr;
+                RetrievePeriodicStatsCompletedEventHandler current = retrievePeriodicStatsCompleted;
                 RetrievePeriodicStatsCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrievePeriodicStatsCompletedEventHandler updated = ((RetrievePeriodicStatsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qr, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrievePeriodicStatsCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -302,21 +302,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveLatestPeriodicStatCompletedEventHandler RetrieveLatestPeriodicStatCompleted  {
             add {
-                RetrieveLatestPeriodicStatCompletedEventHandler current = qs;
+                RetrieveLatestPeriodicStatCompletedEventHandler current = retrieveLatestPeriodicStatCompleted;
                 RetrieveLatestPeriodicStatCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveLatestPeriodicStatCompletedEventHandler updated = ((RetrieveLatestPeriodicStatCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qs, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveLatestPeriodicStatCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                RetrieveLatestPeriodicStatCompletedEventHandler current = qs;
+                RetrieveLatestPeriodicStatCompletedEventHandler current = retrieveLatestPeriodicStatCompleted;
                 RetrieveLatestPeriodicStatCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveLatestPeriodicStatCompletedEventHandler updated = ((RetrieveLatestPeriodicStatCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qs, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveLatestPeriodicStatCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -326,21 +326,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event UpdatePeriodicStatCompletedEventHandler UpdatePeriodicStatCompleted  {
             add {
-                UpdatePeriodicStatCompletedEventHandler current = qt;
+                UpdatePeriodicStatCompletedEventHandler current = updatePeriodicStatCompleted;
                 UpdatePeriodicStatCompletedEventHandler previous;
                 do {
                     previous = current;
                     UpdatePeriodicStatCompletedEventHandler updated = ((UpdatePeriodicStatCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qt, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref updatePeriodicStatCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                UpdatePeriodicStatCompletedEventHandler current = qt;
+                UpdatePeriodicStatCompletedEventHandler current = updatePeriodicStatCompleted;
                 UpdatePeriodicStatCompletedEventHandler previous;
                 do {
                     previous = current;
                     UpdatePeriodicStatCompletedEventHandler updated = ((UpdatePeriodicStatCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qt, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref updatePeriodicStatCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -350,21 +350,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event DeletePeriodicStatCompletedEventHandler DeletePeriodicStatCompleted  {
             add {
-                DeletePeriodicStatCompletedEventHandler current = qu;
+                DeletePeriodicStatCompletedEventHandler current = deletePeriodicStatCompleted;
                 DeletePeriodicStatCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeletePeriodicStatCompletedEventHandler updated = ((DeletePeriodicStatCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qu, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref deletePeriodicStatCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                DeletePeriodicStatCompletedEventHandler current = qu;
+                DeletePeriodicStatCompletedEventHandler current = deletePeriodicStatCompleted;
                 DeletePeriodicStatCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeletePeriodicStatCompletedEventHandler updated = ((DeletePeriodicStatCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qu, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref deletePeriodicStatCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -375,21 +375,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event CreateVaccinationCompletedEventHandler CreateVaccinationCompleted  {
             add {
-                CreateVaccinationCompletedEventHandler current = qv;
+                CreateVaccinationCompletedEventHandler current = createVaccinationCompleted;
                 CreateVaccinationCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateVaccinationCompletedEventHandler updated = ((CreateVaccinationCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qv, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createVaccinationCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                CreateVaccinationCompletedEventHandler current = qv;
+                CreateVaccinationCompletedEventHandler current = createVaccinationCompleted;
                 CreateVaccinationCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateVaccinationCompletedEventHandler updated = ((CreateVaccinationCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qv, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createVaccinationCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -399,21 +399,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveVaccinationForBreederByDateCompletedEventHandler RetrieveVaccinationForBreederByDateCompleted  {
             add {
-                RetrieveVaccinationForBreederByDateCompletedEventHandler current = qw;
+                RetrieveVaccinationForBreederByDateCompletedEventHandler current = retrieveVaccinationForBreederByDateCompleted;
                 RetrieveVaccinationForBreederByDateCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveVaccinationForBreederByDateCompletedEventHandler updated = ((RetrieveVaccinationForBreederByDateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveVaccinationForBreederByDateCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                RetrieveVaccinationForBreederByDateCompletedEventHandler current = qw;
+                RetrieveVaccinationForBreederByDateCompletedEventHandler current = retrieveVaccinationForBreederByDateCompleted;
                 RetrieveVaccinationForBreederByDateCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveVaccinationForBreederByDateCompletedEventHandler updated = ((RetrieveVaccinationForBreederByDateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qw, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveVaccinationForBreederByDateCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -423,21 +423,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveAllVaccinationsForBreederCompletedEventHandler RetrieveAllVaccinationsForBreederCompleted  {
             add {
-                RetrieveAllVaccinationsForBreederCompletedEventHandler current = qx;
+                RetrieveAllVaccinationsForBreederCompletedEventHandler current = retrieveAllVaccinationsForBreederCompleted;
                 RetrieveAllVaccinationsForBreederCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveAllVaccinationsForBreederCompletedEventHandler updated = ((RetrieveAllVaccinationsForBreederCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qx, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveAllVaccinationsForBreederCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                RetrieveAllVaccinationsForBreederCompletedEventHandler current = qx;
+                RetrieveAllVaccinationsForBreederCompletedEventHandler current = retrieveAllVaccinationsForBreederCompleted;
                 RetrieveAllVaccinationsForBreederCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveAllVaccinationsForBreederCompletedEventHandler updated = ((RetrieveAllVaccinationsForBreederCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qx, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveAllVaccinationsForBreederCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -447,21 +447,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event UpdateVaccinationDateCompletedEventHandler UpdateVaccinationDateCompleted  {
             add {
-                UpdateVaccinationDateCompletedEventHandler current = qy;
+                UpdateVaccinationDateCompletedEventHandler current = updateVaccinationDateCompleted;
                 UpdateVaccinationDateCompletedEventHandler previous;
                 do {
                     previous = current;
                     UpdateVaccinationDateCompletedEventHandler updated = ((UpdateVaccinationDateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qy, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateVaccinationDateCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                UpdateVaccinationDateCompletedEventHandler current = qy;
+                UpdateVaccinationDateCompletedEventHandler current = updateVaccinationDateCompleted;
                 UpdateVaccinationDateCompletedEventHandler previous;
                 do {
                     previous = current;
                     UpdateVaccinationDateCompletedEventHandler updated = ((UpdateVaccinationDateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qy, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateVaccinationDateCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -471,21 +471,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event DeleteAllVaccinationsForBreederCompletedEventHandler DeleteAllVaccinationsForBreederCompleted  {
             add {
-                DeleteAllVaccinationsForBreederCompletedEventHandler current = qz;
+                DeleteAllVaccinationsForBreederCompletedEventHandler current = deleteAllVaccinationsForBreederCompleted;
                 DeleteAllVaccinationsForBreederCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeleteAllVaccinationsForBreederCompletedEventHandler updated = ((DeleteAllVaccinationsForBreederCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qz, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteAllVaccinationsForBreederCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                DeleteAllVaccinationsForBreederCompletedEventHandler current = qz;
+                DeleteAllVaccinationsForBreederCompletedEventHandler current = deleteAllVaccinationsForBreederCompleted;
                 DeleteAllVaccinationsForBreederCompletedEventHandler previous;
                 do {
                     previous = current;
                     DeleteAllVaccinationsForBreederCompletedEventHandler updated = ((DeleteAllVaccinationsForBreederCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref qz, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteAllVaccinationsForBreederCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -495,21 +495,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event CreateBillingCompletedEventHandler CreateBillingCompleted  {
             add {
-                CreateBillingCompletedEventHandler current = ra;
+                CreateBillingCompletedEventHandler current = createBillingCompleted;
                 CreateBillingCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateBillingCompletedEventHandler updated = ((CreateBillingCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ra, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createBillingCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                CreateBillingCompletedEventHandler current = ra;
+                CreateBillingCompletedEventHandler current = createBillingCompleted;
                 CreateBillingCompletedEventHandler previous;
                 do {
                     previous = current;
                     CreateBillingCompletedEventHandler updated = ((CreateBillingCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref ra, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref createBillingCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -519,21 +519,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveUnpaidBillingsForFarmCompletedEventHandler RetrieveUnpaidBillingsForFarmCompleted  {
             add {
-                RetrieveUnpaidBillingsForFarmCompletedEventHandler current = rb;
+                RetrieveUnpaidBillingsForFarmCompletedEventHandler current = retrieveUnpaidBillingsForFarmCompleted;
                 RetrieveUnpaidBillingsForFarmCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveUnpaidBillingsForFarmCompletedEventHandler updated = ((RetrieveUnpaidBillingsForFarmCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref rb, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveUnpaidBillingsForFarmCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                RetrieveUnpaidBillingsForFarmCompletedEventHandler current = rb;
+                RetrieveUnpaidBillingsForFarmCompletedEventHandler current = retrieveUnpaidBillingsForFarmCompleted;
                 RetrieveUnpaidBillingsForFarmCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveUnpaidBillingsForFarmCompletedEventHandler updated = ((RetrieveUnpaidBillingsForFarmCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref rb, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveUnpaidBillingsForFarmCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -543,21 +543,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveLastBillingForFarmCompletedEventHandler RetrieveLastBillingForFarmCompleted  {
             add {
-                RetrieveLastBillingForFarmCompletedEventHandler current = rc;
+                RetrieveLastBillingForFarmCompletedEventHandler current = retrieveLastBillingForFarmCompleted;
                 RetrieveLastBillingForFarmCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveLastBillingForFarmCompletedEventHandler updated = ((RetrieveLastBillingForFarmCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref rc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveLastBillingForFarmCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                RetrieveLastBillingForFarmCompletedEventHandler current = rc;
+                RetrieveLastBillingForFarmCompletedEventHandler current = retrieveLastBillingForFarmCompleted;
                 RetrieveLastBillingForFarmCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveLastBillingForFarmCompletedEventHandler updated = ((RetrieveLastBillingForFarmCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref rc, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveLastBillingForFarmCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -567,21 +567,21 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveAllBillingsForFarmCompletedEventHandler RetrieveAllBillingsForFarmCompleted  {
             add {
-                RetrieveAllBillingsForFarmCompletedEventHandler current = rd;
+                RetrieveAllBillingsForFarmCompletedEventHandler current = retrieveAllBillingsForFarmCompleted;
                 RetrieveAllBillingsForFarmCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveAllBillingsForFarmCompletedEventHandler updated = ((RetrieveAllBillingsForFarmCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref rd, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveAllBillingsForFarmCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                RetrieveAllBillingsForFarmCompletedEventHandler current = rd;
+                RetrieveAllBillingsForFarmCompletedEventHandler current = retrieveAllBillingsForFarmCompleted;
                 RetrieveAllBillingsForFarmCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveAllBillingsForFarmCompletedEventHandler updated = ((RetrieveAllBillingsForFarmCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref rd, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveAllBillingsForFarmCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }
@@ -592,7 +592,7 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveAllBillingsInDateRangeCompletedEventHandler RetrieveAllBillingsInDateRangeCompleted  {
             add {
-                RetrieveAllBillingsInDateRangeCompletedEventHandler current = re;
+                RetrieveAllBillingsInDateRangeCompletedEventHandler current = retrieveAllBillingsInDateRangeCompleted;
                 RetrieveAllBillingsInDateRangeCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -600,16 +600,16 @@ namespace FarmWebSvc {
                     // The comparison in the loop condition is cast to object on purpose. Delegate
                     // equality compares invocation lists by content, so an equal but different
                     // list would wrongly end the loop before this thread's change was published.
-                    current = System.Threading.Interlocked.CompareExchange(ref re, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveAllBillingsInDateRangeCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
             remove {
-                RetrieveAllBillingsInDateRangeCompletedEventHandler current = re;
+                RetrieveAllBillingsInDateRangeCompletedEventHandler current = retrieveAllBillingsInDateRangeCompleted;
                 RetrieveAllBillingsInDateRangeCompletedEventHandler previous;
                 do {
                     previous = current;
                     RetrieveAllBillingsInDateRangeCompletedEventHandler updated = ((RetrieveAllBillingsInDateRangeCompletedEventHandler)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref re, updated, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref retrieveAllBillingsInDateRangeCompleted, updated, previous);
                 } while (((object)(current) != (object)(previous)));
             }
         }

@@ -25,9 +25,9 @@ namespace FarmWebSvc {
         }
         
         private void OnUpdatePenOperationCompleted(object arg) {
-            if ((this.xm != null)) {
+            if ((this.updatePenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xm(this, new UpdatePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updatePenCompleted(this, new UpdatePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +72,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeletePenOperationCompleted(object arg) {
-            if ((this.xn != null)) {
+            if ((this.deletePenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xn(this, new DeletePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deletePenCompleted(this, new DeletePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeletePenByPenNameOperationCompleted(object arg) {
-            if ((this.xo != null)) {
+            if ((this.deletePenByPenNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xo(this, new DeletePenByPenNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deletePenByPenNameCompleted(this, new DeletePenByPenNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeleteAllPensInRoomOperationCompleted(object arg) {
-            if ((this.xp != null)) {
+            if ((this.deleteAllPensInRoomCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xp(this, new DeleteAllPensInRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteAllPensInRoomCompleted(this, new DeleteAllPensInRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCreateLoginTicketOperationCompleted(object arg) {
-            if ((this.xq != null)) {
+            if ((this.createLoginTicketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xq(this, new CreateLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createLoginTicketCompleted(this, new CreateLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveLoginTicketOperationCompleted(object arg) {
-            if ((this.xr != null)) {
+            if ((this.retrieveLoginTicketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xr(this, new RetrieveLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveLoginTicketCompleted(this, new RetrieveLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace FarmWebSvc {
         }
         
         private void OnUpdateLoginTicketOperationCompleted(object arg) {
-            if ((this.xs != null)) {
+            if ((this.updateLoginTicketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xs(this, new UpdateLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateLoginTicketCompleted(this, new UpdateLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace FarmWebSvc {
         }
         
         private void OnDeleteLoginTicketOperationCompleted(object arg) {
-            if ((this.xt != null)) {
+            if ((this.deleteLoginTicketCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xt(this, new DeleteLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteLoginTicketCompleted(this, new DeleteLoginTicketCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace FarmWebSvc {
         }
         
         private void OnCreateUserOperationCompleted(object arg) {
-            if ((this.xu != null)) {
+            if ((this.createUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xu(this, new CreateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUserCompleted(this, new CreateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUserByIDOperationCompleted(object arg) {
-            if ((this.xv != null)) {
+            if ((this.retrieveUserByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xv(this, new RetrieveUserByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUserByIDCompleted(this, new RetrieveUserByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,9 +489,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUserByUserNameOperationCompleted(object arg) {
-            if ((this.xw != null)) {
+            if ((this.retrieveUserByUserNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xw(this, new RetrieveUserByUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUserByUserNameCompleted(this, new RetrieveUserByUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,9 +539,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUserByNameOperationCompleted(object arg) {
-            if ((this.xx != null)) {
+            if ((this.retrieveUserByNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xx(this, new RetrieveUserByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUserByNameCompleted(this, new RetrieveUserByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -583,9 +583,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUsersByFarmOperationCompleted(object arg) {
-            if ((this.xy != null)) {
+            if ((this.retrieveUsersByFarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xy(this, new RetrieveUsersByFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUsersByFarmCompleted(this, new RetrieveUsersByFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -627,9 +627,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUsersByCorpOperationCompleted(object arg) {
-            if ((this.xz != null)) {
+            if ((this.retrieveUsersByCorpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xz(this, new RetrieveUsersByCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUsersByCorpCompleted(this, new RetrieveUsersByCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -671,9 +671,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveCorpUsesrByCorpOperationCompleted(object arg) {
-            if ((this.ya != null)) {
+            if ((this.retrieveCorpUsesrByCorpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ya(this, new RetrieveCorpUsesrByCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveCorpUsesrByCorpCompleted(this, new RetrieveCorpUsesrByCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -712,9 +712,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUserByUniqueIDOperationCompleted(object arg) {
-            if ((this.yb != null)) {
+            if ((this.retrieveUserByUniqueIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yb(this, new RetrieveUserByUniqueIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUserByUniqueIDCompleted(this, new RetrieveUserByUniqueIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -756,9 +756,9 @@ namespace FarmWebSvc {
         }
         
         private void OnRetrieveUsersByEMailOperationCompleted(object arg) {
-            if ((this.yc != null)) {
+            if ((this.retrieveUsersByEMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yc(this, new RetrieveUsersByEMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveUsersByEMailCompleted(this, new RetrieveUsersByEMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

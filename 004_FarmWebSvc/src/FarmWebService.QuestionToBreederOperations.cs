@@ -44,12 +44,12 @@ namespace FarmWebSvc {
         public void RetrieveFiveQuestionsAsync(System.Guid ticketGuid, int[] args, object userState) {
             // The callback delegate is built on first use and then reused, so repeated calls do
             // not allocate a new one.
-            if ((this.hz == null)) {
-                this.hz = new System.Threading.SendOrPostCallback(this.OnRetrieveFiveQuestionsOperationCompleted);
+            if ((this.RetrieveFiveQuestionsOperationCompleted == null)) {
+                this.RetrieveFiveQuestionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveFiveQuestionsOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340719689), new object[] {
                         ticketGuid,
-                        args}, this.hz, userState);
+                        args}, this.RetrieveFiveQuestionsOperationCompleted, userState);
         }
         
         /// <summary>
@@ -57,13 +57,13 @@ namespace FarmWebSvc {
         /// are dropped without notice.
         /// </summary>
         private void OnRetrieveFiveQuestionsOperationCompleted(object e) {
-            if ((this.sa != null)) {
+            if ((this.retrieveFiveQuestionsCompleted != null)) {
                 // The cast holds because InvokeAsync always hands this callback
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // Results, Error and Cancelled are passed on unchanged. Reading the typed result
                 // when Error is set throws, so subscribers should check Error first.
-                this.sa(this, new RetrieveFiveQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveFiveQuestionsCompleted(this, new RetrieveFiveQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,21 +107,21 @@ namespace FarmWebSvc {
         /// captured context, and a non-null userState must be unique among pending calls.
         /// </summary>
         public void RetrieveQuestionAsync(System.Guid ticketGuid, int questionID, object userState) {
-            if ((this.ia == null)) {
-                this.ia = new System.Threading.SendOrPostCallback(this.OnRetrieveQuestionOperationCompleted);
+            if ((this.RetrieveQuestionOperationCompleted == null)) {
+                this.RetrieveQuestionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveQuestionOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340719725), new object[] {
                         ticketGuid,
-                        questionID}, this.ia, userState);
+                        questionID}, this.RetrieveQuestionOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sb is null, and that includes calls that failed.
         /// </summary>
         private void OnRetrieveQuestionOperationCompleted(object e) {
-            if ((this.sb != null)) {
+            if ((this.retrieveQuestionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sb(this, new RetrieveQuestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveQuestionCompleted(this, new RetrieveQuestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,22 +166,22 @@ namespace FarmWebSvc {
         /// throws.
         /// </summary>
         public void CreateUserPersonalQuestionAsync(long userID, int questionID, string answer, object userState) {
-            if ((this.ib == null)) {
-                this.ib = new System.Threading.SendOrPostCallback(this.OnCreateUserPersonalQuestionOperationCompleted);
+            if ((this.CreateUserPersonalQuestionOperationCompleted == null)) {
+                this.CreateUserPersonalQuestionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateUserPersonalQuestionOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340719732), new object[] {
                         userID,
                         questionID,
-                        answer}, this.ib, userState);
+                        answer}, this.CreateUserPersonalQuestionOperationCompleted, userState);
         }
         
         /// <summary>
         /// When this.sc is null, both the result and the error are lost.
         /// </summary>
         private void OnCreateUserPersonalQuestionOperationCompleted(object e) {
-            if ((this.sc != null)) {
+            if ((this.createUserPersonalQuestionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sc(this, new CreateUserPersonalQuestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUserPersonalQuestionCompleted(this, new CreateUserPersonalQuestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,21 +222,21 @@ namespace FarmWebSvc {
         /// on the context captured here.
         /// </summary>
         public void CreateUserPersonalQuestionsAsync(long userID, string[] questions, object userState) {
-            if ((this.ic == null)) {
-                this.ic = new System.Threading.SendOrPostCallback(this.OnCreateUserPersonalQuestionsOperationCompleted);
+            if ((this.CreateUserPersonalQuestionsOperationCompleted == null)) {
+                this.CreateUserPersonalQuestionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateUserPersonalQuestionsOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720533), new object[] {
                         userID,
-                        questions}, this.ic, userState);
+                        questions}, this.CreateUserPersonalQuestionsOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sd is null.
         /// </summary>
         private void OnCreateUserPersonalQuestionsOperationCompleted(object e) {
-            if ((this.sd != null)) {
+            if ((this.createUserPersonalQuestionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sd(this, new CreateUserPersonalQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUserPersonalQuestionsCompleted(this, new CreateUserPersonalQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,20 +276,20 @@ namespace FarmWebSvc {
         /// context captured here.
         /// </summary>
         public void RetrieveAllAnswersForUserIDAsync(long userID, object userState) {
-            if ((this.id == null)) {
-                this.id = new System.Threading.SendOrPostCallback(this.OnRetrieveAllAnswersForUserIDOperationCompleted);
+            if ((this.RetrieveAllAnswersForUserIDOperationCompleted == null)) {
+                this.RetrieveAllAnswersForUserIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllAnswersForUserIDOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720563), new object[] {
-                        userID}, this.id, userState);
+                        userID}, this.RetrieveAllAnswersForUserIDOperationCompleted, userState);
         }
         
         /// <summary>
         /// When this.se is null the returned records are discarded.
         /// </summary>
         private void OnRetrieveAllAnswersForUserIDOperationCompleted(object e) {
-            if ((this.se != null)) {
+            if ((this.retrieveAllAnswersForUserIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.se(this, new RetrieveAllAnswersForUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllAnswersForUserIDCompleted(this, new RetrieveAllAnswersForUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,22 +334,22 @@ namespace FarmWebSvc {
         /// methods.
         /// </summary>
         public void ChangeAnswerForUserPersonalQuestionAsync(long userID, int upqID, string newAnswer, object userState) {
-            if ((this.ie == null)) {
-                this.ie = new System.Threading.SendOrPostCallback(this.OnChangeAnswerForUserPersonalQuestionOperationCompleted);
+            if ((this.ChangeAnswerForUserPersonalQuestionOperationCompleted == null)) {
+                this.ChangeAnswerForUserPersonalQuestionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnChangeAnswerForUserPersonalQuestionOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720593), new object[] {
                         userID,
                         upqID,
-                        newAnswer}, this.ie, userState);
+                        newAnswer}, this.ChangeAnswerForUserPersonalQuestionOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sf is null.
         /// </summary>
         private void OnChangeAnswerForUserPersonalQuestionOperationCompleted(object e) {
-            if ((this.sf != null)) {
+            if ((this.changeAnswerForUserPersonalQuestionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sf(this, new ChangeAnswerForUserPersonalQuestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.changeAnswerForUserPersonalQuestionCompleted(this, new ChangeAnswerForUserPersonalQuestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,21 +390,21 @@ namespace FarmWebSvc {
         /// A non-null userState must be unique among pending calls.
         /// </summary>
         public void DeleteUserPersonalQuestionAsync(int upqID, long userID, object userState) {
-            if ((this.ig == null)) {
-                this.ig = new System.Threading.SendOrPostCallback(this.OnDeleteUserPersonalQuestionOperationCompleted);
+            if ((this.DeleteUserPersonalQuestionOperationCompleted == null)) {
+                this.DeleteUserPersonalQuestionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserPersonalQuestionOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720391), new object[] {
                         upqID,
-                        userID}, this.ig, userState);
+                        userID}, this.DeleteUserPersonalQuestionOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sg is null.
         /// </summary>
         private void OnDeleteUserPersonalQuestionOperationCompleted(object e) {
-            if ((this.sg != null)) {
+            if ((this.deleteUserPersonalQuestionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sg(this, new DeleteUserPersonalQuestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserPersonalQuestionCompleted(this, new DeleteUserPersonalQuestionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,20 +441,20 @@ namespace FarmWebSvc {
         /// A non-null userState must be unique among pending calls.
         /// </summary>
         public void CountUserPersonalQuestionsAsync(long userID, object userState) {
-            if ((this.ih == null)) {
-                this.ih = new System.Threading.SendOrPostCallback(this.OnCountUserPersonalQuestionsOperationCompleted);
+            if ((this.CountUserPersonalQuestionsOperationCompleted == null)) {
+                this.CountUserPersonalQuestionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCountUserPersonalQuestionsOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720420), new object[] {
-                        userID}, this.ih, userState);
+                        userID}, this.CountUserPersonalQuestionsOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sh is null.
         /// </summary>
         private void OnCountUserPersonalQuestionsOperationCompleted(object e) {
-            if ((this.sh != null)) {
+            if ((this.countUserPersonalQuestionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sh(this, new CountUserPersonalQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.countUserPersonalQuestionsCompleted(this, new CountUserPersonalQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,24 +502,24 @@ namespace FarmWebSvc {
         /// A non-null userState must be unique among pending calls.
         /// </summary>
         public void CreateNeedsListItemAsync(System.Guid ticketGuid, System.Guid farmUniqueID, int quantity, string item, System.DateTime dt, object userState) {
-            if ((this.ii == null)) {
-                this.ii = new System.Threading.SendOrPostCallback(this.OnCreateNeedsListItemOperationCompleted);
+            if ((this.CreateNeedsListItemOperationCompleted == null)) {
+                this.CreateNeedsListItemOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateNeedsListItemOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720453), new object[] {
                         ticketGuid,
                         farmUniqueID,
                         quantity,
                         item,
-                        dt}, this.ii, userState);
+                        dt}, this.CreateNeedsListItemOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.si is null.
         /// </summary>
         private void OnCreateNeedsListItemOperationCompleted(object e) {
-            if ((this.si != null)) {
+            if ((this.createNeedsListItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.si(this, new CreateNeedsListItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createNeedsListItemCompleted(this, new CreateNeedsListItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,21 +559,21 @@ namespace FarmWebSvc {
         /// A non-null userState must be unique among pending calls.
         /// </summary>
         public void RetrieveNeedsForFarmAsync(System.Guid ticketGuid, System.Guid farmUniqueID, object userState) {
-            if ((this.ij == null)) {
-                this.ij = new System.Threading.SendOrPostCallback(this.OnRetrieveNeedsForFarmOperationCompleted);
+            if ((this.RetrieveNeedsForFarmOperationCompleted == null)) {
+                this.RetrieveNeedsForFarmOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveNeedsForFarmOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720491), new object[] {
                         ticketGuid,
-                        farmUniqueID}, this.ij, userState);
+                        farmUniqueID}, this.RetrieveNeedsForFarmOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sj is null.
         /// </summary>
         private void OnRetrieveNeedsForFarmOperationCompleted(object e) {
-            if ((this.sj != null)) {
+            if ((this.retrieveNeedsForFarmCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sj(this, new RetrieveNeedsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveNeedsForFarmCompleted(this, new RetrieveNeedsForFarmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -617,23 +617,23 @@ namespace FarmWebSvc {
         /// A non-null userState must be unique among pending calls.
         /// </summary>
         public void DeleteNeedAsync(System.Guid ticketGuid, System.Guid farmUniqueID, int quantity, string item, object userState) {
-            if ((this.ik == null)) {
-                this.ik = new System.Threading.SendOrPostCallback(this.OnDeleteNeedOperationCompleted);
+            if ((this.DeleteNeedOperationCompleted == null)) {
+                this.DeleteNeedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteNeedOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720270), new object[] {
                         ticketGuid,
                         farmUniqueID,
                         quantity,
-                        item}, this.ik, userState);
+                        item}, this.DeleteNeedOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sk is null.
         /// </summary>
         private void OnDeleteNeedOperationCompleted(object e) {
-            if ((this.sk != null)) {
+            if ((this.deleteNeedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sk(this, new DeleteNeedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteNeedCompleted(this, new DeleteNeedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -683,8 +683,8 @@ namespace FarmWebSvc {
         /// A non-null userState must be unique among pending calls.
         /// </summary>
         public void UpdateNeedAsync(System.Guid ticketGuid, System.Guid farmUniqueID, int oldQuantity, string oldItem, int newQuantity, string newItem, object userState) {
-            if ((this.il == null)) {
-                this.il = new System.Threading.SendOrPostCallback(this.OnUpdateNeedOperationCompleted);
+            if ((this.UpdateNeedOperationCompleted == null)) {
+                this.UpdateNeedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateNeedOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720287), new object[] {
                         ticketGuid,
@@ -692,16 +692,16 @@ namespace FarmWebSvc {
                         oldQuantity,
                         oldItem,
                         newQuantity,
-                        newItem}, this.il, userState);
+                        newItem}, this.UpdateNeedOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sl is null.
         /// </summary>
         private void OnUpdateNeedOperationCompleted(object e) {
-            if ((this.sl != null)) {
+            if ((this.updateNeedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sl(this, new UpdateNeedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateNeedCompleted(this, new UpdateNeedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -743,13 +743,13 @@ namespace FarmWebSvc {
         /// A non-null userState must be unique among pending calls.
         /// </summary>
         public void WriteErrorMessageAsync(string errMsg, string funcName, int errNumber, object userState) {
-            if ((this.im == null)) {
-                this.im = new System.Threading.SendOrPostCallback(this.OnWriteErrorMessageOperationCompleted);
+            if ((this.WriteErrorMessageOperationCompleted == null)) {
+                this.WriteErrorMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWriteErrorMessageOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720300), new object[] {
                         errMsg,
                         funcName,
-                        errNumber}, this.im, userState);
+                        errNumber}, this.WriteErrorMessageOperationCompleted, userState);
         }
         
         /// <summary>
@@ -757,9 +757,9 @@ namespace FarmWebSvc {
         /// the error, the cancellation flag and the state.
         /// </summary>
         private void OnWriteErrorMessageOperationCompleted(object e) {
-            if ((this.sm != null)) {
+            if ((this.writeErrorMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.writeErrorMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -832,8 +832,8 @@ namespace FarmWebSvc {
         /// step with CreateBreeder.
         /// </summary>
         public void CreateBreederAsync(System.Guid ticketGuid, System.Guid farmUniqueID, byte breederGender, string breederNumber, byte breederStatus, System.Nullable<System.DateTime> breederStatusDate, System.Nullable<System.DateTime> breederHerdEntryDate, System.Nullable<System.DateTime> breederHerdExitDate, BreederBreed breederBreed, System.Nullable<short> breederHerdScore, System.Nullable<int> breederRank, string breederLocation, string breederComments, object userState) {
-            if ((this.io == null)) {
-                this.io = new System.Threading.SendOrPostCallback(this.OnCreateBreederOperationCompleted);
+            if ((this.CreateBreederOperationCompleted == null)) {
+                this.CreateBreederOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateBreederOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720308), new object[] {
                         ticketGuid,
@@ -848,16 +848,16 @@ namespace FarmWebSvc {
                         breederHerdScore,
                         breederRank,
                         breederLocation,
-                        breederComments}, this.io, userState);
+                        breederComments}, this.CreateBreederOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.sn is null.
         /// </summary>
         private void OnCreateBreederOperationCompleted(object e) {
-            if ((this.sn != null)) {
+            if ((this.createBreederCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.sn(this, new CreateBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createBreederCompleted(this, new CreateBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -899,22 +899,22 @@ namespace FarmWebSvc {
         /// A non-null userState must be unique among pending calls.
         /// </summary>
         public void RetrieveBreederAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long breederID, object userState) {
-            if ((this.ip == null)) {
-                this.ip = new System.Threading.SendOrPostCallback(this.OnRetrieveBreederOperationCompleted);
+            if ((this.RetrieveBreederOperationCompleted == null)) {
+                this.RetrieveBreederOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveBreederOperationCompleted);
             }
             this.InvokeAsync(c.aw(1340720320), new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        breederID}, this.ip, userState);
+                        breederID}, this.RetrieveBreederOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when this.so is null.
         /// </summary>
         private void OnRetrieveBreederOperationCompleted(object e) {
-            if ((this.so != null)) {
+            if ((this.retrieveBreederCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.so(this, new RetrieveBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveBreederCompleted(this, new RetrieveBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -60,13 +60,13 @@ namespace FarmWebSvc {
         public void CreateRegionShortAsync(System.Guid ticketGuid, System.Guid corpUniqueID, string regionName, object userState) {
             // The completion callback is built only on the first call and reused afterwards, so
             // repeated calls do not allocate a new delegate each time.
-            if ((this.ho == null)) {
-                this.ho = new System.Threading.SendOrPostCallback(this.OnCreateRegionShortOperationCompleted);
+            if ((this.CreateRegionShortOperationCompleted == null)) {
+                this.CreateRegionShortOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateRegionShortOperationCompleted);
             }
             this.InvokeAsync("CreateRegionShort", new object[] {
                         ticketGuid,
                         corpUniqueID,
-                        regionName}, this.ho, userState);
+                        regionName}, this.CreateRegionShortOperationCompleted, userState);
         }
 
         /// <summary>
@@ -75,11 +75,11 @@ namespace FarmWebSvc {
         /// </summary>
         private void OnCreateRegionShortOperationCompleted(object arg) {
             // If no handler is subscribed, the result is dropped without notice.
-            if ((this.rp != null)) {
+            if ((this.createRegionShortCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results array is handed to the event args, and the typed result is read
                 // from it there. Check Error and Cancelled before reading the result.
-                this.rp(this, new CreateRegionShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createRegionShortCompleted(this, new CreateRegionShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,8 +153,8 @@ namespace FarmWebSvc {
         /// </summary>
         public void CreateRegionAsync(System.Guid ticketGuid, System.Guid corpUniqueID, string regionName, System.Nullable<long> regionManagerID, System.Nullable<decimal> regioinalSurvivalRateFarrowingTarget, System.Nullable<decimal> regioinalSurvivalRateNurseryTarget, System.Nullable<decimal> regioinalSurvivalRateGrowerTarget, System.Nullable<decimal> regioinalSurvivalRateFinisherTarget, System.Nullable<decimal> regioinalFarrowingRateTarget, System.Nullable<byte> regioinalFarmAvgBorrnAliveTarget, System.Nullable<byte> regionalFarmAvgNumberWeandedTarget, System.Nullable<byte> regionalFarmAvgDaysBetweenLittersTarget, object userState) {
             // The callback is built only on the first call and reused afterwards.
-            if ((this.hp == null)) {
-                this.hp = new System.Threading.SendOrPostCallback(this.OnCreateRegionOperationCompleted);
+            if ((this.CreateRegionOperationCompleted == null)) {
+                this.CreateRegionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateRegionOperationCompleted);
             }
             // The parameter order here must match CreateRegion as well.
             this.InvokeAsync("CreateRegion", new object[] {
@@ -169,7 +169,7 @@ namespace FarmWebSvc {
                         regioinalFarrowingRateTarget,
                         regioinalFarmAvgBorrnAliveTarget,
                         regionalFarmAvgNumberWeandedTarget,
-                        regionalFarmAvgDaysBetweenLittersTarget}, this.hp, userState);
+                        regionalFarmAvgDaysBetweenLittersTarget}, this.CreateRegionOperationCompleted, userState);
         }
         
         /// <summary>
@@ -177,9 +177,9 @@ namespace FarmWebSvc {
         /// </summary>
         private void OnCreateRegionOperationCompleted(object arg) {
             // Without a subscribed handler the outcome is discarded.
-            if ((this.rq != null)) {
+            if ((this.createRegionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rq(this, new CreateRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createRegionCompleted(this, new CreateRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,21 +224,21 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void RetrieveRegionsAsync(System.Guid ticketGuid, System.Guid corpUniqueID, object userState) {
-            if ((this.hq == null)) {
-                this.hq = new System.Threading.SendOrPostCallback(this.OnRetrieveRegionsOperationCompleted);
+            if ((this.RetrieveRegionsOperationCompleted == null)) {
+                this.RetrieveRegionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveRegionsOperationCompleted);
             }
             this.InvokeAsync("RetrieveRegions", new object[] {
                         ticketGuid,
-                        corpUniqueID}, this.hq, userState);
+                        corpUniqueID}, this.RetrieveRegionsOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished RetrieveRegions call.
         /// </summary>
         private void OnRetrieveRegionsOperationCompleted(object arg) {
-            if ((this.rr != null)) {
+            if ((this.retrieveRegionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rr(this, new RetrieveRegionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveRegionsCompleted(this, new RetrieveRegionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,21 +275,21 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void RetrieveRegionAsync(System.Guid ticketGuid, long regionID, object userState) {
-            if ((this.hr == null)) {
-                this.hr = new System.Threading.SendOrPostCallback(this.OnRetrieveRegionOperationCompleted);
+            if ((this.RetrieveRegionOperationCompleted == null)) {
+                this.RetrieveRegionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveRegionOperationCompleted);
             }
             this.InvokeAsync("RetrieveRegion", new object[] {
                         ticketGuid,
-                        regionID}, this.hr, userState);
+                        regionID}, this.RetrieveRegionOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished RetrieveRegion call.
         /// </summary>
         private void OnRetrieveRegionOperationCompleted(object arg) {
-            if ((this.rs != null)) {
+            if ((this.retrieveRegionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rs(this, new RetrieveRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveRegionCompleted(this, new RetrieveRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,8 +355,8 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void UpdateRegionAsync(System.Guid ticketGuid, long regionID, string regionName, System.Nullable<long> regionManagerID, System.Nullable<decimal> regioinalSurvivalRateFarrowingTarget, System.Nullable<decimal> regioinalSurvivalRateNurseryTarget, System.Nullable<decimal> regioinalSurvivalRateGrowerTarget, System.Nullable<decimal> regioinalSurvivalRateFinisherTarget, System.Nullable<decimal> regioinalFarrowingRateTarget, System.Nullable<byte> regioinalFarmAvgBorrnAliveTarget, System.Nullable<byte> regionalFarmAvgNumberWeandedTarget, System.Nullable<byte> regionalFarmAvgDaysBetweenLittersTarget, object userState) {
-            if ((this.hs == null)) {
-                this.hs = new System.Threading.SendOrPostCallback(this.OnUpdateRegionOperationCompleted);
+            if ((this.UpdateRegionOperationCompleted == null)) {
+                this.UpdateRegionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateRegionOperationCompleted);
             }
             // The parameter order must match UpdateRegion as well.
             this.InvokeAsync("UpdateRegion", new object[] {
@@ -371,16 +371,16 @@ namespace FarmWebSvc {
                         regioinalFarrowingRateTarget,
                         regioinalFarmAvgBorrnAliveTarget,
                         regionalFarmAvgNumberWeandedTarget,
-                        regionalFarmAvgDaysBetweenLittersTarget}, this.hs, userState);
+                        regionalFarmAvgDaysBetweenLittersTarget}, this.UpdateRegionOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished UpdateRegion call.
         /// </summary>
         private void OnUpdateRegionOperationCompleted(object arg) {
-            if ((this.rt != null)) {
+            if ((this.updateRegionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rt(this, new UpdateRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateRegionCompleted(this, new UpdateRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,22 +420,22 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void DeleteRegionAsync(System.Guid ticketGuid, long regionID, System.DateTime dt, object userState) {
-            if ((this.ht == null)) {
-                this.ht = new System.Threading.SendOrPostCallback(this.OnDeleteRegionOperationCompleted);
+            if ((this.DeleteRegionOperationCompleted == null)) {
+                this.DeleteRegionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteRegionOperationCompleted);
             }
             this.InvokeAsync("DeleteRegion", new object[] {
                         ticketGuid,
                         regionID,
-                        dt}, this.ht, userState);
+                        dt}, this.DeleteRegionOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished DeleteRegion call.
         /// </summary>
         private void OnDeleteRegionOperationCompleted(object arg) {
-            if ((this.ru != null)) {
+            if ((this.deleteRegionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ru(this, new DeleteRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteRegionCompleted(this, new DeleteRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,21 +473,21 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void RetrieveSalesTaxAsync(System.Guid ticketGuid, string stateAbbreviation, object userState) {
-            if ((this.hu == null)) {
-                this.hu = new System.Threading.SendOrPostCallback(this.OnRetrieveSalesTaxOperationCompleted);
+            if ((this.RetrieveSalesTaxOperationCompleted == null)) {
+                this.RetrieveSalesTaxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveSalesTaxOperationCompleted);
             }
             this.InvokeAsync("RetrieveSalesTax", new object[] {
                         ticketGuid,
-                        stateAbbreviation}, this.hu, userState);
+                        stateAbbreviation}, this.RetrieveSalesTaxOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished RetrieveSalesTax call.
         /// </summary>
         private void OnRetrieveSalesTaxOperationCompleted(object arg) {
-            if ((this.rv != null)) {
+            if ((this.retrieveSalesTaxCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rv(this, new RetrieveSalesTaxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveSalesTaxCompleted(this, new RetrieveSalesTaxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -544,8 +544,8 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void CreateLedgerRecordAsync(System.Guid ticketGuid, System.DateTime dtXn, string invoiceNumber, decimal billedAmount, decimal salesTaxAmount, decimal receivedAmount, decimal taxRate, string stateAbbreviation, object userState) {
-            if ((this.hv == null)) {
-                this.hv = new System.Threading.SendOrPostCallback(this.OnCreateLedgerRecordOperationCompleted);
+            if ((this.CreateLedgerRecordOperationCompleted == null)) {
+                this.CreateLedgerRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateLedgerRecordOperationCompleted);
             }
             this.InvokeAsync("CreateLedgerRecord", new object[] {
                         ticketGuid,
@@ -555,16 +555,16 @@ namespace FarmWebSvc {
                         salesTaxAmount,
                         receivedAmount,
                         taxRate,
-                        stateAbbreviation}, this.hv, userState);
+                        stateAbbreviation}, this.CreateLedgerRecordOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished CreateLedgerRecord call.
         /// </summary>
         private void OnCreateLedgerRecordOperationCompleted(object arg) {
-            if ((this.rw != null)) {
+            if ((this.createLedgerRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rw(this, new CreateLedgerRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createLedgerRecordCompleted(this, new CreateLedgerRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,21 +602,21 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void RetrieveLedgerRecordsAsync(System.Guid ticketGuid, string invoiceNumber, object userState) {
-            if ((this.hw == null)) {
-                this.hw = new System.Threading.SendOrPostCallback(this.OnRetrieveLedgerRecordsOperationCompleted);
+            if ((this.RetrieveLedgerRecordsOperationCompleted == null)) {
+                this.RetrieveLedgerRecordsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveLedgerRecordsOperationCompleted);
             }
             this.InvokeAsync("RetrieveLedgerRecords", new object[] {
                         ticketGuid,
-                        invoiceNumber}, this.hw, userState);
+                        invoiceNumber}, this.RetrieveLedgerRecordsOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished RetrieveLedgerRecords call.
         /// </summary>
         private void OnRetrieveLedgerRecordsOperationCompleted(object arg) {
-            if ((this.rx != null)) {
+            if ((this.retrieveLedgerRecordsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rx(this, new RetrieveLedgerRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveLedgerRecordsCompleted(this, new RetrieveLedgerRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -658,22 +658,22 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void RetrieveLedgerRecordsForMonthForStateAsync(System.Guid ticketGuid, System.DateTime dtStart, string stateAbbreviation, object userState) {
-            if ((this.hx == null)) {
-                this.hx = new System.Threading.SendOrPostCallback(this.OnRetrieveLedgerRecordsForMonthForStateOperationCompleted);
+            if ((this.RetrieveLedgerRecordsForMonthForStateOperationCompleted == null)) {
+                this.RetrieveLedgerRecordsForMonthForStateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveLedgerRecordsForMonthForStateOperationCompleted);
             }
             this.InvokeAsync("RetrieveLedgerRecordsForMonthForState", new object[] {
                         ticketGuid,
                         dtStart,
-                        stateAbbreviation}, this.hx, userState);
+                        stateAbbreviation}, this.RetrieveLedgerRecordsForMonthForStateOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished RetrieveLedgerRecordsForMonthForState call.
         /// </summary>
         private void OnRetrieveLedgerRecordsForMonthForStateOperationCompleted(object arg) {
-            if ((this.ry != null)) {
+            if ((this.retrieveLedgerRecordsForMonthForStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ry(this, new RetrieveLedgerRecordsForMonthForStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveLedgerRecordsForMonthForStateCompleted(this, new RetrieveLedgerRecordsForMonthForStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -710,20 +710,20 @@ namespace FarmWebSvc {
         /// The callback is built only on the first call and reused afterwards.
         /// </summary>
         public void RetrievaAllQuestionsAsync(object userState) {
-            if ((this.hy == null)) {
-                this.hy = new System.Threading.SendOrPostCallback(this.OnRetrievaAllQuestionsOperationCompleted);
+            if ((this.RetrievaAllQuestionsOperationCompleted == null)) {
+                this.RetrievaAllQuestionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrievaAllQuestionsOperationCompleted);
             }
             // The argument array must stay empty, matching the blocking form.
-            this.InvokeAsync("RetrievaAllQuestions", new object[0], this.hy, userState);
+            this.InvokeAsync("RetrievaAllQuestions", new object[0], this.RetrievaAllQuestionsOperationCompleted, userState);
         }
         
         /// <summary>
         /// Called once per finished RetrievaAllQuestions call.
         /// </summary>
         private void OnRetrievaAllQuestionsOperationCompleted(object arg) {
-            if ((this.rz != null)) {
+            if ((this.retrievaAllQuestionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rz(this, new RetrievaAllQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrievaAllQuestionsCompleted(this, new RetrievaAllQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -55,15 +55,15 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     public void RetrieveReport_ParityDistributionAsync(System.Guid ticketGuid, System.Guid farmUniqueID, object userState) {
         // The completion delegate is built on first use and then reused for every later call of
         // this operation.
-        if ((this.kg == null)) {
-            this.kg = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_ParityDistributionOperationCompleted);
+        if ((this.RetrieveReport_ParityDistributionOperationCompleted == null)) {
+            this.RetrieveReport_ParityDistributionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_ParityDistributionOperationCompleted);
         }
         // InvokeAsync captures the caller's synchronization context. When started from the UI
         // thread, completion is posted back to that thread, so handlers may touch controls. For
         // calls that overlap, each userState must be unique, or InvokeAsync throws.
         this.InvokeAsync("RetrieveReport_ParityDistribution", new object[] {
                     ticketGuid,
-                    farmUniqueID}, this.kg, userState);
+                    farmUniqueID}, this.RetrieveReport_ParityDistributionOperationCompleted, userState);
     }
     
     /// <summary>
@@ -71,11 +71,11 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     /// finishes, the result and any error are dropped.
     /// </summary>
     private void OnRetrieveReport_ParityDistributionOperationCompleted(object arg) {
-        if ((this.uf != null)) {
+        if ((this.retrieveReport_ParityDistributionCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results, Error and Cancelled are copied unchanged. A handler should check Error and
             // Cancelled before it reads the result.
-            this.uf(this, new RetrieveReport_ParityDistributionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveReport_ParityDistributionCompleted(this, new RetrieveReport_ParityDistributionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -126,8 +126,8 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void RetrieveReport_FarrowingRateHistogramAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtStart, System.DateTime dtEnd, PeriodType periodType, object userState) {
         // Created once on first use, like the other operations' completion delegates.
-        if ((this.kh == null)) {
-            this.kh = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_FarrowingRateHistogramOperationCompleted);
+        if ((this.RetrieveReport_FarrowingRateHistogramOperationCompleted == null)) {
+            this.RetrieveReport_FarrowingRateHistogramOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_FarrowingRateHistogramOperationCompleted);
         }
         // Overlapping calls need distinct userState values, or InvokeAsync throws.
         this.InvokeAsync("RetrieveReport_FarrowingRateHistogram", new object[] {
@@ -135,16 +135,16 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
                     farmUniqueID,
                     dtStart,
                     dtEnd,
-                    periodType}, this.kh, userState);
+                    periodType}, this.RetrieveReport_FarrowingRateHistogramOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnRetrieveReport_FarrowingRateHistogramOperationCompleted(object arg) {
-        if ((this.ug != null)) {
+        if ((this.retrieveReport_FarrowingRateHistogramCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ug(this, new RetrieveReport_FarrowingRateHistogramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveReport_FarrowingRateHistogramCompleted(this, new RetrieveReport_FarrowingRateHistogramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -185,24 +185,24 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void RetrieveReport_SurvivalRate_FarrowingAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtStart, System.DateTime dtEnd, PeriodType periodType, object userState) {
         // Lazily created and reused across calls.
-        if ((this.ki == null)) {
-            this.ki = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_SurvivalRate_FarrowingOperationCompleted);
+        if ((this.RetrieveReport_SurvivalRate_FarrowingOperationCompleted == null)) {
+            this.RetrieveReport_SurvivalRate_FarrowingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_SurvivalRate_FarrowingOperationCompleted);
         }
         this.InvokeAsync("RetrieveReport_SurvivalRate_Farrowing", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     dtStart,
                     dtEnd,
-                    periodType}, this.ki, userState);
+                    periodType}, this.RetrieveReport_SurvivalRate_FarrowingOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnRetrieveReport_SurvivalRate_FarrowingOperationCompleted(object arg) {
-        if ((this.uh != null)) {
+        if ((this.retrieveReport_SurvivalRate_FarrowingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uh(this, new RetrieveReport_SurvivalRate_FarrowingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveReport_SurvivalRate_FarrowingCompleted(this, new RetrieveReport_SurvivalRate_FarrowingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -241,24 +241,24 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void RetrieveReport_FarmStillbornRateHistogramAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtStart, System.DateTime dtEnd, PeriodType periodType, object userState) {
         // Lazily created and reused across calls.
-        if ((this.kj == null)) {
-            this.kj = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_FarmStillbornRateHistogramOperationCompleted);
+        if ((this.RetrieveReport_FarmStillbornRateHistogramOperationCompleted == null)) {
+            this.RetrieveReport_FarmStillbornRateHistogramOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_FarmStillbornRateHistogramOperationCompleted);
         }
         this.InvokeAsync("RetrieveReport_FarmStillbornRateHistogram", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     dtStart,
                     dtEnd,
-                    periodType}, this.kj, userState);
+                    periodType}, this.RetrieveReport_FarmStillbornRateHistogramOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnRetrieveReport_FarmStillbornRateHistogramOperationCompleted(object arg) {
-        if ((this.ui != null)) {
+        if ((this.retrieveReport_FarmStillbornRateHistogramCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ui(this, new RetrieveReport_FarmStillbornRateHistogramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveReport_FarmStillbornRateHistogramCompleted(this, new RetrieveReport_FarmStillbornRateHistogramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -297,24 +297,24 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void RetrieveReport_FarmMummifiedRateHistogramAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime dtStart, System.DateTime dtEnd, PeriodType periodType, object userState) {
         // Lazily created and reused across calls.
-        if ((this.kk == null)) {
-            this.kk = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_FarmMummifiedRateHistogramOperationCompleted);
+        if ((this.RetrieveReport_FarmMummifiedRateHistogramOperationCompleted == null)) {
+            this.RetrieveReport_FarmMummifiedRateHistogramOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveReport_FarmMummifiedRateHistogramOperationCompleted);
         }
         this.InvokeAsync("RetrieveReport_FarmMummifiedRateHistogram", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     dtStart,
                     dtEnd,
-                    periodType}, this.kk, userState);
+                    periodType}, this.RetrieveReport_FarmMummifiedRateHistogramOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnRetrieveReport_FarmMummifiedRateHistogramOperationCompleted(object arg) {
-        if ((this.uj != null)) {
+        if ((this.retrieveReport_FarmMummifiedRateHistogramCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uj(this, new RetrieveReport_FarmMummifiedRateHistogramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveReport_FarmMummifiedRateHistogramCompleted(this, new RetrieveReport_FarmMummifiedRateHistogramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -397,8 +397,8 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     /// </summary>
     public void UpdateLitterAsync(System.Guid ticketGuid, System.Guid farmUniqueGuid, long sowID, byte parity, System.Nullable<System.DateTime> birthDate, string litterLocation, byte bornLive, System.Nullable<byte> stillborn, System.Nullable<byte> mummified, System.Nullable<byte> deaths, System.Nullable<byte> sortedIn, System.Nullable<byte> sortedOut, System.Nullable<byte> weaned, System.Nullable<System.DateTime> weanDate, System.Nullable<byte> status, string comments, System.Nullable<decimal> birthWeight, System.Nullable<decimal> weanWeight, long matingID, object userState) {
         // Lazily created and reused across calls.
-        if ((this.kl == null)) {
-            this.kl = new System.Threading.SendOrPostCallback(this.OnUpdateLitterOperationCompleted);
+        if ((this.UpdateLitterOperationCompleted == null)) {
+            this.UpdateLitterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateLitterOperationCompleted);
         }
         this.InvokeAsync("UpdateLitter", new object[] {
                     ticketGuid,
@@ -419,16 +419,16 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
                     comments,
                     birthWeight,
                     weanWeight,
-                    matingID}, this.kl, userState);
+                    matingID}, this.UpdateLitterOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnUpdateLitterOperationCompleted(object arg) {
-        if ((this.uk != null)) {
+        if ((this.updateLitterCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uk(this, new UpdateLitterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateLitterCompleted(this, new UpdateLitterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -472,24 +472,24 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void UpdateLitterWeaningDataAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long sowID, byte weaned, System.Nullable<System.DateTime> weanDate, object userState) {
         // Lazily created and reused across calls.
-        if ((this.km == null)) {
-            this.km = new System.Threading.SendOrPostCallback(this.OnUpdateLitterWeaningDataOperationCompleted);
+        if ((this.UpdateLitterWeaningDataOperationCompleted == null)) {
+            this.UpdateLitterWeaningDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateLitterWeaningDataOperationCompleted);
         }
         this.InvokeAsync("UpdateLitterWeaningData", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     sowID,
                     weaned,
-                    weanDate}, this.km, userState);
+                    weanDate}, this.UpdateLitterWeaningDataOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnUpdateLitterWeaningDataOperationCompleted(object arg) {
-        if ((this.ul != null)) {
+        if ((this.updateLitterWeaningDataCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ul(this, new UpdateLitterWeaningDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateLitterWeaningDataCompleted(this, new UpdateLitterWeaningDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -530,23 +530,23 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
 
     public void UpdateLitterLocationAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long sowID, string litterLocation, object userState) {
         // Lazily created and reused across calls.
-        if ((this.kn == null)) {
-            this.kn = new System.Threading.SendOrPostCallback(this.OnUpdateLitterLocationOperationCompleted);
+        if ((this.UpdateLitterLocationOperationCompleted == null)) {
+            this.UpdateLitterLocationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateLitterLocationOperationCompleted);
         }
         this.InvokeAsync("UpdateLitterLocation", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     sowID,
-                    litterLocation}, this.kn, userState);
+                    litterLocation}, this.UpdateLitterLocationOperationCompleted, userState);
     }
 
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnUpdateLitterLocationOperationCompleted(object arg) {
-        if ((this.um != null)) {
+        if ((this.updateLitterLocationCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.um(this, new UpdateLitterLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateLitterLocationCompleted(this, new UpdateLitterLocationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -583,21 +583,21 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void DeleteLitterAsync(System.Guid ticketGuid, long matingID, object userState) {
         // Lazily created and reused across calls.
-        if ((this.ko == null)) {
-            this.ko = new System.Threading.SendOrPostCallback(this.OnDeleteLitterOperationCompleted);
+        if ((this.DeleteLitterOperationCompleted == null)) {
+            this.DeleteLitterOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteLitterOperationCompleted);
         }
         this.InvokeAsync("DeleteLitter", new object[] {
                     ticketGuid,
-                    matingID}, this.ko, userState);
+                    matingID}, this.DeleteLitterOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnDeleteLitterOperationCompleted(object arg) {
-        if ((this.un != null)) {
+        if ((this.deleteLitterCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.un(this, new DeleteLitterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deleteLitterCompleted(this, new DeleteLitterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -640,24 +640,24 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void DeleteLitterForSowByBirthDateAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long sowID, System.DateTime birthDate, System.DateTime dtDeletedDate, object userState) {
         // Lazily created and reused across calls.
-        if ((this.kp == null)) {
-            this.kp = new System.Threading.SendOrPostCallback(this.OnDeleteLitterForSowByBirthDateOperationCompleted);
+        if ((this.DeleteLitterForSowByBirthDateOperationCompleted == null)) {
+            this.DeleteLitterForSowByBirthDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteLitterForSowByBirthDateOperationCompleted);
         }
         this.InvokeAsync("DeleteLitterForSowByBirthDate", new object[] {
                     ticketGuid,
                     farmUniqueID,
                     sowID,
                     birthDate,
-                    dtDeletedDate}, this.kp, userState);
+                    dtDeletedDate}, this.DeleteLitterForSowByBirthDateOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnDeleteLitterForSowByBirthDateOperationCompleted(object arg) {
-        if ((this.uo != null)) {
+        if ((this.deleteLitterForSowByBirthDateCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uo(this, new DeleteLitterForSowByBirthDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deleteLitterForSowByBirthDateCompleted(this, new DeleteLitterForSowByBirthDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -710,8 +710,8 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void CreateMatingAsync(System.Guid ticketGuid, System.Guid farmUniqueGuid, System.DateTime matingDate, long boarID, long sowID, byte matingScore, byte matingParity, string comments, System.DateTime dt, object userState) {
         // Lazily created and reused across calls.
-        if ((this.kq == null)) {
-            this.kq = new System.Threading.SendOrPostCallback(this.OnCreateMatingOperationCompleted);
+        if ((this.CreateMatingOperationCompleted == null)) {
+            this.CreateMatingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateMatingOperationCompleted);
         }
         this.InvokeAsync("CreateMating", new object[] {
                     ticketGuid,
@@ -722,16 +722,16 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
                     matingScore,
                     matingParity,
                     comments,
-                    dt}, this.kq, userState);
+                    dt}, this.CreateMatingOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnCreateMatingOperationCompleted(object arg) {
-        if ((this.up != null)) {
+        if ((this.createMatingCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.up(this, new CreateMatingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createMatingCompleted(this, new CreateMatingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -770,22 +770,22 @@ public partial class FarmWebService : System.Web.Services.Protocols.SoapHttpClie
     
     public void RetrieveMatingsForPregCheckAsync(System.Guid ticketGuid, System.Guid farmUniqueID, System.DateTime today, object userState) {
         // Lazily created and reused across calls.
-        if ((this.kr == null)) {
-            this.kr = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsForPregCheckOperationCompleted);
+        if ((this.RetrieveMatingsForPregCheckOperationCompleted == null)) {
+            this.RetrieveMatingsForPregCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveMatingsForPregCheckOperationCompleted);
         }
         this.InvokeAsync("RetrieveMatingsForPregCheck", new object[] {
                     ticketGuid,
                     farmUniqueID,
-                    today}, this.kr, userState);
+                    today}, this.RetrieveMatingsForPregCheckOperationCompleted, userState);
     }
     
     /// <summary>
     /// Dropped silently when no handler is attached.
     /// </summary>
     private void OnRetrieveMatingsForPregCheckOperationCompleted(object arg) {
-        if ((this.uq != null)) {
+        if ((this.retrieveMatingsForPregCheckCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.uq(this, new RetrieveMatingsForPregCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retrieveMatingsForPregCheckCompleted(this, new RetrieveMatingsForPregCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

@@ -59,8 +59,8 @@ namespace FarmWebSvc {
             // The delegate is built on first use and then reused for every later call. Without a
             // lock, two threads can both build one, which is harmless because both target the same
             // method.
-            if ((this.mz == null)) {
-                this.mz = new System.Threading.SendOrPostCallback(this.OnRetrieveRoomOperationCompleted);
+            if ((this.RetrieveRoomOperationCompleted == null)) {
+                this.RetrieveRoomOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveRoomOperationCompleted);
             }
             // InvokeAsync captures the caller's synchronization context. When started from the
             // Windows Forms UI thread, the completion callback is posted back to that thread.
@@ -68,7 +68,7 @@ namespace FarmWebSvc {
                         ticketGuid,
                         farmUniqueID,
                         roomID,
-                        barnID}, this.mz, userState);
+                        barnID}, this.RetrieveRoomOperationCompleted, userState);
         }
         
         /// <summary>
@@ -77,13 +77,13 @@ namespace FarmWebSvc {
         /// </summary>
         private void OnRetrieveRoomOperationCompleted(object arg) {
             // With no handler attached the result, and any error, is dropped silently.
-            if ((this.wy != null)) {
+            if ((this.retrieveRoomCompleted != null)) {
                 // The cast holds because InvokeAsync always passes InvokeCompletedEventArgs to the
                 // callback it was given.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are copied as they are, so handlers should check
                 // Error and Cancelled before reading the result.
-                this.wy(this, new RetrieveRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveRoomCompleted(this, new RetrieveRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,23 +128,23 @@ namespace FarmWebSvc {
         public void RetrieveRoomByNameAsync(System.Guid ticketGuid, System.Guid farmUniqueID, string roomName, long barnID, object userState) {
             // The callback delegate is created lazily once and shared by all later calls of this
             // operation.
-            if ((this.na == null)) {
-                this.na = new System.Threading.SendOrPostCallback(this.OnRetrieveRoomByNameOperationCompleted);
+            if ((this.RetrieveRoomByNameOperationCompleted == null)) {
+                this.RetrieveRoomByNameOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveRoomByNameOperationCompleted);
             }
             // Completion is posted to the synchronization context current when this call was made.
             this.InvokeAsync("RetrieveRoomByName", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         roomName,
-                        barnID}, this.na, userState);
+                        barnID}, this.RetrieveRoomByNameOperationCompleted, userState);
         }
         
         private void OnRetrieveRoomByNameOperationCompleted(object arg) {
             // With no subscriber, the completion and any error are discarded.
-            if ((this.wz != null)) {
+            if ((this.retrieveRoomByNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The outcome, including errors, reaches the handler through the event args.
-                this.wz(this, new RetrieveRoomByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveRoomByNameCompleted(this, new RetrieveRoomByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,20 +185,20 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveAllRoomsForABarnAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long barnID, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nb == null)) {
-                this.nb = new System.Threading.SendOrPostCallback(this.OnRetrieveAllRoomsForABarnOperationCompleted);
+            if ((this.RetrieveAllRoomsForABarnOperationCompleted == null)) {
+                this.RetrieveAllRoomsForABarnOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllRoomsForABarnOperationCompleted);
             }
             this.InvokeAsync("RetrieveAllRoomsForABarn", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        barnID}, this.nb, userState);
+                        barnID}, this.RetrieveAllRoomsForABarnOperationCompleted, userState);
         }
         
         private void OnRetrieveAllRoomsForABarnOperationCompleted(object arg) {
             // The completion is dropped when nothing has subscribed.
-            if ((this.xa != null)) {
+            if ((this.retrieveAllRoomsForABarnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xa(this, new RetrieveAllRoomsForABarnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllRoomsForABarnCompleted(this, new RetrieveAllRoomsForABarnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,20 +238,20 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveAllFarrowingRoomsForABarnAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long barnID, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nc == null)) {
-                this.nc = new System.Threading.SendOrPostCallback(this.OnRetrieveAllFarrowingRoomsForABarnOperationCompleted);
+            if ((this.RetrieveAllFarrowingRoomsForABarnOperationCompleted == null)) {
+                this.RetrieveAllFarrowingRoomsForABarnOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllFarrowingRoomsForABarnOperationCompleted);
             }
             this.InvokeAsync("RetrieveAllFarrowingRoomsForABarn", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        barnID}, this.nc, userState);
+                        barnID}, this.RetrieveAllFarrowingRoomsForABarnOperationCompleted, userState);
         }
         
         private void OnRetrieveAllFarrowingRoomsForABarnOperationCompleted(object arg) {
             // The completion is dropped when nothing has subscribed.
-            if ((this.xb != null)) {
+            if ((this.retrieveAllFarrowingRoomsForABarnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xb(this, new RetrieveAllFarrowingRoomsForABarnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllFarrowingRoomsForABarnCompleted(this, new RetrieveAllFarrowingRoomsForABarnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,8 +312,8 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void UpdateRoomAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long roomID, long barnID, string roomName, RoomType roomType, short length, short width, RoomOrientation roomOrientation, string comments, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nd == null)) {
-                this.nd = new System.Threading.SendOrPostCallback(this.OnUpdateRoomOperationCompleted);
+            if ((this.UpdateRoomOperationCompleted == null)) {
+                this.UpdateRoomOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateRoomOperationCompleted);
             }
             // The argument order must match UpdateRoom; the two lists are kept in step by hand.
             this.InvokeAsync("UpdateRoom", new object[] {
@@ -326,14 +326,14 @@ namespace FarmWebSvc {
                         length,
                         width,
                         roomOrientation,
-                        comments}, this.nd, userState);
+                        comments}, this.UpdateRoomOperationCompleted, userState);
         }
         
         private void OnUpdateRoomOperationCompleted(object arg) {
             // Without a handler, a failed update goes unnoticed.
-            if ((this.xc != null)) {
+            if ((this.updateRoomCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xc(this, new UpdateRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateRoomCompleted(this, new UpdateRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,21 +376,21 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void DeleteRoomAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long roomID, long barnID, object userState) {
             // The delegate is cached after the first call.
-            if ((this.ne == null)) {
-                this.ne = new System.Threading.SendOrPostCallback(this.OnDeleteRoomOperationCompleted);
+            if ((this.DeleteRoomOperationCompleted == null)) {
+                this.DeleteRoomOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteRoomOperationCompleted);
             }
             this.InvokeAsync("DeleteRoom", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         roomID,
-                        barnID}, this.ne, userState);
+                        barnID}, this.DeleteRoomOperationCompleted, userState);
         }
         
         private void OnDeleteRoomOperationCompleted(object arg) {
             // Without a handler, the delete's result is discarded.
-            if ((this.xd != null)) {
+            if ((this.deleteRoomCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xd(this, new DeleteRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteRoomCompleted(this, new DeleteRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,8 +441,8 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void CreatePenAsync(System.Guid ticketGuid, System.Guid farmUniqueID, string penName, long penParentRoomID, byte penType, decimal penLength, decimal penWidth, string penComments, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nf == null)) {
-                this.nf = new System.Threading.SendOrPostCallback(this.OnCreatePenOperationCompleted);
+            if ((this.CreatePenOperationCompleted == null)) {
+                this.CreatePenOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreatePenOperationCompleted);
             }
             // The argument order must match CreatePen.
             this.InvokeAsync("CreatePen", new object[] {
@@ -453,14 +453,14 @@ namespace FarmWebSvc {
                         penType,
                         penLength,
                         penWidth,
-                        penComments}, this.nf, userState);
+                        penComments}, this.CreatePenOperationCompleted, userState);
         }
         
         private void OnCreatePenOperationCompleted(object arg) {
             // Without a handler, the created Pen is discarded.
-            if ((this.xe != null)) {
+            if ((this.createPenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xe(this, new CreatePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createPenCompleted(this, new CreatePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,8 +516,8 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void CreatePensAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long penParentRoomID, int startingPenNumber, int numberOfPens, byte penType, decimal penLength, decimal penWidth, string penComments, object userState) {
             // The delegate is cached after the first call.
-            if ((this.ng == null)) {
-                this.ng = new System.Threading.SendOrPostCallback(this.OnCreatePensOperationCompleted);
+            if ((this.CreatePensOperationCompleted == null)) {
+                this.CreatePensOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreatePensOperationCompleted);
             }
             // The argument order must match CreatePens.
             this.InvokeAsync("CreatePens", new object[] {
@@ -529,14 +529,14 @@ namespace FarmWebSvc {
                         penType,
                         penLength,
                         penWidth,
-                        penComments}, this.ng, userState);
+                        penComments}, this.CreatePensOperationCompleted, userState);
         }
         
         private void OnCreatePensOperationCompleted(object arg) {
             // Without a handler, the reported count is discarded.
-            if ((this.xf != null)) {
+            if ((this.createPensCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xf(this, new CreatePensCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createPensCompleted(this, new CreatePensCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,20 +576,20 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrievePenAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long penID, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nh == null)) {
-                this.nh = new System.Threading.SendOrPostCallback(this.OnRetrievePenOperationCompleted);
+            if ((this.RetrievePenOperationCompleted == null)) {
+                this.RetrievePenOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrievePenOperationCompleted);
             }
             this.InvokeAsync("RetrievePen", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        penID}, this.nh, userState);
+                        penID}, this.RetrievePenOperationCompleted, userState);
         }
         
         private void OnRetrievePenOperationCompleted(object arg) {
             // The completion is dropped when nothing has subscribed.
-            if ((this.xg != null)) {
+            if ((this.retrievePenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xg(this, new RetrievePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrievePenCompleted(this, new RetrievePenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -634,22 +634,22 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrievePenByNameAsync(System.Guid ticketGuid, System.Guid farmUniqueID, string barnName, string roomName, string penName, object userState) {
             // The delegate is cached after the first call.
-            if ((this.ni == null)) {
-                this.ni = new System.Threading.SendOrPostCallback(this.OnRetrievePenByNameOperationCompleted);
+            if ((this.RetrievePenByNameOperationCompleted == null)) {
+                this.RetrievePenByNameOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrievePenByNameOperationCompleted);
             }
             this.InvokeAsync("RetrievePenByName", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         barnName,
                         roomName,
-                        penName}, this.ni, userState);
+                        penName}, this.RetrievePenByNameOperationCompleted, userState);
         }
         
         private void OnRetrievePenByNameOperationCompleted(object arg) {
             // The completion is dropped when nothing has subscribed.
-            if ((this.xh != null)) {
+            if ((this.retrievePenByNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xh(this, new RetrievePenByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrievePenByNameCompleted(this, new RetrievePenByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -688,19 +688,19 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveAllPensAsync(System.Guid ticketGuid, System.Guid farmUniqueID, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nj == null)) {
-                this.nj = new System.Threading.SendOrPostCallback(this.OnRetrieveAllPensOperationCompleted);
+            if ((this.RetrieveAllPensOperationCompleted == null)) {
+                this.RetrieveAllPensOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllPensOperationCompleted);
             }
             this.InvokeAsync("RetrieveAllPens", new object[] {
                         ticketGuid,
-                        farmUniqueID}, this.nj, userState);
+                        farmUniqueID}, this.RetrieveAllPensOperationCompleted, userState);
         }
         
         private void OnRetrieveAllPensOperationCompleted(object arg) {
             // The completion is dropped when nothing has subscribed.
-            if ((this.xi != null)) {
+            if ((this.retrieveAllPensCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xi(this, new RetrieveAllPensCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllPensCompleted(this, new RetrieveAllPensCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -739,20 +739,20 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveAllPensForBarnAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long barnID, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nk == null)) {
-                this.nk = new System.Threading.SendOrPostCallback(this.OnRetrieveAllPensForBarnOperationCompleted);
+            if ((this.RetrieveAllPensForBarnOperationCompleted == null)) {
+                this.RetrieveAllPensForBarnOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllPensForBarnOperationCompleted);
             }
             this.InvokeAsync("RetrieveAllPensForBarn", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        barnID}, this.nk, userState);
+                        barnID}, this.RetrieveAllPensForBarnOperationCompleted, userState);
         }
         
         private void OnRetrieveAllPensForBarnOperationCompleted(object arg) {
             // The completion is dropped when nothing has subscribed.
-            if ((this.xj != null)) {
+            if ((this.retrieveAllPensForBarnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xj(this, new RetrieveAllPensForBarnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllPensForBarnCompleted(this, new RetrieveAllPensForBarnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -791,20 +791,20 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveAllPensForRoomAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long roomID, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nl == null)) {
-                this.nl = new System.Threading.SendOrPostCallback(this.OnRetrieveAllPensForRoomOperationCompleted);
+            if ((this.RetrieveAllPensForRoomOperationCompleted == null)) {
+                this.RetrieveAllPensForRoomOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllPensForRoomOperationCompleted);
             }
             this.InvokeAsync("RetrieveAllPensForRoom", new object[] {
                         ticketGuid,
                         farmUniqueID,
-                        roomID}, this.nl, userState);
+                        roomID}, this.RetrieveAllPensForRoomOperationCompleted, userState);
         }
         
         private void OnRetrieveAllPensForRoomOperationCompleted(object arg) {
             // The completion is dropped when nothing has subscribed.
-            if ((this.xk != null)) {
+            if ((this.retrieveAllPensForRoomCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xk(this, new RetrieveAllPensForRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllPensForRoomCompleted(this, new RetrieveAllPensForRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -845,21 +845,21 @@ namespace FarmWebSvc {
         /// <remarks/>
         public void RetrieveCountOfEmptyPensForRoomAsync(System.Guid ticketGuid, System.Guid farmUniqueID, long roomID, string location, object userState) {
             // The delegate is cached after the first call.
-            if ((this.nm == null)) {
-                this.nm = new System.Threading.SendOrPostCallback(this.OnRetrieveCountOfEmptyPensForRoomOperationCompleted);
+            if ((this.RetrieveCountOfEmptyPensForRoomOperationCompleted == null)) {
+                this.RetrieveCountOfEmptyPensForRoomOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveCountOfEmptyPensForRoomOperationCompleted);
             }
             this.InvokeAsync("RetrieveCountOfEmptyPensForRoom", new object[] {
                         ticketGuid,
                         farmUniqueID,
                         roomID,
-                        location}, this.nm, userState);
+                        location}, this.RetrieveCountOfEmptyPensForRoomOperationCompleted, userState);
         }
         
         private void OnRetrieveCountOfEmptyPensForRoomOperationCompleted(object arg) {
             // The completion is dropped when nothing has subscribed.
-            if ((this.xl != null)) {
+            if ((this.retrieveCountOfEmptyPensForRoomCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xl(this, new RetrieveCountOfEmptyPensForRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveCountOfEmptyPensForRoomCompleted(this, new RetrieveCountOfEmptyPensForRoomCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -44,13 +44,13 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// The callback gp is created once on first use and reused by every later call of this
+        /// The callback CreatePeriodicStatShortOperationCompleted is created once on first use and reused by every later call of this
         /// operation. InvokeAsync captures the calling thread's synchronization context, so the
         /// completion runs on that thread, for example the UI thread, not on a pool thread.
         /// </summary>
         public void CreatePeriodicStatShortAsync(System.Guid ticketGuid, System.Guid farmGuid, PeriodType periodType, System.DateTime dtBegin, System.DateTime dtEnd, object userState) {
-            if ((this.gp == null)) {
-                this.gp = new System.Threading.SendOrPostCallback(this.OnCreatePeriodicStatShortOperationCompleted);
+            if ((this.CreatePeriodicStatShortOperationCompleted == null)) {
+                this.CreatePeriodicStatShortOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreatePeriodicStatShortOperationCompleted);
             }
             // Argument order must match the Begin variant and the attributed method, because
             // values are bound by position.
@@ -59,18 +59,18 @@ namespace FarmWebSvc {
                         farmGuid,
                         periodType,
                         dtBegin,
-                        dtEnd}, this.gp, userState);
+                        dtEnd}, this.CreatePeriodicStatShortOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Runs on the context captured by InvokeAsync. When qq is null the result, including any
+        /// Runs on the context captured by InvokeAsync. When createPeriodicStatShortCompleted is null the result, including any
         /// error, is dropped and nothing is raised. The error and cancelled flags are passed on
         /// rather than thrown, so a handler must check Error before reading the result.
         /// </summary>
         private void OnCreatePeriodicStatShortOperationCompleted(object arg) {
-            if ((this.qq != null)) {
+            if ((this.createPeriodicStatShortCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qq(this, new CreatePeriodicStatShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createPeriodicStatShortCompleted(this, new CreatePeriodicStatShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,29 +124,29 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gq is created once and reused. Completion comes back on the captured synchronization
+        /// RetrievePeriodicStatsOperationCompleted is created once and reused. Completion comes back on the captured synchronization
         /// context.
         /// </summary>
         public void RetrievePeriodicStatsAsync(System.Guid ticketGuid, System.Guid farmGuid, PeriodType periodType, System.DateTime beginDate, System.DateTime endDate, object userState) {
-            if ((this.gq == null)) {
-                this.gq = new System.Threading.SendOrPostCallback(this.OnRetrievePeriodicStatsOperationCompleted);
+            if ((this.RetrievePeriodicStatsOperationCompleted == null)) {
+                this.RetrievePeriodicStatsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrievePeriodicStatsOperationCompleted);
             }
             this.InvokeAsync("RetrievePeriodicStats", new object[] {
                         ticketGuid,
                         farmGuid,
                         periodType,
                         beginDate,
-                        endDate}, this.gq, userState);
+                        endDate}, this.RetrievePeriodicStatsOperationCompleted, userState);
         }
         
         /// <summary>
-        /// If qr is null the completion is ignored, so errors from this operation go unnoticed
+        /// If retrievePeriodicStatsCompleted is null the completion is ignored, so errors from this operation go unnoticed
         /// unless a handler is attached before the call finishes.
         /// </summary>
         private void OnRetrievePeriodicStatsOperationCompleted(object arg) {
-            if ((this.qr != null)) {
+            if ((this.retrievePeriodicStatsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qr(this, new RetrievePeriodicStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrievePeriodicStatsCompleted(this, new RetrievePeriodicStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,25 +192,25 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gr is created on first use and reused afterwards.
+        /// RetrieveLatestPeriodicStatOperationCompleted is created on first use and reused afterwards.
         /// </summary>
         public void RetrieveLatestPeriodicStatAsync(System.Guid ticketGuid, System.Guid farmGuid, PeriodType periodType, object userState) {
-            if ((this.gr == null)) {
-                this.gr = new System.Threading.SendOrPostCallback(this.OnRetrieveLatestPeriodicStatOperationCompleted);
+            if ((this.RetrieveLatestPeriodicStatOperationCompleted == null)) {
+                this.RetrieveLatestPeriodicStatOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveLatestPeriodicStatOperationCompleted);
             }
             this.InvokeAsync("RetrieveLatestPeriodicStat", new object[] {
                         ticketGuid,
                         farmGuid,
-                        periodType}, this.gr, userState);
+                        periodType}, this.RetrieveLatestPeriodicStatOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raised only when qs is not null. Check Error before reading the result.
+        /// Raised only when retrieveLatestPeriodicStatCompleted is not null. Check Error before reading the result.
         /// </summary>
         private void OnRetrieveLatestPeriodicStatOperationCompleted(object arg) {
-            if ((this.qs != null)) {
+            if ((this.retrieveLatestPeriodicStatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qs(this, new RetrieveLatestPeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveLatestPeriodicStatCompleted(this, new RetrieveLatestPeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,11 +299,11 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gs is created once and reused across calls.
+        /// UpdatePeriodicStatOperationCompleted is created once and reused across calls.
         /// </summary>
         public void UpdatePeriodicStatAsync(System.Guid ticketGuid, System.Guid farmGuid, PeriodType periodType, System.DateTime pStatDate, int sowCount, int firstMatings, int allMatings, int farrowedLitters, int pigsWeaned, int feederPigsShipped, int growerPigsReceived, int growerPigsShipped, int finisherPigsReceived, int finisherPigsShipped, int nurseryPopulation, int growerPopulation, int finisherPopulation, decimal farrowingRate, decimal survivalRateFarrowing, decimal survivalRateNursery, decimal survivalRateGrower, decimal survivalRateFinisher, object userState) {
-            if ((this.gs == null)) {
-                this.gs = new System.Threading.SendOrPostCallback(this.OnUpdatePeriodicStatOperationCompleted);
+            if ((this.UpdatePeriodicStatOperationCompleted == null)) {
+                this.UpdatePeriodicStatOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdatePeriodicStatOperationCompleted);
             }
             // Same order as the blocking method. A mismatch is not caught at compile time because
             // every element is typed as object.
@@ -329,16 +329,16 @@ namespace FarmWebSvc {
                         survivalRateFarrowing,
                         survivalRateNursery,
                         survivalRateGrower,
-                        survivalRateFinisher}, this.gs, userState);
+                        survivalRateFinisher}, this.UpdatePeriodicStatOperationCompleted, userState);
         }
         
         /// <summary>
-        /// If qt is null the outcome of the update, success or failure, is dropped.
+        /// If updatePeriodicStatCompleted is null the outcome of the update, success or failure, is dropped.
         /// </summary>
         private void OnUpdatePeriodicStatOperationCompleted(object arg) {
-            if ((this.qt != null)) {
+            if ((this.updatePeriodicStatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qt(this, new UpdatePeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updatePeriodicStatCompleted(this, new UpdatePeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,27 +389,27 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gt is created once and reused.
+        /// DeletePeriodicStatOperationCompleted is created once and reused.
         /// </summary>
         public void DeletePeriodicStatAsync(System.Guid ticketGuid, System.Guid farmGuid, PeriodType periodType, System.DateTime pStatDate, System.DateTime deletedDate, object userState) {
-            if ((this.gt == null)) {
-                this.gt = new System.Threading.SendOrPostCallback(this.OnDeletePeriodicStatOperationCompleted);
+            if ((this.DeletePeriodicStatOperationCompleted == null)) {
+                this.DeletePeriodicStatOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeletePeriodicStatOperationCompleted);
             }
             this.InvokeAsync("DeletePeriodicStat", new object[] {
                         ticketGuid,
                         farmGuid,
                         periodType,
                         pStatDate,
-                        deletedDate}, this.gt, userState);
+                        deletedDate}, this.DeletePeriodicStatOperationCompleted, userState);
         }
         
         /// <summary>
-        /// When qu is null the completion is ignored.
+        /// When deletePeriodicStatCompleted is null the completion is ignored.
         /// </summary>
         private void OnDeletePeriodicStatOperationCompleted(object arg) {
-            if ((this.qu != null)) {
+            if ((this.deletePeriodicStatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qu(this, new DeletePeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deletePeriodicStatCompleted(this, new DeletePeriodicStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,27 +460,27 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gu is created once and reused.
+        /// CreateVaccinationOperationCompleted is created once and reused.
         /// </summary>
         public void CreateVaccinationAsync(System.Guid ticketGuid, System.Guid farmGuid, long breederID, System.Nullable<long> litterID, System.DateTime atropic_rhinitus_1, object userState) {
-            if ((this.gu == null)) {
-                this.gu = new System.Threading.SendOrPostCallback(this.OnCreateVaccinationOperationCompleted);
+            if ((this.CreateVaccinationOperationCompleted == null)) {
+                this.CreateVaccinationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateVaccinationOperationCompleted);
             }
             this.InvokeAsync("CreateVaccination", new object[] {
                         ticketGuid,
                         farmGuid,
                         breederID,
                         litterID,
-                        atropic_rhinitus_1}, this.gu, userState);
+                        atropic_rhinitus_1}, this.CreateVaccinationOperationCompleted, userState);
         }
         
         /// <summary>
-        /// If qv is null the result and any error are dropped.
+        /// If createVaccinationCompleted is null the result and any error are dropped.
         /// </summary>
         private void OnCreateVaccinationOperationCompleted(object arg) {
-            if ((this.qv != null)) {
+            if ((this.createVaccinationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qv(this, new CreateVaccinationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createVaccinationCompleted(this, new CreateVaccinationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,26 +527,26 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gv is created once and reused.
+        /// RetrieveVaccinationForBreederByDateOperationCompleted is created once and reused.
         /// </summary>
         public void RetrieveVaccinationForBreederByDateAsync(System.Guid ticketGuid, System.Guid farmGuid, long breederID, System.DateTime date, object userState) {
-            if ((this.gv == null)) {
-                this.gv = new System.Threading.SendOrPostCallback(this.OnRetrieveVaccinationForBreederByDateOperationCompleted);
+            if ((this.RetrieveVaccinationForBreederByDateOperationCompleted == null)) {
+                this.RetrieveVaccinationForBreederByDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveVaccinationForBreederByDateOperationCompleted);
             }
             this.InvokeAsync("RetrieveVaccinationForBreederByDate", new object[] {
                         ticketGuid,
                         farmGuid,
                         breederID,
-                        date}, this.gv, userState);
+                        date}, this.RetrieveVaccinationForBreederByDateOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raised only when qw is not null.
+        /// Raised only when retrieveVaccinationForBreederByDateCompleted is not null.
         /// </summary>
         private void OnRetrieveVaccinationForBreederByDateOperationCompleted(object arg) {
-            if ((this.qw != null)) {
+            if ((this.retrieveVaccinationForBreederByDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qw(this, new RetrieveVaccinationForBreederByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveVaccinationForBreederByDateCompleted(this, new RetrieveVaccinationForBreederByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -591,25 +591,25 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gw is created once and reused.
+        /// RetrieveAllVaccinationsForBreederOperationCompleted is created once and reused.
         /// </summary>
         public void RetrieveAllVaccinationsForBreederAsync(System.Guid ticketGuid, System.Guid farmGuid, long breederID, object userState) {
-            if ((this.gw == null)) {
-                this.gw = new System.Threading.SendOrPostCallback(this.OnRetrieveAllVaccinationsForBreederOperationCompleted);
+            if ((this.RetrieveAllVaccinationsForBreederOperationCompleted == null)) {
+                this.RetrieveAllVaccinationsForBreederOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveAllVaccinationsForBreederOperationCompleted);
             }
             this.InvokeAsync("RetrieveAllVaccinationsForBreeder", new object[] {
                         ticketGuid,
                         farmGuid,
-                        breederID}, this.gw, userState);
+                        breederID}, this.RetrieveAllVaccinationsForBreederOperationCompleted, userState);
         }
         
         /// <summary>
-        /// When qx is null the completion is ignored.
+        /// When retrieveAllVaccinationsForBreederCompleted is null the completion is ignored.
         /// </summary>
         private void OnRetrieveAllVaccinationsForBreederOperationCompleted(object arg) {
-            if ((this.qx != null)) {
+            if ((this.retrieveAllVaccinationsForBreederCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qx(this, new RetrieveAllVaccinationsForBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveAllVaccinationsForBreederCompleted(this, new RetrieveAllVaccinationsForBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -668,11 +668,11 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gx is created once and reused.
+        /// UpdateVaccinationDateOperationCompleted is created once and reused.
         /// </summary>
         public void UpdateVaccinationDateAsync(System.Guid ticketGuid, System.Guid farmGuid, long breederID, System.Nullable<System.DateTime> atropic_rhinitus_1, System.Nullable<System.DateTime> atropic_rhinitus_2, System.Nullable<System.DateTime> erysipelas, System.Nullable<System.DateTime> leptospirosis, System.Nullable<System.DateTime> parvovirus, System.Nullable<System.DateTime> vacOther, object userState) {
-            if ((this.gx == null)) {
-                this.gx = new System.Threading.SendOrPostCallback(this.OnUpdateVaccinationDateOperationCompleted);
+            if ((this.UpdateVaccinationDateOperationCompleted == null)) {
+                this.UpdateVaccinationDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateVaccinationDateOperationCompleted);
             }
             this.InvokeAsync("UpdateVaccinationDate", new object[] {
                         ticketGuid,
@@ -683,16 +683,16 @@ namespace FarmWebSvc {
                         erysipelas,
                         leptospirosis,
                         parvovirus,
-                        vacOther}, this.gx, userState);
+                        vacOther}, this.UpdateVaccinationDateOperationCompleted, userState);
         }
         
         /// <summary>
-        /// If qy is null the outcome is dropped.
+        /// If updateVaccinationDateCompleted is null the outcome is dropped.
         /// </summary>
         private void OnUpdateVaccinationDateOperationCompleted(object arg) {
-            if ((this.qy != null)) {
+            if ((this.updateVaccinationDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qy(this, new UpdateVaccinationDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateVaccinationDateCompleted(this, new UpdateVaccinationDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -740,26 +740,26 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gy is created once and reused.
+        /// DeleteAllVaccinationsForBreederOperationCompleted is created once and reused.
         /// </summary>
         public void DeleteAllVaccinationsForBreederAsync(System.Guid ticketGuid, System.Guid farmGuid, long breederID, System.DateTime deletedDate, object userState) {
-            if ((this.gy == null)) {
-                this.gy = new System.Threading.SendOrPostCallback(this.OnDeleteAllVaccinationsForBreederOperationCompleted);
+            if ((this.DeleteAllVaccinationsForBreederOperationCompleted == null)) {
+                this.DeleteAllVaccinationsForBreederOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteAllVaccinationsForBreederOperationCompleted);
             }
             this.InvokeAsync("DeleteAllVaccinationsForBreeder", new object[] {
                         ticketGuid,
                         farmGuid,
                         breederID,
-                        deletedDate}, this.gy, userState);
+                        deletedDate}, this.DeleteAllVaccinationsForBreederOperationCompleted, userState);
         }
         
         /// <summary>
-        /// When qz is null, a false result or an error goes unnoticed.
+        /// When deleteAllVaccinationsForBreederCompleted is null, a false result or an error goes unnoticed.
         /// </summary>
         private void OnDeleteAllVaccinationsForBreederOperationCompleted(object arg) {
-            if ((this.qz != null)) {
+            if ((this.deleteAllVaccinationsForBreederCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qz(this, new DeleteAllVaccinationsForBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteAllVaccinationsForBreederCompleted(this, new DeleteAllVaccinationsForBreederCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -821,11 +821,11 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// gz is created once and reused.
+        /// CreateBillingOperationCompleted is created once and reused.
         /// </summary>
         public void CreateBillingAsync(System.Guid ticketGuid, long corpID, long farmID, System.DateTime billingDate, System.DateTime dueDate, string invoiceNumber, int avgSowCount, decimal billedAmount, decimal salesTaxAmount, Currency currency, object userState) {
-            if ((this.gz == null)) {
-                this.gz = new System.Threading.SendOrPostCallback(this.OnCreateBillingOperationCompleted);
+            if ((this.CreateBillingOperationCompleted == null)) {
+                this.CreateBillingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateBillingOperationCompleted);
             }
             // Positional binding. The order must match the blocking method.
             this.InvokeAsync("CreateBilling", new object[] {
@@ -838,16 +838,16 @@ namespace FarmWebSvc {
                         avgSowCount,
                         billedAmount,
                         salesTaxAmount,
-                        currency}, this.gz, userState);
+                        currency}, this.CreateBillingOperationCompleted, userState);
         }
         
         /// <summary>
-        /// If ra is null the result and any error are dropped.
+        /// If createBillingCompleted is null the result and any error are dropped.
         /// </summary>
         private void OnCreateBillingOperationCompleted(object arg) {
-            if ((this.ra != null)) {
+            if ((this.createBillingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ra(this, new CreateBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createBillingCompleted(this, new CreateBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -891,16 +891,16 @@ namespace FarmWebSvc {
         }
         
         /// <summary>
-        /// ha is created on first use, then passed as the completion callback for this operation.
+        /// RetrieveUnpaidBillingsForFarmOperationCompleted is created on first use, then passed as the completion callback for this operation.
         /// </summary>
         public void RetrieveUnpaidBillingsForFarmAsync(System.Guid ticketGuid, long corpID, long farmID, object userState) {
-            if ((this.ha == null)) {
-                this.ha = new System.Threading.SendOrPostCallback(this.OnRetrieveUnpaidBillingsForFarmOperationCompleted);
+            if ((this.RetrieveUnpaidBillingsForFarmOperationCompleted == null)) {
+                this.RetrieveUnpaidBillingsForFarmOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveUnpaidBillingsForFarmOperationCompleted);
             }
             this.InvokeAsync("RetrieveUnpaidBillingsForFarm", new object[] {
                         ticketGuid,
                         corpID,
-                        farmID}, this.ha, userState);
+                        farmID}, this.RetrieveUnpaidBillingsForFarmOperationCompleted, userState);
         }
     }
 }

@@ -12,136 +12,136 @@ namespace FarmWebSvc {
         public event CreateLoginTicketCompletedEventHandler CreateLoginTicketCompleted {
             // Each completion event stores its subscribers in its own private delegate field.
             // Adding or removing a handler only changes that field.
-            add { this.xq += value; }
-            remove { this.xq -= value; }
+            add { this.createLoginTicketCompleted += value; }
+            remove { this.createLoginTicketCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveLoginTicketCompletedEventHandler RetrieveLoginTicketCompleted {
-            add { this.xr += value; }
-            remove { this.xr -= value; }
+            add { this.retrieveLoginTicketCompleted += value; }
+            remove { this.retrieveLoginTicketCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateLoginTicketCompletedEventHandler UpdateLoginTicketCompleted {
-            add { this.xs += value; }
-            remove { this.xs -= value; }
+            add { this.updateLoginTicketCompleted += value; }
+            remove { this.updateLoginTicketCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeleteLoginTicketCompletedEventHandler DeleteLoginTicketCompleted {
-            add { this.xt += value; }
-            remove { this.xt -= value; }
+            add { this.deleteLoginTicketCompleted += value; }
+            remove { this.deleteLoginTicketCompleted -= value; }
         }
         
         /// <remarks/>
         public event CreateUserCompletedEventHandler CreateUserCompleted {
-            add { this.xu += value; }
-            remove { this.xu -= value; }
+            add { this.createUserCompleted += value; }
+            remove { this.createUserCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveUserByIDCompletedEventHandler RetrieveUserByIDCompleted {
-            add { this.xv += value; }
-            remove { this.xv -= value; }
+            add { this.retrieveUserByIDCompleted += value; }
+            remove { this.retrieveUserByIDCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveUserByUserNameCompletedEventHandler RetrieveUserByUserNameCompleted {
-            add { this.xw += value; }
-            remove { this.xw -= value; }
+            add { this.retrieveUserByUserNameCompleted += value; }
+            remove { this.retrieveUserByUserNameCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveUserByNameCompletedEventHandler RetrieveUserByNameCompleted {
-            add { this.xx += value; }
-            remove { this.xx -= value; }
+            add { this.retrieveUserByNameCompleted += value; }
+            remove { this.retrieveUserByNameCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveUsersByFarmCompletedEventHandler RetrieveUsersByFarmCompleted {
-            add { this.xy += value; }
-            remove { this.xy -= value; }
+            add { this.retrieveUsersByFarmCompleted += value; }
+            remove { this.retrieveUsersByFarmCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveUsersByCorpCompletedEventHandler RetrieveUsersByCorpCompleted {
-            add { this.xz += value; }
-            remove { this.xz -= value; }
+            add { this.retrieveUsersByCorpCompleted += value; }
+            remove { this.retrieveUsersByCorpCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveCorpUsesrByCorpCompletedEventHandler RetrieveCorpUsesrByCorpCompleted {
-            add { this.ya += value; }
-            remove { this.ya -= value; }
+            add { this.retrieveCorpUsesrByCorpCompleted += value; }
+            remove { this.retrieveCorpUsesrByCorpCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveUserByUniqueIDCompletedEventHandler RetrieveUserByUniqueIDCompleted {
-            add { this.yb += value; }
-            remove { this.yb -= value; }
+            add { this.retrieveUserByUniqueIDCompleted += value; }
+            remove { this.retrieveUserByUniqueIDCompleted -= value; }
         }
         
         /// <remarks/>
         public event RetrieveUsersByEMailCompletedEventHandler RetrieveUsersByEMailCompleted {
-            add { this.yc += value; }
-            remove { this.yc -= value; }
+            add { this.retrieveUsersByEMailCompleted += value; }
+            remove { this.retrieveUsersByEMailCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateUserCompletedEventHandler UpdateUserCompleted {
-            add { this.yd += value; }
-            remove { this.yd -= value; }
+            add { this.updateUserCompleted += value; }
+            remove { this.updateUserCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateUserTypeCompletedEventHandler UpdateUserTypeCompleted {
-            add { this.ye += value; }
-            remove { this.ye -= value; }
+            add { this.updateUserTypeCompleted += value; }
+            remove { this.updateUserTypeCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateLastLoginCompletedEventHandler UpdateLastLoginCompleted {
-            add { this.yf += value; }
-            remove { this.yf -= value; }
+            add { this.updateLastLoginCompleted += value; }
+            remove { this.updateLastLoginCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateUserPasswordCompletedEventHandler UpdateUserPasswordCompleted {
-            add { this.yg += value; }
-            remove { this.yg -= value; }
+            add { this.updateUserPasswordCompleted += value; }
+            remove { this.updateUserPasswordCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeleteUserCompletedEventHandler DeleteUserCompleted {
-            add { this.yh += value; }
-            remove { this.yh -= value; }
+            add { this.deleteUserCompleted += value; }
+            remove { this.deleteUserCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeleteUserHardCompletedEventHandler DeleteUserHardCompleted {
-            add { this.yi += value; }
-            remove { this.yi -= value; }
+            add { this.deleteUserHardCompleted += value; }
+            remove { this.deleteUserHardCompleted -= value; }
         }
         
         /// <remarks/>
         public event DeleteUserAndRelatedDataCompletedEventHandler DeleteUserAndRelatedDataCompleted {
-            add { this.yj += value; }
-            remove { this.yj -= value; }
+            add { this.deleteUserAndRelatedDataCompleted += value; }
+            remove { this.deleteUserAndRelatedDataCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetListForByteDomainSortByValueCompletedEventHandler GetListForByteDomainSortByValueCompleted {
-            // The handlers added here live in yk, which is separate from yl's name-sorted list, so
+            // The handlers added here live in getListForByteDomainSortByValueCompleted, which is separate from getListForByteDomainSortByNameCompleted's name-sorted list, so
             // each sort order needs its own subscription.
-            add { this.yk += value; }
-            remove { this.yk -= value; }
+            add { this.getListForByteDomainSortByValueCompleted += value; }
+            remove { this.getListForByteDomainSortByValueCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetListForByteDomainSortByNameCompletedEventHandler GetListForByteDomainSortByNameCompleted {
-            add { this.yl += value; }
-            remove { this.yl -= value; }
+            add { this.getListForByteDomainSortByNameCompleted += value; }
+            remove { this.getListForByteDomainSortByNameCompleted -= value; }
         }
 
         /// <remarks/>
@@ -184,28 +184,28 @@ namespace FarmWebSvc {
         
         /// <remarks/>
         public void RetrieveLedgerRecordsForMonthAsync(System.Guid ticketGuid, System.DateTime dtStart, object userState) {
-            // The completion callback is built once and kept in eo, so repeated async calls reuse
+            // The completion callback is built once and kept in RetrieveLedgerRecordsForMonthOperationCompleted, so repeated async calls reuse
             // one delegate instead of allocating a new one each time.
-            if ((this.eo == null)) {
-                this.eo = new System.Threading.SendOrPostCallback(this.OnRetrieveLedgerRecordsForMonthOperationCompleted);
+            if ((this.RetrieveLedgerRecordsForMonthOperationCompleted == null)) {
+                this.RetrieveLedgerRecordsForMonthOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveLedgerRecordsForMonthOperationCompleted);
             }
-            // InvokeAsync returns at once. The callback in eo is posted back through the
+            // InvokeAsync returns at once. The callback in RetrieveLedgerRecordsForMonthOperationCompleted is posted back through the
             // synchronization context that was current when the call started, so handlers run
             // there rather than on a network thread.
             this.InvokeAsync("RetrieveLedgerRecordsForMonth", new object[] {
                         ticketGuid,
-                        dtStart}, this.eo, userState);
+                        dtStart}, this.RetrieveLedgerRecordsForMonthOperationCompleted, userState);
         }
         
         private void OnRetrieveLedgerRecordsForMonthOperationCompleted(object arg) {
-            // If no handler is attached to oo when the call finishes, the result, any error and
+            // If no handler is attached to retrieveLedgerRecordsForMonthCompleted when the call finishes, the result, any error and
             // the cancel flag are all dropped without notice. Attach the handler before starting
             // the call.
-            if ((this.oo != null)) {
+            if ((this.retrieveLedgerRecordsForMonthCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw invoke arguments are unpacked here so the handler gets a typed args
                 // object. Results, Error, Cancelled and UserState are passed through unchanged.
-                this.oo(this, new RetrieveLedgerRecordsForMonthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.retrieveLedgerRecordsForMonthCompleted(this, new RetrieveLedgerRecordsForMonthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

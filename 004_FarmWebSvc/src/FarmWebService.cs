@@ -17,13 +17,13 @@ namespace FarmWebSvc {
             add {
                 // Adding the same handler twice keeps both entries, and it will then be invoked
                 // twice per completion.
-                this.op = ((RetrieveLedgerRecordsForYearCompletedEventHandler)(System.Delegate.Combine(this.op, value)));
+                this.retrieveLedgerRecordsForYearCompleted = ((RetrieveLedgerRecordsForYearCompletedEventHandler)(System.Delegate.Combine(this.retrieveLedgerRecordsForYearCompleted, value)));
             }
             remove {
                 // Remove drops only the last matching entry, and removing a handler that was never
                 // added leaves the field unchanged. Removing the final handler sets the field back
                 // to null, so code that raises the event must treat null as no subscribers.
-                this.op = ((RetrieveLedgerRecordsForYearCompletedEventHandler)(System.Delegate.Remove(this.op, value)));
+                this.retrieveLedgerRecordsForYearCompleted = ((RetrieveLedgerRecordsForYearCompletedEventHandler)(System.Delegate.Remove(this.retrieveLedgerRecordsForYearCompleted, value)));
             }
         }
 
@@ -36,10 +36,10 @@ namespace FarmWebSvc {
                 // This is a plain read-combine-write with no lock. Concurrent add or remove calls
                 // on the same instance can interleave, so subscribe from a single thread, such as
                 // the UI thread.
-                this.oq = ((DeleteLedgerRecordsCompletedEventHandler)(System.Delegate.Combine(this.oq, value)));
+                this.deleteLedgerRecordsCompleted = ((DeleteLedgerRecordsCompletedEventHandler)(System.Delegate.Combine(this.deleteLedgerRecordsCompleted, value)));
             }
             remove {
-                this.oq = ((DeleteLedgerRecordsCompletedEventHandler)(System.Delegate.Remove(this.oq, value)));
+                this.deleteLedgerRecordsCompleted = ((DeleteLedgerRecordsCompletedEventHandler)(System.Delegate.Remove(this.deleteLedgerRecordsCompleted, value)));
             }
         }
         
@@ -49,10 +49,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event CreateGroupTypeCompletedEventHandler CreateGroupTypeCompleted {
             add {
-                this.os = ((CreateGroupTypeCompletedEventHandler)(System.Delegate.Combine(this.os, value)));
+                this.createGroupTypeCompleted = ((CreateGroupTypeCompletedEventHandler)(System.Delegate.Combine(this.createGroupTypeCompleted, value)));
             }
             remove {
-                this.os = ((CreateGroupTypeCompletedEventHandler)(System.Delegate.Remove(this.os, value)));
+                this.createGroupTypeCompleted = ((CreateGroupTypeCompletedEventHandler)(System.Delegate.Remove(this.createGroupTypeCompleted, value)));
             }
         }
         
@@ -62,10 +62,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event CreateNurseryGroupCompletedEventHandler CreateNurseryGroupCompleted {
             add {
-                this.ot = ((CreateNurseryGroupCompletedEventHandler)(System.Delegate.Combine(this.ot, value)));
+                this.createNurseryGroupCompleted = ((CreateNurseryGroupCompletedEventHandler)(System.Delegate.Combine(this.createNurseryGroupCompleted, value)));
             }
             remove {
-                this.ot = ((CreateNurseryGroupCompletedEventHandler)(System.Delegate.Remove(this.ot, value)));
+                this.createNurseryGroupCompleted = ((CreateNurseryGroupCompletedEventHandler)(System.Delegate.Remove(this.createNurseryGroupCompleted, value)));
             }
         }
         
@@ -75,19 +75,19 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveNurseryGroupCompletedEventHandler RetrieveNurseryGroupCompleted {
             add {
-                this.ou = ((RetrieveNurseryGroupCompletedEventHandler)(System.Delegate.Combine(this.ou, value)));
+                this.retrieveNurseryGroupCompleted = ((RetrieveNurseryGroupCompletedEventHandler)(System.Delegate.Combine(this.retrieveNurseryGroupCompleted, value)));
             }
             remove {
-                this.ou = ((RetrieveNurseryGroupCompletedEventHandler)(System.Delegate.Remove(this.ou, value)));
+                this.retrieveNurseryGroupCompleted = ((RetrieveNurseryGroupCompletedEventHandler)(System.Delegate.Remove(this.retrieveNurseryGroupCompleted, value)));
             }
         }
         
         public event RetrieveNurseryGroupByNameCompletedEventHandler RetrieveNurseryGroupByNameCompleted {
             add {
-                this.ov = ((RetrieveNurseryGroupByNameCompletedEventHandler)(System.Delegate.Combine(this.ov, value)));
+                this.retrieveNurseryGroupByNameCompleted = ((RetrieveNurseryGroupByNameCompletedEventHandler)(System.Delegate.Combine(this.retrieveNurseryGroupByNameCompleted, value)));
             }
             remove {
-                this.ov = ((RetrieveNurseryGroupByNameCompletedEventHandler)(System.Delegate.Remove(this.ov, value)));
+                this.retrieveNurseryGroupByNameCompleted = ((RetrieveNurseryGroupByNameCompletedEventHandler)(System.Delegate.Remove(this.retrieveNurseryGroupByNameCompleted, value)));
             }
         }
         
@@ -97,10 +97,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveNurseryGroupsForRoomCompletedEventHandler RetrieveNurseryGroupsForRoomCompleted {
             add {
-                this.ow = ((RetrieveNurseryGroupsForRoomCompletedEventHandler)(System.Delegate.Combine(this.ow, value)));
+                this.retrieveNurseryGroupsForRoomCompleted = ((RetrieveNurseryGroupsForRoomCompletedEventHandler)(System.Delegate.Combine(this.retrieveNurseryGroupsForRoomCompleted, value)));
             }
             remove {
-                this.ow = ((RetrieveNurseryGroupsForRoomCompletedEventHandler)(System.Delegate.Remove(this.ow, value)));
+                this.retrieveNurseryGroupsForRoomCompleted = ((RetrieveNurseryGroupsForRoomCompletedEventHandler)(System.Delegate.Remove(this.retrieveNurseryGroupsForRoomCompleted, value)));
             }
         }
         
@@ -110,10 +110,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveLongGroupsForRoomCompletedEventHandler RetrieveLongGroupsForRoomCompleted {
             add {
-                this.ox = ((RetrieveLongGroupsForRoomCompletedEventHandler)(System.Delegate.Combine(this.ox, value)));
+                this.retrieveLongGroupsForRoomCompleted = ((RetrieveLongGroupsForRoomCompletedEventHandler)(System.Delegate.Combine(this.retrieveLongGroupsForRoomCompleted, value)));
             }
             remove {
-                this.ox = ((RetrieveLongGroupsForRoomCompletedEventHandler)(System.Delegate.Remove(this.ox, value)));
+                this.retrieveLongGroupsForRoomCompleted = ((RetrieveLongGroupsForRoomCompletedEventHandler)(System.Delegate.Remove(this.retrieveLongGroupsForRoomCompleted, value)));
             }
         }
         
@@ -123,46 +123,46 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveNurseryGroupShippingSummaryCompletedEventHandler RetrieveNurseryGroupShippingSummaryCompleted {
             add {
-                this.oy = ((RetrieveNurseryGroupShippingSummaryCompletedEventHandler)(System.Delegate.Combine(this.oy, value)));
+                this.retrieveNurseryGroupShippingSummaryCompleted = ((RetrieveNurseryGroupShippingSummaryCompletedEventHandler)(System.Delegate.Combine(this.retrieveNurseryGroupShippingSummaryCompleted, value)));
             }
             remove {
-                this.oy = ((RetrieveNurseryGroupShippingSummaryCompletedEventHandler)(System.Delegate.Remove(this.oy, value)));
+                this.retrieveNurseryGroupShippingSummaryCompleted = ((RetrieveNurseryGroupShippingSummaryCompletedEventHandler)(System.Delegate.Remove(this.retrieveNurseryGroupShippingSummaryCompleted, value)));
             }
         }
         
         public event RetrieveNurseryGroupSummaryCompletedEventHandler RetrieveNurseryGroupSummaryCompleted {
             add {
-                this.oz = ((RetrieveNurseryGroupSummaryCompletedEventHandler)(System.Delegate.Combine(this.oz, value)));
+                this.retrieveNurseryGroupSummaryCompleted = ((RetrieveNurseryGroupSummaryCompletedEventHandler)(System.Delegate.Combine(this.retrieveNurseryGroupSummaryCompleted, value)));
             }
             remove {
-                this.oz = ((RetrieveNurseryGroupSummaryCompletedEventHandler)(System.Delegate.Remove(this.oz, value)));
+                this.retrieveNurseryGroupSummaryCompleted = ((RetrieveNurseryGroupSummaryCompletedEventHandler)(System.Delegate.Remove(this.retrieveNurseryGroupSummaryCompleted, value)));
             }
         }
         
         public event RetrieveReport_NurseryGroupsCompletedEventHandler RetrieveReport_NurseryGroupsCompleted {
             add {
-                this.pa = ((RetrieveReport_NurseryGroupsCompletedEventHandler)(System.Delegate.Combine(this.pa, value)));
+                this.retrieveReport_NurseryGroupsCompleted = ((RetrieveReport_NurseryGroupsCompletedEventHandler)(System.Delegate.Combine(this.retrieveReport_NurseryGroupsCompleted, value)));
             }
             remove {
-                this.pa = ((RetrieveReport_NurseryGroupsCompletedEventHandler)(System.Delegate.Remove(this.pa, value)));
+                this.retrieveReport_NurseryGroupsCompleted = ((RetrieveReport_NurseryGroupsCompletedEventHandler)(System.Delegate.Remove(this.retrieveReport_NurseryGroupsCompleted, value)));
             }
         }
         
         public event RetrieveReport_ShippedNurseryGroupsCompletedEventHandler RetrieveReport_ShippedNurseryGroupsCompleted {
             add {
-                this.pb = ((RetrieveReport_ShippedNurseryGroupsCompletedEventHandler)(System.Delegate.Combine(this.pb, value)));
+                this.retrieveReport_ShippedNurseryGroupsCompleted = ((RetrieveReport_ShippedNurseryGroupsCompletedEventHandler)(System.Delegate.Combine(this.retrieveReport_ShippedNurseryGroupsCompleted, value)));
             }
             remove {
-                this.pb = ((RetrieveReport_ShippedNurseryGroupsCompletedEventHandler)(System.Delegate.Remove(this.pb, value)));
+                this.retrieveReport_ShippedNurseryGroupsCompleted = ((RetrieveReport_ShippedNurseryGroupsCompletedEventHandler)(System.Delegate.Remove(this.retrieveReport_ShippedNurseryGroupsCompleted, value)));
             }
         }
         
         public event RetrieveReport_SurvivalRate_NurseryCompletedEventHandler RetrieveReport_SurvivalRate_NurseryCompleted {
             add {
-                this.pc = ((RetrieveReport_SurvivalRate_NurseryCompletedEventHandler)(System.Delegate.Combine(this.pc, value)));
+                this.retrieveReport_SurvivalRate_NurseryCompleted = ((RetrieveReport_SurvivalRate_NurseryCompletedEventHandler)(System.Delegate.Combine(this.retrieveReport_SurvivalRate_NurseryCompleted, value)));
             }
             remove {
-                this.pc = ((RetrieveReport_SurvivalRate_NurseryCompletedEventHandler)(System.Delegate.Remove(this.pc, value)));
+                this.retrieveReport_SurvivalRate_NurseryCompleted = ((RetrieveReport_SurvivalRate_NurseryCompletedEventHandler)(System.Delegate.Remove(this.retrieveReport_SurvivalRate_NurseryCompleted, value)));
             }
         }
         
@@ -172,28 +172,28 @@ namespace FarmWebSvc {
         /// </summary>
         public event UpdateNurseryDirtyRowCompletedEventHandler UpdateNurseryDirtyRowCompleted {
             add {
-                this.pd = ((UpdateNurseryDirtyRowCompletedEventHandler)(System.Delegate.Combine(this.pd, value)));
+                this.updateNurseryDirtyRowCompleted = ((UpdateNurseryDirtyRowCompletedEventHandler)(System.Delegate.Combine(this.updateNurseryDirtyRowCompleted, value)));
             }
             remove {
-                this.pd = ((UpdateNurseryDirtyRowCompletedEventHandler)(System.Delegate.Remove(this.pd, value)));
+                this.updateNurseryDirtyRowCompleted = ((UpdateNurseryDirtyRowCompletedEventHandler)(System.Delegate.Remove(this.updateNurseryDirtyRowCompleted, value)));
             }
         }
         
         public event UpdateNurseryGroupCompletedEventHandler UpdateNurseryGroupCompleted {
             add {
-                this.pe = ((UpdateNurseryGroupCompletedEventHandler)(System.Delegate.Combine(this.pe, value)));
+                this.updateNurseryGroupCompleted = ((UpdateNurseryGroupCompletedEventHandler)(System.Delegate.Combine(this.updateNurseryGroupCompleted, value)));
             }
             remove {
-                this.pe = ((UpdateNurseryGroupCompletedEventHandler)(System.Delegate.Remove(this.pe, value)));
+                this.updateNurseryGroupCompleted = ((UpdateNurseryGroupCompletedEventHandler)(System.Delegate.Remove(this.updateNurseryGroupCompleted, value)));
             }
         }
         
         public event UpdateNurseryGroupLocationCompletedEventHandler UpdateNurseryGroupLocationCompleted {
             add {
-                this.pf = ((UpdateNurseryGroupLocationCompletedEventHandler)(System.Delegate.Combine(this.pf, value)));
+                this.updateNurseryGroupLocationCompleted = ((UpdateNurseryGroupLocationCompletedEventHandler)(System.Delegate.Combine(this.updateNurseryGroupLocationCompleted, value)));
             }
             remove {
-                this.pf = ((UpdateNurseryGroupLocationCompletedEventHandler)(System.Delegate.Remove(this.pf, value)));
+                this.updateNurseryGroupLocationCompleted = ((UpdateNurseryGroupLocationCompletedEventHandler)(System.Delegate.Remove(this.updateNurseryGroupLocationCompleted, value)));
             }
         }
         
@@ -203,46 +203,46 @@ namespace FarmWebSvc {
         /// </summary>
         public event DeleteNurseryGroupCompletedEventHandler DeleteNurseryGroupCompleted {
             add {
-                this.pg = ((DeleteNurseryGroupCompletedEventHandler)(System.Delegate.Combine(this.pg, value)));
+                this.deleteNurseryGroupCompleted = ((DeleteNurseryGroupCompletedEventHandler)(System.Delegate.Combine(this.deleteNurseryGroupCompleted, value)));
             }
             remove {
-                this.pg = ((DeleteNurseryGroupCompletedEventHandler)(System.Delegate.Remove(this.pg, value)));
+                this.deleteNurseryGroupCompleted = ((DeleteNurseryGroupCompletedEventHandler)(System.Delegate.Remove(this.deleteNurseryGroupCompleted, value)));
             }
         }
         
         public event CreateGrowerGroupCompletedEventHandler CreateGrowerGroupCompleted {
             add {
-                this.ph = ((CreateGrowerGroupCompletedEventHandler)(System.Delegate.Combine(this.ph, value)));
+                this.createGrowerGroupCompleted = ((CreateGrowerGroupCompletedEventHandler)(System.Delegate.Combine(this.createGrowerGroupCompleted, value)));
             }
             remove {
-                this.ph = ((CreateGrowerGroupCompletedEventHandler)(System.Delegate.Remove(this.ph, value)));
+                this.createGrowerGroupCompleted = ((CreateGrowerGroupCompletedEventHandler)(System.Delegate.Remove(this.createGrowerGroupCompleted, value)));
             }
         }
         
         public event RetrieveGrowerGroupCompletedEventHandler RetrieveGrowerGroupCompleted {
             add {
-                this.pi = ((RetrieveGrowerGroupCompletedEventHandler)(System.Delegate.Combine(this.pi, value)));
+                this.retrieveGrowerGroupCompleted = ((RetrieveGrowerGroupCompletedEventHandler)(System.Delegate.Combine(this.retrieveGrowerGroupCompleted, value)));
             }
             remove {
-                this.pi = ((RetrieveGrowerGroupCompletedEventHandler)(System.Delegate.Remove(this.pi, value)));
+                this.retrieveGrowerGroupCompleted = ((RetrieveGrowerGroupCompletedEventHandler)(System.Delegate.Remove(this.retrieveGrowerGroupCompleted, value)));
             }
         }
         
         public event RetrieveGrowerGroupByNameCompletedEventHandler RetrieveGrowerGroupByNameCompleted {
             add {
-                this.pj = ((RetrieveGrowerGroupByNameCompletedEventHandler)(System.Delegate.Combine(this.pj, value)));
+                this.retrieveGrowerGroupByNameCompleted = ((RetrieveGrowerGroupByNameCompletedEventHandler)(System.Delegate.Combine(this.retrieveGrowerGroupByNameCompleted, value)));
             }
             remove {
-                this.pj = ((RetrieveGrowerGroupByNameCompletedEventHandler)(System.Delegate.Remove(this.pj, value)));
+                this.retrieveGrowerGroupByNameCompleted = ((RetrieveGrowerGroupByNameCompletedEventHandler)(System.Delegate.Remove(this.retrieveGrowerGroupByNameCompleted, value)));
             }
         }
         
         public event RetrieveGrowerGroupsForFarmCompletedEventHandler RetrieveGrowerGroupsForFarmCompleted {
             add {
-                this.pk = ((RetrieveGrowerGroupsForFarmCompletedEventHandler)(System.Delegate.Combine(this.pk, value)));
+                this.retrieveGrowerGroupsForFarmCompleted = ((RetrieveGrowerGroupsForFarmCompletedEventHandler)(System.Delegate.Combine(this.retrieveGrowerGroupsForFarmCompleted, value)));
             }
             remove {
-                this.pk = ((RetrieveGrowerGroupsForFarmCompletedEventHandler)(System.Delegate.Remove(this.pk, value)));
+                this.retrieveGrowerGroupsForFarmCompleted = ((RetrieveGrowerGroupsForFarmCompletedEventHandler)(System.Delegate.Remove(this.retrieveGrowerGroupsForFarmCompleted, value)));
             }
         }
         
@@ -252,10 +252,10 @@ namespace FarmWebSvc {
         /// </summary>
         public event RetrieveGrowerGroupsForRoomCompletedEventHandler RetrieveGrowerGroupsForRoomCompleted {
             add {
-                this.pl = ((RetrieveGrowerGroupsForRoomCompletedEventHandler)(System.Delegate.Combine(this.pl, value)));
+                this.retrieveGrowerGroupsForRoomCompleted = ((RetrieveGrowerGroupsForRoomCompletedEventHandler)(System.Delegate.Combine(this.retrieveGrowerGroupsForRoomCompleted, value)));
             }
             remove {
-                this.pl = ((RetrieveGrowerGroupsForRoomCompletedEventHandler)(System.Delegate.Remove(this.pl, value)));
+                this.retrieveGrowerGroupsForRoomCompleted = ((RetrieveGrowerGroupsForRoomCompletedEventHandler)(System.Delegate.Remove(this.retrieveGrowerGroupsForRoomCompleted, value)));
             }
         }
     }
