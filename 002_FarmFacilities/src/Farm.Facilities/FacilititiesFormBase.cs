@@ -55,7 +55,7 @@ namespace Farm.Facilities
       {
           if (ThisUser != null && ThisUser.UserType != null)
           {
-              if (ThisUser.UserType == 2 || ThisUser.UserType == 32 || ThisUser.UserType == 1)
+              if (ThisUser.UserType == (int)FarmWebSvc.UserType.FarmReadOnly || ThisUser.UserType == (int)FarmWebSvc.UserType.CorpReadOnly || ThisUser.UserType == (int)FarmWebSvc.UserType.UnValidated)
               {
                   foreach (var c in controlsToDisable)
                   {

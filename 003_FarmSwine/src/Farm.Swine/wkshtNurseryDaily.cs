@@ -891,7 +891,7 @@ namespace Farm.Swine
                 // Pen 0 builds a room-level location string, so the query returns every group in
                 // the room.
                 string loc = new Location(((Barn)cmbxBarn.SelectedItem).BarnID, ((Room)cmbxRooms.SelectedItem).RoomID, 0).LocationString;
-                groups = FWS.RetrieveLongGroupsForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, loc, 4).ToList();
+                groups = FWS.RetrieveLongGroupsForRoom(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, loc, (byte)BarnUsage.Nursery).ToList();
                 DateTime endDate = dtpDailyDate.Value;
                 if (groups != null)
                 {

@@ -197,8 +197,8 @@ namespace Farm.Swine.Reports
             }
 
             ////SORT DATA//
-            var komparer = new TupleSorter();
-            this._reportData.Sort(komparer);
+            var sorter = new TupleSorter();
+            this._reportData.Sort(sorter);
             this.dgvRates.DataSource = this._reportData;
             this.dgvRates.Columns[0].HeaderText = "Farm Name";
             this.dgvRates.Columns[1].HeaderText = "Percent";
