@@ -1,4 +1,4 @@
--- The farm database: the tables and views that Farm.Data maps (src/Model, src/NUParser.cs),
+-- The farm database: the tables and views that Farm.Data maps (src/Model, src/BillingAndUser.cs),
 -- with SQL Server's type names. Identity keys are written as INTEGER PRIMARY KEY AUTOINCREMENT
 -- (SQL Server: bigint/int IDENTITY(1,1) PRIMARY KEY). Loads as it stands into SQLite:
 --   sqlite3 farm.db < FarmData.sql

@@ -3,7 +3,7 @@ using System.Data.Linq.Mapping;
 
 namespace Farm.Data
 {
-	// The tables of the farm database. Billing and User stand in NUParser.cs.
+	// The tables of the farm database. Billing and User stand in BillingAndUser.cs.
 	// Identity keys are filled in by the database on insert (IsDbGenerated).
 
 	[Table(Name = "dbo.Barns")]
