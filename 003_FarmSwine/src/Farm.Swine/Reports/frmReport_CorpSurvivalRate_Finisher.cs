@@ -212,7 +212,7 @@ namespace Farm.Swine.Reports
                 try
                 {
                     // Average throws on an empty list; the control then stays at its Minimum.
-                    nudRateAvg.Value = (decimal)_reportData.Average(t => t.Item2);
+                    nudRateAvg.Value = _reportData.Average(t => t.Item2);
                 }
                 catch
                 {
