@@ -235,8 +235,7 @@ namespace Farm.Swine.Reports
                 try
                 {
                     // Average throws on an empty list. The control then stays at its Minimum. A value
-                    // outside the control's Minimum/Maximum also throws
-                    // and is swallowed the same way.
+                    // outside the control's Minimum/Maximum also throws and is swallowed the same way.
                     this.nudAvg.Value = this._reportData.Average(x => x.Item2);
                 }
                 catch
