@@ -36,5 +36,19 @@ namespace Farm.Tests
 			FarmGuid = Guid.NewGuid();
 			FarmRow = FarmData.CreateFarm(Ticket, FarmGuid, Corp, "Home Farm", "Manager", "Rural Rd", 0, "");
 		}
+
+		// The table's rows can no longer be deleted, as when another table's rows refer to them.
+		protected static void KeepRows(string table)
+		{
+			using (var con = new SqliteConnection("Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Farm.Tests.db")))
+			{
+				con.Open();
+				using (var cmd = con.CreateCommand())
+				{
+					cmd.CommandText = $"CREATE TRIGGER [Keep{table}] BEFORE DELETE ON [{table}] BEGIN SELECT RAISE(ABORT, 'referenced'); END;";
+					cmd.ExecuteNonQuery();
+				}
+			}
+		}
 	}
 }

@@ -39,6 +39,14 @@ namespace Farm.Tests
 			Assert.Equal(3, NurseryGroupData.RetrieveReport_NurseryGroups(Ticket, FarmGuid, today, today).Count);
 			Assert.Equal("N2", NurseryGroupData.RetrieveReport_ShippedNurseryGroups(Ticket, FarmGuid, today, today).Single().Name);
 			Assert.Equal(new[] { 0m, 97.516m }, NurseryGroupData.RetrieveReport_SurvivalRate_Nursery(Ticket, FarmGuid, today.AddDays(-7), today, PeriodType.Weekly));
+
+			// N4, deleted 40 days ago, can't be purged: N5 is deleted all the same.
+			long n4 = NurseryGroupData.CreateNurseryGroup(Ticket, FarmGuid, "N4", roomLoc + "0", 10, 11m, today).NurseryGroupID;
+			long n5 = NurseryGroupData.CreateNurseryGroup(Ticket, FarmGuid, "N5", roomLoc + "0", 10, 11m, today).NurseryGroupID;
+			Assert.True(NurseryGroupData.DeleteNurseryGroup(Ticket, FarmGuid, n4, today.AddDays(-40)));
+			KeepRows("NurseryGroups");
+			Assert.True(NurseryGroupData.DeleteNurseryGroup(Ticket, FarmGuid, n5, today));
+			Assert.Null(NurseryGroupData.RetrieveNurseryGroupByName(Ticket, FarmGuid, "N5"));
 		}
 
 		[Fact]
@@ -80,6 +88,10 @@ namespace Farm.Tests
 			Assert.Equal(20m, shipped.DisbursedThisYear);
 			GroupSummary sum = FinisherGroupData.RetrieveFinisherGroupSummary(Ticket, FarmGuid, today);
 			Assert.Equal((30, "Finisher (30)"), (sum.Inventory, sum.Text));
+			// F0, deleted 40 days ago, can't be purged: F1 is deleted all the same.
+			long f0 = FinisherGroupData.CreateFinisherGroup(Ticket, FarmGuid, "F0", "brp://1/2/5", 10, 80m, today).FinisherGroupID;
+			Assert.True(FinisherGroupData.DeleteFinisherGroup(Ticket, FarmGuid, f0, today.AddDays(-40)));
+			KeepRows("FinisherGroups");
 			Assert.True(FinisherGroupData.DeleteFinisherGroup(Ticket, FarmGuid, f1.FinisherGroupID, today));
 			Assert.Null(FinisherGroupData.RetrieveFinisherGroupByName(Ticket, FarmGuid, "F1"));
 		}

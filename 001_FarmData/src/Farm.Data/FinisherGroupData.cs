@@ -554,8 +554,10 @@ First();
                         }
                         catch
                         {
-                            // ignored; a foreign key reference may prevent the physical delete,
-                            // the row is then only logically deleted below
+                            // a foreign key reference may prevent the physical delete; the rows stay
+                            // and are no longer queued, so the logical delete below is saved alone
+                            foreach (var oldFgObj in context.GetChangeSet().Deletes)
+                                context.FinisherGroups.InsertOnSubmit((FinisherGroup)oldFgObj);
                         }
 
                         // Now set the specified group to inactive.

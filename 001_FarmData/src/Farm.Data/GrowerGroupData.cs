@@ -539,7 +539,12 @@ namespace Farm.Data
                                 context.GrowerGroups.DeleteOnSubmit(gg);
                             context.SubmitChanges();
                         }
-                        catch { }
+                        catch
+                        {
+                            // the rows that could not be deleted stay, and are no longer queued for deletion
+                            foreach (var gg in context.GetChangeSet().Deletes)
+                                context.GrowerGroups.InsertOnSubmit((GrowerGroup)gg);
+                        }
 
                         // Now, find row, update with sorted and delete dates, save.
                         GrowerGroup growerGroup = context.GrowerGroups.Single((gg) => gg.FarmUniqueID == farmUniqueID && gg.GrowerGroupID == growerGroupID && gg.DeletedDate == null);

@@ -1053,7 +1053,7 @@ namespace Farm.Data
                 try
                 {
                     db.Connection.Open();
-                    Litter litter = db.Litters.Where(l => (l.BreederID_Sow == sowID) && (l.FarmUniqueID == farmUniqueID) && l.DeletedDate == null).FirstOrDefault();
+                    Litter litter = db.Litters.Where(l => (l.LitterID == existing.LitterID) && (l.FarmUniqueID == farmUniqueID) && l.DeletedDate == null).FirstOrDefault();
                     if (litter == null) return null;
                     litter.LitterNumberWeaned = weaned;
                     litter.LitterWeaningDate = weanDate;

@@ -835,7 +835,11 @@ namespace Farm.Data
               ctx.SubmitChanges();
             }
             catch
-            { }
+            {
+              // the rows that could not be deleted stay, and are no longer queued for deletion
+              foreach (object group in ctx.GetChangeSet().Deletes)
+                ctx.NurseryGroups.InsertOnSubmit((NurseryGroup)group);
+            }
 
             // set delete date
             NurseryGroup groupToDelete = ctx.NurseryGroups.Single(ng => ng.FarmUniqueID == farmUniqueID && ng.NurseryGroupID == nurseryGroupID && ng.DeletedDate == null);
