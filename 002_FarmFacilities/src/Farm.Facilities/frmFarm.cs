@@ -64,8 +64,8 @@ namespace Farm.Facilities
       #region Event Handling
       private void OnLoad(object sender, EventArgs e)
       {
-         GetFarms();
          GetRegion();
+         GetFarms();
       }
 
       private void cboList_OnSelectIndex(object sender, EventArgs e)

@@ -163,8 +163,6 @@ namespace Farm.Facilities
                 return;
             }
 
-            tbPassword.Text = Encoder.HtmlEncode(tbPassword.Text);
-
             if (!Validator.ValidateRequiredTextBox(tbEmail, 250))
             {
                 lblUserFeedback.Text = Resources.MH000_Form_InvalidEmail + Resources.MH000_Form_ReEnter;

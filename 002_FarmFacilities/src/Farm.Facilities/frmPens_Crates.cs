@@ -77,9 +77,9 @@ namespace Farm.Facilities {
         }
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
             // Ctrl+A deletes every pen in the room once the user confirms, and Ctrl+C replaces the
-            // usual copy key with Cancel.
+            // usual copy key with Cancel. The keys of the buttons that ValidateUserType hides do nothing.
             if(keyData == (Keys.Control | Keys.A)) {
-                if(DialogResult.Yes == MessageBox.Show("Remove all pens from the selected room? This is irreversible.", "Remove Pens?", MessageBoxButtons.YesNo)) {
+                if(btnRemovePens.Visible && DialogResult.Yes == MessageBox.Show("Remove all pens from the selected room? This is irreversible.", "Remove Pens?", MessageBoxButtons.YesNo)) {
                     btnRemovePens_Click(btnRemovePens, EventArgs.Empty);
                 }
                 return true;
@@ -89,12 +89,12 @@ namespace Farm.Facilities {
                 return true;
             }
             else if(keyData == (Keys.Control | Keys.S)) {
-                btnCommit_Click(btnCommit, EventArgs.Empty);
+                if(btnCommit.Visible) btnCommit_Click(btnCommit, EventArgs.Empty);
                 return true;
             }
             else if(keyData == (Keys.Control | Keys.D)) {
                 // Ctrl+D previews only when the room has no female breeders assigned to it.
-                if(IsPopulated != true) {
+                if(btnPreview.Visible && IsPopulated != true) {
                     btnPreview_Click(btnPreview, EventArgs.Empty);
                 }
                 return true;

@@ -51,6 +51,27 @@ namespace Farm.Tests.Client
 			Assert.All(pens, p => Assert.Equal((byte)PenType.Pen, p.PenType));
 		}
 
+		[Fact]
+		public void AReadOnlyUserMakesAndRemovesNoPensByTheButtonsKeys()
+		{
+			var a = new SwineFarm();
+			Room room = a.BarnWithRoom("Barn A", BarnUsage.Farrowing);
+			a.Fws.CreatePens(a.T, a.F, room.RoomID, 1, 2, (byte)PenType.Pen, 2m, 2m, "");
+			Ui.Run(() =>
+			{
+				FarmEntryScreen main = MainWindow.SignIn(a, UserType.FarmReadOnly);
+				var form = MainWindow.Open<frmPens_Crates>(main, "pensCratesToolStripMenuItem");
+				Ui.Get<ComboBox>(form, "cboRooms").SelectedIndex = 0;
+				Ui.Click(form, "btnSingle");
+				Ui.Get<NumericUpDown>(form, "nudRows").Value = 1;
+				Ui.Get<NumericUpDown>(form, "nudCount").Value = 3;
+				MethodInfo key = typeof(frmPens_Crates).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+				foreach (Keys k in new[] { Keys.S, Keys.A })
+					key.Invoke(form, new object[] { new System.Windows.Forms.Message(), Keys.Control | k });
+			});
+			Assert.Equal(2, a.Fws.RetrieveAllPensForRoom(a.T, a.F, room.RoomID).Length);
+		}
+
 		static string Status(frmPens_Crates form) => Ui.Get<StatusStrip>(form, "statusStrip1").Items["toolstripStatus"].Text;
 
 		// The needs list reads its needs with RetrieveNeedsForFarm and keeps them with CreateNeedsListItem,

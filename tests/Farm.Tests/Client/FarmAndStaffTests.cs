@@ -108,6 +108,7 @@ namespace Farm.Tests.Client
 			var a = new SwineFarm();
 			a.Fws.CreateFarm(a.T, Guid.NewGuid(), a.Corp.CorpUniqueID, "Second farm", "Bo Dee", "3 Hill Rd, Ames, IA 50010", 0, string.Empty);
 			Region region = a.Fws.CreateRegion(a.T, a.Corp.CorpUniqueID, "North", a.User.UserID, 90, 90, 90, 90, 85, 12, 11, 150);
+			Region south = a.Fws.CreateRegion(a.T, a.Corp.CorpUniqueID, "South", a.User.UserID, 90, 90, 90, 90, 85, 12, 11, 150);
 			Ui.Run(() =>
 			{
 				FarmEntryScreen main = MainWindow.SignIn(a, UserType.FarmReadOnly);
@@ -125,10 +126,17 @@ namespace Farm.Tests.Client
 					Ui.Click(form, "btnSave");
 					Assert.Equal("Farm Info Updated Successfully.", Ui.Status(form));
 				}
+				// Opened again with the first farm (by name) in the other region, the screen shows that region.
+				FarmWebSvc.Farm first = a.Fws.RetrieveAllFarms(a.T, a.Corp.CorpUniqueID).First();
+				Assert.Equal(region.RegionID, first.RegionID);
+				a.Fws.UpdateFarmRegion(a.T, first.FarmUniqueID, south.RegionID);
+				form.Close();
+				form = MainWindow.Open<frmFarm>(main, "changeFarmNameToolStripMenuItem");
+				Assert.Equal(south.RegionID, ((Region)Ui.Get<ComboBox>(form, "cboRegion").SelectedItem).RegionID);
 			});
 			FarmWebSvc.Farm[] renamed = a.Fws.RetrieveAllFarms(a.T, a.Corp.CorpUniqueID);
 			Assert.Equal(new[] { "Hill farm", "Home farm" }, renamed.Select(f => f.FarmName).OrderBy(n => n));
-			Assert.All(renamed, f => Assert.Equal(region.RegionID, f.RegionID));
+			Assert.Equal(new long?[] { south.RegionID, region.RegionID }, renamed.Select(f => f.RegionID));
 		}
 
 		[Fact]
@@ -162,6 +170,7 @@ namespace Farm.Tests.Client
 							Ui.Get<ComboBox>(form, "tbUserNames").SelectedIndex = -1;
 							Ui.Set(form, "tbUserNames", staff.Item1);
 							Ui.Raise(form, "tbEmail_Enter");
+							Ui.Set(form, "tbPassword", "Sow&Barn<2024>");
 							Ui.Set(form, "tbEmail", staff.Item1.Replace(" ", ".").ToLower() + "@farm.example");
 							Ui.Get<ComboBox>(form, "cbUserType").SelectedItem = staff.Item2;
 							Ui.Click(form, "btnAddUpdate");
@@ -196,6 +205,7 @@ namespace Farm.Tests.Client
 			User[] users = a.Fws.RetrieveUsersByFarm(a.T, a.F);
 			Assert.DoesNotContain(users, u => u.Name == hal);
 			Assert.Equal((short)UserType.FarmManager, users.Single(u => u.Name == ivy).UserType);
+			Assert.Equal("Sow&Barn<2024>", a.Fws.DecryptString(users.Single(u => u.Name == ivy).Password));
 			Assert.Equal(ivy, a.Fws.RetrieveFarmByGuid(a.T, a.F).FarmManagerName);
 			string[] mail = Mail(folder, a);
 			Assert.Contains(mail, m => m.Contains(hal.Replace(" ", ".").ToLower() + "@farm.example"));

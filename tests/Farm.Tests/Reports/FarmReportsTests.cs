@@ -71,6 +71,23 @@ namespace Farm.Tests.Reports
 			return report.MdiParent.MdiChildren.Last();
 		}
 
+		// The chart's X axis as its report sets it up: by month from the From date.
+		static (DateTimeIntervalType, DateTime) XAxis(Control report)
+		{
+			Axis x = Find<Chart>(report, "chartRate").ChartAreas[0].AxisX;
+			return (x.IntervalType, DateTime.FromOADate(x.Minimum));
+		}
+
+		// Runs the report again once the user has moved to farm Two (as choosing another farm in the main
+		// window does): the report keeps to the farm that it names.
+		void OnFarmTwo(Action rerun)
+		{
+			Guid? own = d.Owner.FarmUniqueID;
+			d.Owner.FarmUniqueID = d.Two.FarmUniqueID;
+			try { rerun(); }
+			finally { d.Owner.FarmUniqueID = own; }
+		}
+
 		static string Value(Control report, string field) => ((Control)report.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(report)).Text;
 
 		[Fact]
@@ -82,6 +99,8 @@ namespace Farm.Tests.Reports
 				// S-4's first service gave way to the second on 12 November; the status (the printout's) of those with
 				// a litter is Lactating, of the others Bred.
 				Assert.Equal(new[] { "S-1 9/20 5", "S-2 10/20 5", "S-3 10/21 5", "S-4 11/12 3", "S-5 12/1 3" }, Rows(r, "_key", "MatingGender", "MatingDate", "MatingMark"));
+				OnFarmTwo(() => Period(r, new DateTime(2023, 9, 2), new DateTime(2023, 12, 31), "_dateFrom", "_dateTo"));
+				Assert.Equal(5, Rows(r, "_key", "MatingGender").Length);
 				Find<RadioButton>(r, "_sow").Checked = true;
 				Find<ComboBox>(r, "_boarList").SelectedIndex = 1;
 				// Boar B-2 served S-3 and S-5.
@@ -99,6 +118,8 @@ namespace Farm.Tests.Reports
 				// Served 12 November and 1 December, 114 days' gestation; in barn Gestation.
 				Assert.Equal(new[] { "S-4 3/5 11/12 Gestation", "S-5 3/24 12/1 Gestation" }, Rows(r, "dgvDueDates", "colHerdID", "idDueDate", "idServiceDate", "SowLocation"));
 				Assert.Equal("1 page", SwineUi.Preview(r, "ShowDueDatesPrintPreview"));
+				OnFarmTwo(() => Period(r, Jan1.AddDays(1), Mar31, "dtpDueDates", "dtpToDate"));
+				Assert.Equal(2, Rows(r, "dgvDueDates", "colHerdID").Length);
 			});
 		}
 
@@ -111,6 +132,8 @@ namespace Farm.Tests.Reports
 				// Sow, born, alive, stillborn, mummified, deaths, weaned.
 				Assert.Equal(new[] { "S-1 1/12 10 1 1 1 9", "S-2 2/11 8 2 0 2 6", "S-3 2/12 12 0 1 0 " }, Rows(r, "dgInfo", "cTagNo", "cF6Date", "cBTNetBorn", "cBTSoloStillborn", "cBTSoloMummified", "cBTDeath", "NumberWeaned"));
 				Assert.Equal("1 page", SwineUi.Preview(r, "pbtnPreview_Click"));
+				OnFarmTwo(() => Period(r, Jan1.AddDays(1), Mar31, "dgStartDate", "dgEndDate"));
+				Assert.Equal(3, Rows(r, "dgInfo", "cTagNo").Length);
 			});
 		}
 
@@ -122,6 +145,8 @@ namespace Farm.Tests.Reports
 				Period(r, Jan1, Mar31);
 				// Born in all (alive, stillborn, mummified) and stillborn; 3 of 35.
 				Assert.Equal(new[] { "S-1 12 1 1/12", "S-2 10 2 2/11", "S-3 13 0 2/12" }, Rows(r, "dgvRates", "BreederNumber", "TotalNumberBorn", "NumberStillborn", "BirthDate"));
+				Assert.Equal("8.5714", Find<Label>(r, "lblRateData").Text);
+				OnFarmTwo(() => Period(r, Jan1.AddDays(1), Mar31));
 				Assert.Equal("8.5714", Find<Label>(r, "lblRateData").Text);
 				Assert.Equal("1 page", SwineUi.Preview(r, "smPrint_Click"));
 				Form chart = Histogram(r, "smHistograms_Click");
@@ -139,12 +164,15 @@ namespace Farm.Tests.Reports
 				// 2 of 35 mummified; by month 1 of 12 and 1 of 23, March without litters left out.
 				Assert.Equal(new[] { "S-1 12 1", "S-2 10 0", "S-3 13 1" }, Rows(r, "dgvRates", "BreederNumber", "TotalNumberBorn", "NumberMummiesBorn"));
 				Assert.Equal("5.7143", Value(r, "lblMummifiedRate"));
+				OnFarmTwo(() => Period(r, Jan1.AddDays(1), Mar31));
+				Assert.Equal("5.7143", Value(r, "lblMummifiedRate"));
 				// Its printout names the grid's cells by hidden strings (j.du), which no column matches: the page
 				// holds the title and heading, and the handler writes the lookup's error.
 				Assert.StartsWith("1 page Column name ", SwineUi.Preview(r, "printPreviewMenuItem_Click"));
 				Form chart = Histogram(r, "histogramMenuItem_Click");
 				Period(chart, Jan1, Mar31);
 				Assert.Equal(new[] { d.Home.FarmName + ": 8.3333 4.3478" }, Series(chart));
+				Assert.Equal((DateTimeIntervalType.Months, Jan1), XAxis(chart));
 				Assert.Equal("1 page", SwineUi.Preview(chart, "printPreviewMenuItem_Click"));
 			});
 		}
@@ -158,6 +186,7 @@ namespace Farm.Tests.Reports
 				Period(chart, Jan1, Mar31);
 				// Home: February 2 litters and S-4 not farrowing when due; a month with neither is drawn at 100.
 				Assert.Equal(new[] { d.Home.FarmName + ": 100 66.667 100", d.Two.FarmName + ": 100 100 100" }, Series(chart));
+				Assert.Equal((DateTimeIntervalType.Months, Jan1), XAxis(chart));
 				Assert.Equal("1 page", SwineUi.Preview(chart, "printToolStripMenuItem_Click"));
 			});
 		}
@@ -229,6 +258,7 @@ namespace Farm.Tests.Reports
 				Form chart = Histogram(r, "frmReport_CorpFarrowingRateHistogramToolStripMenuItem_Click");
 				Period(chart, Jan1, Mar31);
 				Assert.Equal(new[] { d.Home.FarmName + ": 100 66.667 100", d.Two.FarmName + ": 100 100 100" }, Series(chart));
+				Assert.Equal((DateTimeIntervalType.Months, Jan1), XAxis(chart));
 				Assert.Equal("1 page", SwineUi.Preview(chart, "printToolStripMenuItem_Click"));
 			});
 		}

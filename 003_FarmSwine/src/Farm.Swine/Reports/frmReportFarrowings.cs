@@ -294,7 +294,7 @@ namespace Farm.Swine.Reports
             // Only the date part of each picker is sent, so times picked in the controls have no
             // effect on the range.
             vwReportFarrowing[] reportRows = FWS.RetrieveReport_Farrowings(Ticket.TicketUniqueID,
-                                                                          (Guid)ThisUser.FarmUniqueID,
+                                                                          CurrentFarm.FarmUniqueID,
                                                                           dgStartDate.Value.Date,
                                                                           dgEndDate.Value.Date);
             // Default order is breeding status, then tag number; header clicks can re-sort later.

@@ -78,7 +78,7 @@ namespace Farm.Swine.Reports
 
 			var breederList = FWS.RetrieveBreeders(
 								Ticket.TicketUniqueID
-								, ThisUser.FarmUniqueID.Value
+								, CurrentFarm.FarmUniqueID
 								, BreederGender.Male
 								)?.ToList();
 
@@ -112,7 +112,7 @@ namespace Farm.Swine.Reports
 				{
 					var matings = FWS.RetrieveReport_AllMatings(
 											Ticket.TicketUniqueID
-											, ThisUser.FarmUniqueID.Value
+											, CurrentFarm.FarmUniqueID
 											, this._dateFrom.Value
 											, this._dateTo.Value
 											)?.ToList();
@@ -134,7 +134,7 @@ namespace Farm.Swine.Reports
 				{
 					var matings = FWS.RetrieveReport_MatingsForBoar(
 											Ticket.TicketUniqueID
-											, ThisUser.FarmUniqueID.Value
+											, CurrentFarm.FarmUniqueID
 											, ((FarmWebSvc.Breeder)this._boarList.SelectedItem).BreederNumber
 											, this._dateFrom.Value
 											, this._dateTo.Value

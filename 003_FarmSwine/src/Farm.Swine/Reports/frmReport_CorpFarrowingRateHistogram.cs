@@ -115,10 +115,9 @@ namespace Farm.Swine.Reports
 				ca.AxisY.Maximum = 100;
 				ca.AxisY.Interval = 1;
 
-				// Registers a fresh area by name; the configured area above is never added to the
-				// chart, so the axis code below works on this one.
+				// The configured area above is added, and the axis code below works on it.
 				if (chartRate.ChartAreas.Count == 0)
-					chartRate.ChartAreas.Add("Chart Area1");
+					chartRate.ChartAreas.Add(ca);
 
 				foreach (FarmWebSvc.Farm f in _farms)
 				{

@@ -208,7 +208,7 @@ namespace Farm.Swine.Reports
                 // The web service result may be null; the null-conditional only carries that null
                 // on to the loop, and the catch below then clears the grid and shows the error
                 // in the status bar.
-                List<FarmWebSvc.DueDatesReportData> result = FWS.RetrieveReport_DueDates(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value,
+                List<FarmWebSvc.DueDatesReportData> result = FWS.RetrieveReport_DueDates(Ticket.TicketUniqueID, CurrentFarm.FarmUniqueID,
                     dtpDueDates.Value, dtpToDate.Value)?.ToList();
                 foreach (FarmWebSvc.DueDatesReportData row in result)
                 {

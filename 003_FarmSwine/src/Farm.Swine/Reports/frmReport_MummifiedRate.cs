@@ -108,7 +108,7 @@ namespace Farm.Swine.Reports
                 // The service result is null-conditioned, so a null reply leaves _reportData null;
                 // the foreach below then throws and the empty catch keeps the previous grid and
                 // status text.
-                _reportData = FWS.RetrieveReport_MummifiedRate(Ticket.TicketUniqueID, ThisUser.FarmUniqueID.Value, dtpFrom.Value,
+                _reportData = FWS.RetrieveReport_MummifiedRate(Ticket.TicketUniqueID, CurrentFarm.FarmUniqueID, dtpFrom.Value,
                 dtpTo.Value)?.ToList<MummifiedRateReportData>();
                 foreach (MummifiedRateReportData item in _reportData) bindingList.Add(item);
                 dgvRates.DataSource = bindingList;

@@ -109,9 +109,9 @@ namespace Farm.Swine.Reports
                 // Minimum starts above maximum on purpose, so the comparisons below always replace
                 // both with values taken from the data.
                 chartArea.AxisY.Minimum = 100; chartArea.AxisY.Maximum = 0; chartArea.AxisY.Interval = 1;
-                // An empty ChartArea is added by name, and the axis limits below are set on
+                // The area set up above is added, and the axis limits below are set on
                 // ChartAreas[0], that added area.
-                if (chartRate.ChartAreas.Count == 0) chartRate.ChartAreas.Add(j.du(23101974));
+                if (chartRate.ChartAreas.Count == 0) chartRate.ChartAreas.Add(chartArea);
                 // SeriesChart
                 #region initialize Data
                 List<decimal> rates = FWS.RetrieveReport_FarmMummifiedRateHistogram(Ticket.TicketUniqueID, CurrentFarm.FarmUniqueID

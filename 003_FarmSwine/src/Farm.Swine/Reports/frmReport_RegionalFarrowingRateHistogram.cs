@@ -189,10 +189,9 @@ namespace Farm.Swine.Reports
                 chartArea.AxisY.Maximum = 0.0;
                 chartArea.AxisY.Interval = 1.0;
 
-                // The configured chartArea above is never added. This adds a default-named area
-                // whose Y limits start as NaN, which is why the NaN checks below exist.
+                // The configured chartArea above is added, and the axis code below works on it.
                 if (chartRate.ChartAreas.Count == 0)
-                    chartRate.ChartAreas.Add("ChartArea1");
+                    chartRate.ChartAreas.Add(chartArea);
                 
 
                 foreach (var thisFarm in _farms)

@@ -113,7 +113,7 @@ namespace Farm.Swine.Reports
                 SortableBindingList<StillbornRateReportData> dataSource = new SortableBindingList<StillbornRateReportData>();
                 // The null-conditional only guards ToList; a null result still throws at the
                 // foreach below and is caught silently.
-                stillbornRateReports = FWS.RetrieveReport_StillbornRate(Ticket.TicketUniqueID, (Guid)ThisUser.FarmUniqueID, dtpFrom.Value, dtpTo.Value)?.ToList();
+                stillbornRateReports = FWS.RetrieveReport_StillbornRate(Ticket.TicketUniqueID, CurrentFarm.FarmUniqueID, dtpFrom.Value, dtpTo.Value)?.ToList();
                 foreach (var stillbornRateReport in stillbornRateReports)
                     dataSource.Add(stillbornRateReport);
                 dgvRates.DataSource = dataSource;
