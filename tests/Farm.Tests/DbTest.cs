@@ -14,13 +14,13 @@ namespace Farm.Tests
 	{
 		protected readonly Guid Ticket, Corp, FarmGuid, UserGuid;
 		protected readonly Data.Farm FarmRow;
+		static readonly string DbFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Farm.Tests.db");
 
 		protected DbTest()
 		{
 			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			string file = Path.Combine(dir, "Farm.Tests.db");
-			File.Delete(file);
-			using (var con = new SqliteConnection("Data Source=" + file))
+			File.Delete(DbFile);
+			using (var con = new SqliteConnection("Data Source=" + DbFile))
 			{
 				con.Open();
 				using (var cmd = con.CreateCommand())
@@ -40,7 +40,7 @@ namespace Farm.Tests
 		// The table's rows can no longer be deleted, as when another table's rows refer to them.
 		protected static void KeepRows(string table)
 		{
-			using (var con = new SqliteConnection("Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Farm.Tests.db")))
+			using (var con = new SqliteConnection("Data Source=" + DbFile))
 			{
 				con.Open();
 				using (var cmd = con.CreateCommand())
