@@ -75,9 +75,8 @@ namespace Farm.Facilities
 	      {
 
 		      txt_FarmUniqueID.Text = item.FarmUniqueID.ToString();
-		      // Splitting on both commas and spaces gives one token per word, so city and postal
-		      // code are each taken as a single word. For "12 Oak Rd, Ontario, Guelph N1H" the
-		      // tokens are 12, Oak, Rd, Ontario, Guelph, N1H.
+		      // Splitting on both commas and spaces gives one token per word. For "12 Oak Rd,
+		      // Ontario, Guelph N1H" the tokens are 12, Oak, Rd, Ontario, Guelph, N1H.
 		      var addressArr = item.FarmAddress.Split(new[] {',', ' '}, StringSplitOptions.RemoveEmptyEntries);
 
 
@@ -87,7 +86,9 @@ namespace Farm.Facilities
 		      txt_FarmAddress.Text = item.FarmAddress.Substring(0,firstComma);
 		      txt_Postal.Text = addressArr.Last();
 		      var postalIndex = addressArr.Length -1;;
-		      txt_City.Text = addressArr[postalIndex - 1];
+		      // The city is every word of the last comma part but the postal code, so "Des Moines 50309" keeps both words.
+		      var cityWords = item.FarmAddress.Substring(item.FarmAddress.LastIndexOf(',') + 1).Split(new[] {' '}, StringSplitOptions.RemoveEmptyEntries).Length - 1;
+		      txt_City.Text = string.Join(" ", addressArr, postalIndex - cityWords, cityWords);
 
 
 		     
@@ -102,11 +103,11 @@ namespace Farm.Facilities
 		      var skipToProvince = false;
 		      i = 0;
 		      // Collects the tokens after the street words and before city and postal, joined with
-		      // a space. In the example, street has 3 words and there are 6 tokens, so only index 3
-		      // qualifies, giving "Ontario"; "Des Moines" comes back as two words.
+		      // a space. In the example, street has 3 words and city and postal start at index 4, so
+		      // only index 3 qualifies, giving "Ontario"; "Des Moines" comes back as two words.
 		      foreach(var arri in addressArr)
 		      {
-			      if(i >= addressArr.Length -2) break;
+			      if(i >= postalIndex - cityWords) break;
 			      if(i++ >= firstItem.Length)
 			      {
 				      skipToProvince = true;
@@ -145,6 +146,7 @@ namespace Farm.Facilities
 
      private void _Save(object sender, EventArgs e)
      {
+	     if (cboFarmList.SelectedItem == null) return;
 	     // Stays 0 when no region is selected; the cast then throws and the empty catch swallows
 	     // it, so no region update is sent.
 	     long regId = 0;

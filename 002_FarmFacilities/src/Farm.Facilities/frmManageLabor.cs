@@ -212,8 +212,8 @@ namespace Farm.Facilities
 
                 UserType theUserType = SetThisUserType();
 
-                //Update Farm manager
-                switch (theUserType)
+                //Update Farm manager (with the corporation entry chosen there is no farm to update)
+                if (_Farm != null) switch (theUserType)
                 {
                     case UserType.FarmManager:
                         _Farm.FarmManagerName = tbUserNames.Text;
@@ -267,7 +267,7 @@ namespace Farm.Facilities
                     }
 
                     ut = SetThisUserType();
-                    if (ut == UserType.FarmManager)
+                    if (ut == UserType.FarmManager && _Farm != null)
                     {
                         _Farm.FarmManagerName = tbUserNames.Text;
                     }
@@ -542,7 +542,7 @@ namespace Farm.Facilities
                     _Farm = FWS.RetrieveFarmByGuid(Ticket.TicketUniqueID, farmID);
                 }
 
-                if (_Farm != null)
+                if (_Farm != null && u != null)
                 {
                     if ((u.UserType != (short)ut) && (u.Name != _Farm.FarmManagerName) && (ut == UserType.FarmManager))
                     {

@@ -879,18 +879,20 @@ namespace Farm.Swine
 					Breeder newBoar = new Breeder()
 					{
 						BreederNumber = boarInput,
-						BreederStatus = Convert.ToByte(BreederStatus.Adtive),
-						BreederStatusDate = DateTime.Today,
+						BreederStatus = Convert.ToByte(((List)cbxStatus.SelectedValue).TinyIntValue),
+						BreederStatusDate = dtpStatusDate.Value,
+						BreederBreed = Convert.ToByte(((List)cbxBreed.SelectedItem).TinyIntValue),
 						BreederGender = (byte)BreederGender.Male,
-						BreederHerdEntryDate = DateTime.Today,
+						BreederHerdEntryDate = dtpHerdEntryDate.Value,
 						BreederHerdExitDate = null,
 						BreederLocation = location.LocationString,
-						BreederIndexScore = 0,
-						BreederRank = 0,
+						BreederIndexScore = Convert.ToInt16(nudIndexScore.Value),
+						BreederRank = Convert.ToInt32(nudRank.Value),
+						BreederComments = txtComment.Text.Trim(),
 					};
-					// In create mode, the placeholder boar is added to the local list and
-					// selected. This raises SelectedIndexChanged, which calls GetData for the new
-					// entry.
+					// In create mode, the placeholder boar, made from what was entered, is added
+					// to the local list and selected. This raises SelectedIndexChanged, which calls
+					// GetData for the new entry and so shows those same values again.
 					if (_mode == BreederMode.CreateMode)
 					{
 						_boars.Add(newBoar);

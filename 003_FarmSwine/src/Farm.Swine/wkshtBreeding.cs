@@ -570,15 +570,17 @@ namespace Farm.Swine
                     {
                         // Columns from 3 onward hold the sow. Delete or Backspace outside edit
                         // mode sends the sow back to her service list and clears the row's three
-                        // sow cells.
-                        if (dgvMain.CurrentCell.ColumnIndex >= 3)
+                        // sow cells. A row without a sow is left to the grid.
+                        if (dgvMain.CurrentCell.ColumnIndex >= 3 && Convert.ToString(dgvMain.CurrentRow.Cells["SwineID"].Value) != string.Empty)
                         {
                             DataGridViewRow row = dgvMain.CurrentRow;
                             FarmWebSvc.Breeder boar = this.m_AllSows
                                 .Single(b => b.BreederNumber == row.Cells["SwineID"].Value.ToString());
                             ListViewItem item = new ListViewItem(boar.BreederNumber);
                             item.Tag = boar;
-                            int list_type = Convert.ToInt32(row.Cells["ListType"].Value);
+                            // The words first, second and third (as a drop from the lists writes them) give 1, 2 or 3.
+                            int list_type;
+                            if (!Int32.TryParse(Convert.ToString(row.Cells["ListType"].Value), out list_type)) list_type = Array.IndexOf(new[] { "first", "second", "third" }, Convert.ToString(row.Cells["ListType"].Value)) + 1;
                             switch (list_type)
                             {
                                 case (int)1: this.lvwFirstService.Items.Add(item); break;
@@ -935,6 +937,7 @@ namespace Farm.Swine
         /// </summary>
         private void list_ItemDrag(object sender, ItemDragEventArgs e)
         {
+            m_ValueFromMouseDown = null; // a click on a grid sow that started no drag is not a grid move
             // Only the text goes into the drag data. DRAG_ITEM keeps the ListViewItem so the drop
             // can find which list it came from.
             DRAG_ITEM = e.Item;
@@ -945,6 +948,7 @@ namespace Farm.Swine
 
         private void list_ItemDrag2(object sender, ItemDragEventArgs e)
         {
+            m_ValueFromMouseDown = null;
             DRAG_ITEM = e.Item;
             DRAG_ITEM_TEXT = ((ListViewItem)e.Item).Text;
             m_DeselectCells();
@@ -953,6 +957,7 @@ namespace Farm.Swine
 
         private void list_ItemDrag3(object sender, ItemDragEventArgs e)
         {
+            m_ValueFromMouseDown = null;
             DRAG_ITEM = e.Item;
             DRAG_ITEM_TEXT = ((ListViewItem)e.Item).Text;
             m_DeselectCells();
@@ -998,11 +1003,11 @@ namespace Farm.Swine
                     try
                     {
                         // A sow already in the target row goes back to the list matching her
-                        // service number. A "99" sow has no list to return to. If the list type is
-                        // not numeric, Convert throws and the catch keeps her off every list.
+                        // service number (or word). A "99" sow has no list to return to.
                         if (dr.Cells["ListType"].Value.ToString() != "99")
                         {
-                            int list_type = Convert.ToInt32(dr.Cells["ListType"].Value);
+                            int list_type;
+                            if (!Int32.TryParse(dr.Cells["ListType"].Value.ToString(), out list_type)) list_type = Array.IndexOf(new[] { "first", "second", "third" }, dr.Cells["ListType"].Value.ToString()) + 1;
                             FarmWebSvc.Breeder boar = this.m_AllSows
                                 .Single(b => b.BreederNumber == dr.Cells["SwineID"].Value.ToString());
                             ListViewItem item = new ListViewItem(boar.BreederNumber);
@@ -1158,9 +1163,11 @@ namespace Farm.Swine
                             .Single(b => b.BreederNumber == dgvRow.Cells["SwineID"].Value.ToString());
                         ListViewItem item = new ListViewItem(boar.BreederNumber);
                         item.Tag = boar;
-                        // A list type outside 1 to 3 is ignored here, so the displaced sow simply
-                        // drops off the sheet.
-                        switch (Convert.ToInt32(dgvRow.Cells["ListType"].Value))
+                        // A list type outside 1 to 3 (or first to third) is ignored here, so the
+                        // displaced sow simply drops off the sheet.
+                        int list_type;
+                        if (!Int32.TryParse(Convert.ToString(dgvRow.Cells["ListType"].Value), out list_type)) list_type = Array.IndexOf(new[] { "first", "second", "third" }, Convert.ToString(dgvRow.Cells["ListType"].Value)) + 1;
+                        switch (list_type)
                         {
                             case (int)1: this.lvwFirstService.Items.Add(item); break;
                             case (int)2: this.lvwBoarAvailable.Items.Add(item); break;

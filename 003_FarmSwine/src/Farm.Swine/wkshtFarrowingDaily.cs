@@ -276,7 +276,7 @@ namespace Farm.Swine
                 if ((Convert.ToInt16(row.Cells["Unassigned_Pigs"].Value ?? 0) + Convert.ToInt16(row.Cells["Piglets_Mummified"].Value ?? 0)) -
                     (Convert.ToInt16(row.Cells["Piglets_Culled"].Value ?? 0) + Convert.ToInt16(row.Cells["Piglets_Snuffed"].Value ?? 0)) > 0)
                 {
-                    MessageBox.Show(this, string.Format("Sow {0} has live piglets and thus cannot be moved to 'gestation'.\nPlease cull or sort out the unassigned piglets.", row.Cells["BreederNumber"].Value), "Move to 'Housing Only'");
+                    MessageBox.Show(this, string.Format("Sow {0} has live piglets and thus cannot be moved to 'gestation'.\nPlease cull or sort out the unassigned piglets.", row.Cells["BreederNumber"].Value), "Move to 'Gestation'");
                     return;
                 }
 

@@ -153,6 +153,7 @@ namespace Farm.Swine
             {
                 Console.Beep();
                 Console.WriteLine(e1.Message);
+                lblCommitMessage.Text = e1.Message;
             }
             finally
             {
@@ -248,16 +249,14 @@ namespace Farm.Swine
                     }
                     if (messageIndex != 0 && messageIndex % 35 == 0 && pageWidth != messageIndex)
                     {
-                        if (messageIndex >= dgvFarrowingSoonGroupSeq.Rows.Count + dgvFarrowingLaterGroupSeq.Rows.Count - 5 &&
-                            messageIndex <= dgvFarrowingSoonGroupSeq.Rows.Count + dgvFarrowingLaterGroupSeq.Rows.Count
-                           )
+                        if (messageIndex < dgvFarrowingSoonGroupSeq.Rows.Count + dgvFarrowingLaterGroupSeq.Rows.Count)
                         {
                             e.HasMorePages = true;
                         }
                         return;
                     }
                     pageWidth = messageIndex;
-                    if (messageIndex >= dgvFarrowingSoonGroupSeq.Rows.Count + dgvFarrowingLaterGroupSeq.Rows.Count / 2 + 1)
+                    if (messageIndex >= dgvFarrowingSoonGroupSeq.Rows.Count + dgvFarrowingLaterGroupSeq.Rows.Count)
                     {
                         break;
                     }
@@ -298,7 +297,7 @@ namespace Farm.Swine
                 foreach (DataGridViewRow row in dataGridView.Rows)
                 {
                     if (!(row.Cells[0].GetType() == typeof(DataGridViewCheckBoxCell) &&
-                          Convert.ToBoolean(((DataGridViewCheckBoxCell)row.Cells[0]).Value)))
+                          Convert.ToInt32(((DataGridViewCheckBoxCell)row.Cells[0]).Value) == Convert.ToInt32(CheckState.Checked)))
                     {
                         continue;
                     }
@@ -488,7 +487,7 @@ namespace Farm.Swine
             int totalRows = 0;
             foreach (var row in dgv.Rows)
             {
-                if ((bool)((DataGridViewRow)row).Cells[0].FormattedValue)
+                if (Convert.ToInt32(((DataGridViewRow)row).Cells[0].Value) == Convert.ToInt32(CheckState.Checked))
                 {
                     totalRows++;
                 }
@@ -501,14 +500,14 @@ namespace Farm.Swine
             int totalRows = 0;
             foreach (var row in dgvFarrowingSoonGroupSeq.Rows)
             {
-                if (Convert.ToBoolean(((DataGridViewRow)row).Cells[col_commitRow_Farrowing_Soon.Name].Value))
+                if (Convert.ToInt32(((DataGridViewRow)row).Cells[col_commitRow_Farrowing_Soon.Name].Value) == Convert.ToInt32(CheckState.Checked))
                 {
                     totalRows++;
                 }
             }
             foreach (var row in dgvFarrowingLaterGroupSeq.Rows)
             {
-                if (Convert.ToBoolean(((DataGridViewRow)row).Cells[self_FarrowDue.Name].Value))
+                if (Convert.ToInt32(((DataGridViewRow)row).Cells[self_FarrowDue.Name].Value) == Convert.ToInt32(CheckState.Checked))
                 {
                     totalRows++;
                 }

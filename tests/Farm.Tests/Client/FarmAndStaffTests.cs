@@ -70,35 +70,38 @@ namespace Farm.Tests.Client
 			Ui.Run(() =>
 			{
 				FarmEntryScreen main = MainWindow.SignIn(a, UserType.CorpOwner);
-				var farmsAdded = new[] { ("", "Ames"), ("East farm", "Ames"), ("West farm", "Des Moines") };
-				foreach ((string name, string city) in farmsAdded)
+				var farmsAdded = new[] { ("", "Ames", "50010"), ("East farm", "Ames", "50010"), ("West farm", "Des Moines", "N1H 2W1") };
+				foreach ((string name, string city, string postal) in farmsAdded)
 				{
 					var form = MainWindow.Open<frmAddFarm>(main, "addFarmToolStripMenuItem");
 					Ui.Set(form, "tbFarmName", name);
 					Ui.Set(form, "tbRegion", "4 Farm Rd");
 					Ui.Set(form, "tbCity", city);
 					Ui.Set(form, "tbState", "IA");
-					Ui.Set(form, "tbPostalCode", "50010");
+					Ui.Set(form, "tbPostalCode", postal);
 					Ui.Get<ComboBox>(form, "cbRegion").SelectedIndex = 0;
 					Ui.Click(form, "bnSave");
 					Assert.Equal(name == "" ? "Need a Farm Name" : "Created", Ui.Get<StatusStrip>(form, "statusStrip1").Items[0].Text);
 					form.Close();
 				}
-				// Edit Farm opens each added farm with its street, whole city and postal code, and saving it keeps its address.
+				// Edit Farm opens each added farm with its street, whole city and postal code (one of two words), and saving it
+				// keeps its address; Save with no farm chosen does nothing.
 				var edit = MainWindow.Open<frmFarm>(main, "changeFarmNameToolStripMenuItem");
 				ComboBox list = Ui.Get<ComboBox>(edit, "cboFarmList");
 				Func<string, string> field = f => ((TextBox)typeof(frmFarm).GetField(f, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(edit)).Text;
-				foreach ((string name, string city) in farmsAdded.Skip(1))
+				foreach ((string name, string city, string postal) in farmsAdded.Skip(1))
 				{
 					list.SelectedItem = list.Items.Cast<FarmWebSvc.Farm>().Single(f => f.FarmName == name);
-					Assert.Equal(("4 Farm Rd", city, "50010"), (field("txt_FarmAddress"), field("txt_Province"), field("txt_Postal")));
+					Assert.Equal(("4 Farm Rd", city, "IA " + postal), (field("txt_FarmAddress"), field("txt_Province"), field("txt_City") + " " + field("txt_Postal")));
 					Ui.Click(edit, "btnSave");
 				}
+				list.SelectedIndex = -1;
+				Ui.Click(edit, "btnSave");
 			});
 			FarmWebSvc.Farm[] farms = a.Fws.RetrieveAllFarms(a.T, a.Corp.CorpUniqueID);
 			Assert.Equal(new[] { "East farm", a.Farm.FarmName, "West farm" }, farms.Select(f => f.FarmName).OrderBy(n => n));
 			Assert.Equal("4 Farm Rd, Ames, IA 50010", farms.Single(f => f.FarmName == "East farm").FarmAddress);
-			Assert.Equal("4 Farm Rd, Des Moines, IA 50010", farms.Single(f => f.FarmName == "West farm").FarmAddress);
+			Assert.Equal("4 Farm Rd, Des Moines, IA N1H 2W1", farms.Single(f => f.FarmName == "West farm").FarmAddress);
 			Assert.Equal(2, a.Fws.RetrieveAllFarmsForRegion(a.T, a.Corp.CorpUniqueID, region.RegionID).Length);
 		}
 
@@ -153,7 +156,7 @@ namespace Farm.Tests.Client
 			string folder = Path.Combine(Path.GetTempPath(), "farm-mail-" + Guid.NewGuid().ToString("N"));
 			string receiver = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Farm.SendGridReceiver.exe");
 			var messages = new ResourceManager("Farm.Datalink.Resources", typeof(frmManageLabor).Assembly);
-			string hal = "Hal " + a.User.UserName, ivy = "Ivy " + a.User.UserName;
+			string hal = "Hal " + a.User.UserName, ivy = "Ivy " + a.User.UserName, kim = "Kim " + a.User.UserName, jo = "Jo " + a.User.UserName;
 			using (var process = Process.Start(new ProcessStartInfo("mono", $"\"{receiver}\" {port} \"{folder}\"") { UseShellExecute = false }))
 			{
 				try
@@ -162,10 +165,12 @@ namespace Farm.Tests.Client
 					{
 						FarmEntryScreen main = MainWindow.SignIn(a, UserType.CorpManager);
 						var form = MainWindow.Open<frmManageLabor>(main, "showFarmTypeToolStripMenuItem");
-						Ui.Get<ComboBox>(form, "cbFarm").SelectedItem = a.Farm.FarmName;
-						// Names of this run's own (their user IDs are made from them, and other runs share the service).
-						foreach (var staff in new[] { ("", QuoteBase.WORKER), (hal, QuoteBase.WORKER), (ivy, QuoteBase.FARM_MANAGER) })
+						// Names of this run's own (their user IDs are made from them, and other runs share the service); Jo is
+						// added with the company chosen, so to no farm.
+						int sent = 0;
+						foreach (var staff in new[] { ("", QuoteBase.WORKER, a.Farm.FarmName), (hal, QuoteBase.WORKER, a.Farm.FarmName), (ivy, QuoteBase.FARM_MANAGER, a.Farm.FarmName), (kim, QuoteBase.WORKER, a.Farm.FarmName), (jo, QuoteBase.WORKER, a.Corp.CorpName) })
 						{
+							Ui.Get<ComboBox>(form, "cbFarm").SelectedItem = staff.Item3;
 							// A name typed over the list's choice leaves no user chosen (as Windows' combo box does).
 							Ui.Get<ComboBox>(form, "tbUserNames").SelectedIndex = -1;
 							Ui.Set(form, "tbUserNames", staff.Item1);
@@ -179,7 +184,8 @@ namespace Farm.Tests.Client
 								Assert.Equal(messages.GetString("MM006_Form_NameRequired") + messages.GetString("MH000_Form_ReEnter"), Ui.Status(form));
 								continue;
 							}
-							Ui.Pump(() => Mail(folder, a).Length == (staff.Item1 == hal ? 1 : 2));
+							sent++;
+							Ui.Pump(() => Mail(folder, a).Length == sent);
 							// Once the send comes back to the UI thread the screen clears its fields (whose TextChanged
 							// handlers also clear the "user created" message it has just shown). In a run where an earlier
 							// test made the first control on another thread, Mono's WindowsFormsSynchronizationContext posts
@@ -187,9 +193,17 @@ namespace Farm.Tests.Client
 							ComboBox names = Ui.Get<ComboBox>(form, "tbUserNames");
 							for (DateTime end = DateTime.Now.AddSeconds(3); names.Text != "" && DateTime.Now < end; System.Threading.Thread.Sleep(20)) Application.DoEvents();
 						}
+						// A change to a staff member whom another screen has deleted meanwhile is not saved, and the screen
+						// lists the staff again without her.
+						Ui.Get<ComboBox>(form, "cbFarm").SelectedItem = a.Farm.FarmName;
+						ComboBox staffList = Ui.Get<ComboBox>(form, "tbUserNames");
+						staffList.SelectedItem = staffList.Items.Cast<User>().Single(u => u.Name == kim);
+						a.Fws.DeleteUser(a.T, Ui.Get<TextBox>(form, "tbUserID").Text, ((User)staffList.SelectedItem).Password, DateTime.Today);
+						Ui.Get<ComboBox>(form, "cbUserType").SelectedItem = QuoteBase.CLERK;
+						Ui.Click(form, "btnAddUpdate");
+						Assert.DoesNotContain(kim, staffList.Items.Cast<User>().Select(u => u.Name));
 						// A staff member deleted loses the cookie the sign-in screen keeps for the user (the screen then lists
 						// the users again, which clears its message).
-						ComboBox staffList = Ui.Get<ComboBox>(form, "tbUserNames");
 						staffList.SelectedItem = staffList.Items.Cast<User>().Single(u => u.Name == hal);
 						string cookie = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Cookies.AuthorCompany, Cookies.CookieFolderName, Ui.Get<TextBox>(form, "tbUserID").Text + "." + Cookies.CookieFileExtension);
 						Cookies.WriteCookieFile(a.F, Ui.Get<TextBox>(form, "tbUserID").Text);
@@ -207,6 +221,7 @@ namespace Farm.Tests.Client
 			Assert.Equal((short)UserType.FarmManager, users.Single(u => u.Name == ivy).UserType);
 			Assert.Equal("Sow&Barn<2024>", a.Fws.DecryptString(users.Single(u => u.Name == ivy).Password));
 			Assert.Equal(ivy, a.Fws.RetrieveFarmByGuid(a.T, a.F).FarmManagerName);
+			Assert.Equal(Guid.Empty, a.Fws.RetrieveUsersByCorp(a.T, a.Corp.CorpUniqueID).Single(u => u.Name == jo).FarmUniqueID ?? Guid.Empty);
 			string[] mail = Mail(folder, a);
 			Assert.Contains(mail, m => m.Contains(hal.Replace(" ", ".").ToLower() + "@farm.example"));
 			Assert.Contains(mail, m => m.Contains(ivy.Replace(" ", ".").ToLower() + "@farm.example"));

@@ -148,6 +148,26 @@ namespace Farm.Tests.Swine
 			});
 		}
 
+		// With the settled percentage alone weighted, a boar whose mating of the past year gave no litter (0 % settled)
+		// ranks below one with no matings to judge.
+		[Fact]
+		public void HerdRankPutsABoarWhoseMatingsGaveNoLitterLast()
+		{
+			var a = new SwineFarm();
+			var seed = new BreederSeed();
+			Breeder boar = seed.Add(a, BreederGender.Male, "B-1", BreederStatus.Adtive, string.Empty);
+			seed.Add(a, BreederGender.Male, "B-2", BreederStatus.Adtive, string.Empty);
+			Breeder sow = seed.Add(a, BreederGender.Female, "S-1", BreederStatus.Open, string.Empty);
+			a.Fws.CreateMating(a.T, a.F, DateTime.Today.AddDays(-40), boar.BreederID, sow.BreederID, 1, 1, string.Empty, DateTime.Today.AddDays(-40));
+			a.Fws.UpdateFarmBoarTargets(a.T, a.F, null, null, 0, null, 0, null, 1);
+			SwineUi.Run(() =>
+			{
+				var form = SwineUi.Open(new frmReportHerdRank(), a);
+				SwineUi.Get<RadioButton>(form, "radioButtonBoar").Checked = true;
+				Assert.Equal(new[] { "1 B-2 0", "2 B-1 -100" }, Rows(form, "dgResultsGenetics").Select(r => string.Join(" ", r.Cells["BreederRank"].Value, r.Cells["BreederNumber"].Value, r.Cells["BreederIndexScore"].Value)));
+			});
+		}
+
 		[Fact]
 		public void VaccinationsListsTheVaccinationsGivenInTheRange()
 		{

@@ -81,6 +81,20 @@ namespace Farm.Tests.Swine
 						Assert.Contains(modals.Messages, m => m.StartsWith(message));
 						grid.CancelEdit();
 					}
+					// Delete on a sow cell sends the sow (her list type a word, as a drop writes it) back to her list, and does
+					// nothing on a row without a sow
+					var lists = SwineUi.Get<ListView>(sheet, "lvwFirstService");
+					lists.Items.Clear();
+					grid.Rows[0].Cells["SwineID"].Value = sows[0].BreederNumber;
+					grid.Rows[0].Cells["ListType"].Value = "first";
+					grid.Focus();
+					foreach (int row in new[] { 0, 1 })
+					{
+						grid.CurrentCell = grid.Rows[row].Cells["SwineID"];
+						typeof(wkshtBreeding).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(sheet, new object[] { System.Windows.Forms.Message.Create(grid.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), Keys.Delete });
+					}
+					Assert.Equal(new[] { "S-1" }, lists.Items.Cast<ListViewItem>().Select(i => i.Text));
+					Assert.Null(grid.Rows[0].Cells["SwineID"].Value);
 					for (int i = 0; i < 2; i++)
 					{
 						grid.Rows[i].Cells["SwineID"].Value = sows[i].BreederNumber;
@@ -99,9 +113,14 @@ namespace Farm.Tests.Swine
 				var toFarrowing = Open(new wkshtToFarrowing(), a);
 				SwineUi.Get<Button>(toFarrowing, "cmdSave").PerformClick();
 				Assert.Equal(new[] { "S-1", "S-2" }, SwineUi.Rows(toFarrowing, "dgvFarrowingSoonGroupSeq").Select(r => (string)r.Cells["BreederNumber"].Value).OrderBy(n => n));
+				// the sheet prints its page (its rows' group and bred date are not in the service's BreederAndDueDate, so no row line)
+				Assert.StartsWith("1 page", SwineUi.Preview(toFarrowing, "printToolStripMenuItem_Click"));
+				// S-2 unticked: her selection cell holds the column's FalseValue, as a click leaves it
+				DataGridView soon = SwineUi.Get<DataGridView>(toFarrowing, "dgvFarrowingSoonGroupSeq");
+				soon.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["BreederNumber"].Value == "S-2").Cells[0].Value = ((DataGridViewCheckBoxColumn)soon.Columns[0]).FalseValue;
 				SwineUi.Get<Button>(toFarrowing, "cmdCommit").PerformClick();
-				Assert.Equal("Total committed sows/gilts: 2", SwineUi.Get<StatusStrip>(toFarrowing, "statusStrip1").Items["lblCommitMessage"].Text);
-				Assert.Equal(2, a.Fws.RetrieveSowsInRoom(a.T, a.F, SwineFarm.Location(farrowing)).Length);
+				Assert.Equal("Total committed sows/gilts: 1", SwineUi.Get<StatusStrip>(toFarrowing, "statusStrip1").Items["lblCommitMessage"].Text);
+				Assert.Equal(new[] { "S-1" }, a.Fws.RetrieveSowsInRoom(a.T, a.F, SwineFarm.Location(farrowing)).Select(b => b.BreederNumber));
 			});
 		}
 		[Fact]
@@ -289,6 +308,11 @@ namespace Farm.Tests.Swine
 					foreach (string column in new[] { "Piglets_Stillborn", "Piglets_Mummified", "Piglets_Culled" })
 						rows[0].Cells[column].Value = (byte)1;
 					SwineUi.Get<Button>(sheet, "btnSave").PerformClick();
+					// a sow with live piglets stays; the refusal is titled by the move asked for
+					rows[1].Cells["Unassigned_Pigs"].Value = (byte)2;
+					typeof(wkshtFarrowingDaily).GetField("contextCell", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(sheet, rows[1].Cells["BreederNumber"]);
+					SwineUi.Raise(sheet, "miMoveToGestation_Click");
+					Assert.Equal("Move to 'Gestation'", modals.Titles.Last());
 					// the second barn's room, chosen by name, lists its own sow
 					barns.SelectedIndex = 1;
 					Assert.Equal(new[] { "Farrowing 2 R1" }, rooms.Items.Cast<object>().Select(rooms.GetItemText));

@@ -22,7 +22,7 @@ namespace Farm.Tests.Swine
 	// desktop): each message box is closed and its text kept; a dialog is handed to the test's answer.
 	class Modals : IDisposable
 	{
-		public readonly List<string> Messages = new List<string>();
+		public readonly List<string> Messages = new List<string>(), Titles = new List<string>();
 		readonly Timer timer = new Timer { Interval = 50 };
 		readonly Dictionary<Type, Action<Form>> answers = new Dictionary<Type, Action<Form>>();
 		readonly HashSet<Form> seen = new HashSet<Form>();
@@ -39,6 +39,7 @@ namespace Farm.Tests.Swine
 					else
 					{
 						Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? f.Text);
+						Titles.Add(f.Text);
 						f.Close();
 					}
 				}

@@ -326,7 +326,7 @@ namespace Farm.Swine.Reports
                     else if (NumberMatingsWithAdvancedLittersIfFemale != 0 && allMatingsForBreeder.Count() != 0)
                         percentLittersAnyAdvanced = NumberMatingsWithAdvancedLittersIfFemale / (double)(allMatingsForBreeder.Count) * 100;
                     else
-                        percentLittersAnyAdvanced = 100.0;
+                        percentLittersAnyAdvanced = 0.0;
 
                     // Caps the percentage at 100, so the settled term below is never positive.
                     if (percentLittersAnyAdvanced > 100.0)
@@ -341,8 +341,9 @@ namespace Farm.Swine.Reports
                 var bornAliveScore = (double)breederAndPerformanceStats.AverageBornLive.Value * Convert.ToInt32(fwsFarm.FarmBoarBornAliveWeight);
 
                 // Turns the percentage into a shortfall from 100. For example, 80 becomes −20, and
-                // with weight 3 the settled score is −60. At 100 it becomes 0.
-                if (percentLittersAnyAdvanced != 0)
+                // with weight 3 the settled score is −60. At 100 it becomes 0. A boar whose matings
+                // gave no litter has 0, which becomes −100.
+                if (percentLittersAnyAdvanced != 0 || NumberMatingsWithAdvancedLittersIfFemale == 0)
                     percentLittersAnyAdvanced = percentLittersAnyAdvanced - 100;
                 var settledScore = Math.Round((double)percentLittersAnyAdvanced * Convert.ToInt32(fwsFarm.FarmBoarPercentSettledPastYearWeight), 2);
                 breederAndPerformanceStats.NumberFirstServicesPerWeekInPastYear = Math.Round((decimal)NumberFirstServicesPerWeekInPastYear, 2);
