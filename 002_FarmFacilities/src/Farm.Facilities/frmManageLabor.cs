@@ -475,13 +475,14 @@ namespace Farm.Facilities
             Cursor.Current = Cursors.WaitCursor;
             try
             {
-                //Check for existing email
-                User[] matchEmailList = FWS.RetrieveUsersByEMail(Ticket.TicketUniqueID, tbEmail.Text);
+                //Check for existing email (stored as the new user's is: always lower case)
+                string userEmail = Encoder.HtmlEncode(tbEmail.Text.Trim()).ToLowerInvariant();
+                User[] matchEmailList = FWS.RetrieveUsersByEMail(Ticket.TicketUniqueID, userEmail);
                 if (matchEmailList != null)
                 {
                     if (matchEmailList.Count() > 0)
                     {
-                        if (matchEmailList[0].UserEMail == tbEmail.Text)
+                        if (matchEmailList[0].UserEMail == userEmail)
                         {
                             lblUserFeedback.Text = Resources.MM006_Form_Email_Exist;
                             return true;

@@ -193,6 +193,16 @@ namespace Farm.Tests.Client
 							ComboBox names = Ui.Get<ComboBox>(form, "tbUserNames");
 							for (DateTime end = DateTime.Now.AddSeconds(3); names.Text != "" && DateTime.Now < end; System.Threading.Thread.Sleep(20)) Application.DoEvents();
 						}
+						// An address already in use is refused, whatever the case of its letters.
+						Ui.Get<ComboBox>(form, "cbFarm").SelectedItem = a.Farm.FarmName;
+						Ui.Get<ComboBox>(form, "tbUserNames").SelectedIndex = -1;
+						Ui.Set(form, "tbUserNames", "Lee " + a.User.UserName);
+						Ui.Raise(form, "tbEmail_Enter");
+						Ui.Set(form, "tbPassword", "Sow&Barn<2024>");
+						Ui.Set(form, "tbEmail", ivy.Replace(" ", ".") + "@Farm.example");
+						Ui.Get<ComboBox>(form, "cbUserType").SelectedItem = QuoteBase.WORKER;
+						Ui.Click(form, "btnAddUpdate");
+						Assert.Equal(messages.GetString("MM006_Form_Email_Exist"), Ui.Status(form));
 						// A change to a staff member whom another screen has deleted meanwhile is not saved, and the screen
 						// lists the staff again without her.
 						Ui.Get<ComboBox>(form, "cbFarm").SelectedItem = a.Farm.FarmName;
